@@ -1,0 +1,33 @@
+using ELDETEC.Objetos;
+using ELDETEC.Radar.Folha.Objetos;
+using ELDETEC.Radar.Windows;
+using ELDETEC.Windows;
+using ELDETEC.Radar.Folha.Windows;
+using ELDETEC.Radar.Objetos;
+using ELDETEC.Radar;
+
+using Syncfusion.Grid;
+using System;
+using System.Windows.Forms;
+
+namespace FPGrdFin
+{
+	/// <summary>
+	/// Filter form over LancamentoFNConfig records; the base class supplies the grid and filtering
+	/// behaviour, this class only sets title and change key.
+	/// </summary>
+	public class GradeFinanceiroMainForm : RadarDataFormFiltro<LancamentoFNConfig>
+	{
+
+		protected override string TituloFiltro { get { return "Filtro de Grade Financeira"; } }
+		/// <summary>
+		/// Records are matched for changes by Id, so two records sharing an Id are treated as the
+		/// same one.
+		/// </summary>
+		public override Func<LancamentoFNConfig, IComparable> ChaveAlteracaoFiltro
+		{
+			get { return (x => x.Id); }
+		}
+		
+	}
+}

@@ -1,0 +1,106 @@
+using System;
+
+namespace DAO.Model {
+    public class RetornoConsultaDestinatario {
+        private string chave;
+        private string nome;
+        private string CNPJ;
+        private string CPF;
+        private string valor;
+        private string dataEmissao;
+        private string nsu;
+        private string filial;
+        private int situacaoManifesto;
+
+        public string GetChave() {
+            return chave;
+        }
+
+        public void SetChave(string chave) {
+            this.chave = chave;
+        }
+
+        public string GetFilial() {
+            return filial;
+        }
+
+        public void SetFilial(string filial) {
+            this.filial = filial;
+        }
+
+        public string GetNome() {
+            // Strips "amp;" and every ";", so a name that held "&amp;" keeps only "&", and
+            // semicolons cannot break the export columns.
+            return nome.Replace("amp;", "").Replace(";", "");
+        }
+
+        public void SetNome(string nome) {
+            this.nome = nome;
+        }
+
+        public string GetCNPJ() {
+            return CNPJ;
+        }
+
+        public void SetCNPJ(string cNPJ) {
+            CNPJ = cNPJ;
+        }
+
+        public string GetCPF() {
+            return CPF;
+        }
+
+        public void SetCPF(string cCPF) {
+            CPF = cCPF;
+        }
+
+        public string GetValor() {
+            return valor;
+        }
+
+        public void SetValor(string valor) {
+            this.valor = valor;
+        }
+
+        public string GetDataEmissao() {
+            return dataEmissao;
+        }
+
+        public void SetDataEmissao(string dataEmissao) {
+            this.dataEmissao = dataEmissao;
+        }
+
+        public string GetNSU() {
+            return nsu;
+        }
+
+        public void SetNSU(string nsu) {
+            this.nsu = nsu;
+        }
+        
+        public int GetSituacaoManifesto() {
+            return situacaoManifesto; 
+        }
+
+        public void SetSituacaoManifesto(int situacaoManifesto) {
+            this.situacaoManifesto = situacaoManifesto;
+        }
+
+        /// <summary>
+        /// The %s and %d tokens are not .NET placeholders, so String.Format returns this pattern
+        /// unchanged.
+        /// </summary>
+        public string ToStringExport() {
+            return String.Format("%s;%s;%s;%s;%s;%d;%s;%s\n", GetChave(), GetNome(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(),
+                GetValor(), GetDataEmissao(), GetSituacaoManifesto(), GetNSU(), GetFilial());
+        }
+
+        /// <summary>
+        /// This does not override object.ToString, and its %-style tokens are returned unchanged.
+        /// </summary>
+        public string ToString() {
+            return String.Format("\n%-45.45s %-20.20s %-50.50s %-15.15s %-15.15s %-20.20s %-20.20s", GetChave(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(), GetNome(),
+                GetValor(), GetDataEmissao(), GetNSU(), GetFilial());
+        }
+    }
+}

@@ -1,0 +1,86 @@
+namespace BelmeRex
+{
+    /// <summary>
+    /// Holder for the sender, using the shared party layout with no extra fields. Any value that
+    /// was never set reads as null rather than empty, so callers must check before use.
+    /// </summary>
+    class DadosRemetenteCTE
+    {
+        private string nome;
+        private string fantasia;
+        private string cnpj;
+        private string inscricaoestadual;
+        private string endereco;
+        private string bairro;
+        private string fone;
+        private string cep;
+        private string municipio;
+        private string ufmunicipio;
+        private string pais;
+        public string RazaoSocial
+        {
+            get { return nome; }
+            set { nome = value; }
+        }
+
+        public string NomeFantasia
+        {
+            get { return fantasia; }
+            set { fantasia = value; }
+        }
+
+        public string CNPJ
+        {
+            get { return cnpj; }
+            set { cnpj = value; }
+        }
+
+        public string InscricaoEstadual
+        {
+            get { return inscricaoestadual; }
+            set { inscricaoestadual = value; }
+        }
+
+        public string Logradouro
+        {
+            get { return endereco; }
+            set { endereco = value; }
+        }
+
+        public string Bairro
+        {
+            get { return bairro; }
+            set { bairro = value; }
+        }
+
+        public string Telefone
+        {
+            get { return fone; }
+            set { fone = value; }
+        }
+
+        public string CEP
+        {
+            get { return cep; }
+            set { cep = value; }
+        }
+
+        public string Cidade
+        {
+            get { return municipio; }
+            set { municipio = value; }
+        }
+
+        public string SiglaEstado
+        {
+            get { return ufmunicipio; }
+            set { ufmunicipio = value; }
+        }
+
+        public string Pais
+        {
+            get { return pais; }
+            set { pais = value; }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace BelmeRex
+{
+    /// <summary>
+    /// Holder for the freight-document taker. Its fields repeat the sender and receiver layouts but
+    /// add RelacaoCarga. Any value that was never set is null.
+    /// </summary>
+    class DadosTomadorCTE
+    {
+        private string nome;
+        private string fantasia;
+        private string cnpj;
+        private string inscricaoestadual;
+        private string endereco;
+        private string bairro;
+        private string fone;
+        private string cep;
+        private string municipio;
+        private string ufmunicipio;
+        private string pais;
+        private string carga;
+        public string RazaoSocial
+        {
+            get { return nome; }
+            set { nome = value; }
+        }
+
+        public string NomeFantasia
+        {
+            get { return fantasia; }
+            set { fantasia = value; }
+        }
+
+        public string CNPJ
+        {
+            get { return cnpj; }
+            set { cnpj = value; }
+        }
+
+        public string InscricaoEstadual
+        {
+            get { return inscricaoestadual; }
+            set { inscricaoestadual = value; }
+        }
+
+        public string Logradouro
+        {
+            get { return endereco; }
+            set { endereco = value; }
+        }
+
+        public string Bairro
+        {
+            get { return bairro; }
+            set { bairro = value; }
+        }
+
+        public string Telefone
+        {
+            get { return fone; }
+            set { fone = value; }
+        }
+
+        public string CEP
+        {
+            get { return cep; }
+            set { cep = value; }
+        }
+
+        public string Cidade
+        {
+            get { return municipio; }
+            set { municipio = value; }
+        }
+
+        public string SiglaEstado
+        {
+            get { return ufmunicipio; }
+            set { ufmunicipio = value; }
+        }
+
+        public string Pais
+        {
+            get { return pais; }
+            set { pais = value; }
+        }
+        /// <summary>
+        /// RelacaoCarga is backed by carga; it is a value of its own that is not derived from the
+        /// other fields.
+        /// </summary>
+        public string RelacaoCarga
+        {
+            get { return carga; }
+            set { carga = value; }
+        }
+    }
+}

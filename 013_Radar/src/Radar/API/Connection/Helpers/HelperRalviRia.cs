@@ -1,0 +1,361 @@
+using Radar.API.Core;
+using Radar.API.Model.Dados.RalviRia;
+
+
+namespace Radar.API.Connection.Helpers
+{
+    public static class HelperRalviRia
+    {
+        public static TipoProcesso ToTipoProcesso(EDF_RALVIRIA_PROCESSO eProcesso)
+        {
+            switch (eProcesso)
+            {
+                case EDF_RALVIRIA_PROCESSO.eProcesso1:
+                    return TipoProcesso.Processo23;
+                case EDF_RALVIRIA_PROCESSO.eProcesso2:
+                    return TipoProcesso.Processo24;
+                case EDF_RALVIRIA_PROCESSO.eProcesso3:
+                    return TipoProcesso.Processo25;
+                case EDF_RALVIRIA_PROCESSO.eProcesso4:
+                    return TipoProcesso.Processo27;
+                case EDF_RALVIRIA_PROCESSO.eProcesso5:
+                    return TipoProcesso.Processo29;
+                case EDF_RALVIRIA_PROCESSO.eProcesso6:
+                    return TipoProcesso.Processo30;
+                case EDF_RALVIRIA_PROCESSO.eProcesso7:
+                    return TipoProcesso.Processo31;
+                case EDF_RALVIRIA_PROCESSO.eProcesso8:
+                    return TipoProcesso.Processo32;
+                case EDF_RALVIRIA_PROCESSO.eProcesso9:
+                    return TipoProcesso.Processo33;
+                case EDF_RALVIRIA_PROCESSO.eProcesso10:
+                    return TipoProcesso.Processo34;
+                case EDF_RALVIRIA_PROCESSO.eProcesso11:
+                    return TipoProcesso.Processo35;
+                case EDF_RALVIRIA_PROCESSO.eProcesso12:
+                    return TipoProcesso.Processo36;
+                case EDF_RALVIRIA_PROCESSO.eProcesso13:
+                    return TipoProcesso.Processo28;
+                case EDF_RALVIRIA_PROCESSO.eProcesso14:
+                    return TipoProcesso.Processo26;
+                case EDF_RALVIRIA_PROCESSO.eProcesso15:
+                    return TipoProcesso.Processo39;
+                case EDF_RALVIRIA_PROCESSO.eProcesso16:
+                    return TipoProcesso.Processo43;
+                case EDF_RALVIRIA_PROCESSO.eProcesso17:
+                    return TipoProcesso.Processo42;
+                case EDF_RALVIRIA_PROCESSO.eProcesso18:
+                    return TipoProcesso.Processo40;
+                case EDF_RALVIRIA_PROCESSO.eProcesso19:
+                    return TipoProcesso.Processo38;
+                case EDF_RALVIRIA_PROCESSO.eProcesso20:
+                    return TipoProcesso.Processo37;
+                case EDF_RALVIRIA_PROCESSO.eProcesso21:
+                    return TipoProcesso.Processo41;
+                case EDF_RALVIRIA_PROCESSO.eProcesso22:
+                    return TipoProcesso.Processo64;
+                case EDF_RALVIRIA_PROCESSO.eProcesso23:
+                    return TipoProcesso.Processo65;
+                case EDF_RALVIRIA_PROCESSO.eProcesso24:
+                    return TipoProcesso.Processo66;
+                case EDF_RALVIRIA_PROCESSO.eProcesso25:
+                    return TipoProcesso.Processo60;
+                case EDF_RALVIRIA_PROCESSO.eProcesso26:
+                    return TipoProcesso.Processo59;
+                case EDF_RALVIRIA_PROCESSO.eProcesso27:
+                    return TipoProcesso.Processo58;
+                case EDF_RALVIRIA_PROCESSO.eProcesso28:
+                    return TipoProcesso.Processo61;
+                case EDF_RALVIRIA_PROCESSO.eProcesso29:
+                    return TipoProcesso.Processo62;
+                case EDF_RALVIRIA_PROCESSO.eProcesso30:
+                    return TipoProcesso.Processo63;
+                case EDF_RALVIRIA_PROCESSO.eProcesso31:
+                    return TipoProcesso.Processo44;
+                case EDF_RALVIRIA_PROCESSO.eProcesso32:
+                    return TipoProcesso.Processo45;
+                case EDF_RALVIRIA_PROCESSO.eProcesso33:
+                    return TipoProcesso.Processo21;
+                case EDF_RALVIRIA_PROCESSO.eProcesso34:
+                    return TipoProcesso.Processo22;
+                case EDF_RALVIRIA_PROCESSO.eProcesso35:
+                    return TipoProcesso.Processo7;
+                case EDF_RALVIRIA_PROCESSO.eProcesso36:
+                    return TipoProcesso.Processo8;
+                case EDF_RALVIRIA_PROCESSO.eProcesso37:
+                    return TipoProcesso.Processo9;
+                case EDF_RALVIRIA_PROCESSO.eProcesso38:
+                    return TipoProcesso.Processo10;
+                case EDF_RALVIRIA_PROCESSO.eProcesso39:
+                    return TipoProcesso.Processo11;
+                case EDF_RALVIRIA_PROCESSO.eProcesso40:
+                    return TipoProcesso.Processo12;
+                case EDF_RALVIRIA_PROCESSO.eProcesso41:
+                    return TipoProcesso.Processo1;
+                case EDF_RALVIRIA_PROCESSO.eProcesso42:
+                    return TipoProcesso.Processo2;
+                case EDF_RALVIRIA_PROCESSO.eProcesso43:
+                    return TipoProcesso.Processo3;
+                case EDF_RALVIRIA_PROCESSO.eProcesso44:
+                    return TipoProcesso.Processo4;
+                case EDF_RALVIRIA_PROCESSO.eProcesso45:
+                    return TipoProcesso.Processo5;
+                case EDF_RALVIRIA_PROCESSO.eProcesso46:
+                    return TipoProcesso.Processo6;
+                case EDF_RALVIRIA_PROCESSO.eProcesso47:
+                    return TipoProcesso.Processo67;
+                case EDF_RALVIRIA_PROCESSO.eProcesso48:
+                    return TipoProcesso.Processo68;
+                case EDF_RALVIRIA_PROCESSO.eProcesso49:
+                    return TipoProcesso.Processo13;
+                case EDF_RALVIRIA_PROCESSO.eProcesso50:
+                    return TipoProcesso.Processo14;
+                case EDF_RALVIRIA_PROCESSO.eProcesso51:
+                    return TipoProcesso.Processo15;
+                case EDF_RALVIRIA_PROCESSO.eProcesso52:
+                    return TipoProcesso.Processo16;
+                case EDF_RALVIRIA_PROCESSO.eProcesso53:
+                    return TipoProcesso.Processo17;
+                case EDF_RALVIRIA_PROCESSO.eProcesso54:
+                    return TipoProcesso.Processo18;
+                case EDF_RALVIRIA_PROCESSO.eProcesso55:
+                    return TipoProcesso.Processo19;
+                case EDF_RALVIRIA_PROCESSO.eProcesso56:
+                    return TipoProcesso.Processo20;
+                case EDF_RALVIRIA_PROCESSO.eProcesso57:
+                    return TipoProcesso.Processo47;
+                case EDF_RALVIRIA_PROCESSO.eProcesso58:
+                    return TipoProcesso.Processo56;
+                case EDF_RALVIRIA_PROCESSO.eProcesso59:
+                    return TipoProcesso.Processo53;
+                case EDF_RALVIRIA_PROCESSO.eProcesso60:
+                    return TipoProcesso.Processo50;
+                case EDF_RALVIRIA_PROCESSO.eProcesso61:
+                    return TipoProcesso.Processo52;
+                case EDF_RALVIRIA_PROCESSO.eProcesso62:
+                    return TipoProcesso.Processo46;
+                case EDF_RALVIRIA_PROCESSO.eProcesso63:
+                    return TipoProcesso.Processo55;
+                case EDF_RALVIRIA_PROCESSO.eProcesso64:
+                    return TipoProcesso.Processo49;
+                case EDF_RALVIRIA_PROCESSO.eProcesso65:
+                    return TipoProcesso.Processo48;
+                case EDF_RALVIRIA_PROCESSO.eProcesso66:
+                    return TipoProcesso.Processo54;
+                case EDF_RALVIRIA_PROCESSO.eProcesso67:
+                    return TipoProcesso.Processo51;
+                case EDF_RALVIRIA_PROCESSO.eProcesso68:
+                    return TipoProcesso.Processo57;
+                case EDF_RALVIRIA_PROCESSO.eProcesso69:
+                    return TipoProcesso.Processo69;
+                default:
+                    return TipoProcesso.Nenhum;
+            }
+        }
+
+        public static EDF_RALVIRIA_PROCESSO FromTipoProcesso(TipoProcesso processo)
+        {
+            switch (processo)
+            {
+                case TipoProcesso.Processo1:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso41;
+                case TipoProcesso.Processo2:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso42;
+                case TipoProcesso.Processo3:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso43;
+                case TipoProcesso.Processo4:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso44;
+                case TipoProcesso.Processo5:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso45;
+                case TipoProcesso.Processo6:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso46;
+                case TipoProcesso.Processo7:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso35;
+                case TipoProcesso.Processo8:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso36;
+                case TipoProcesso.Processo9:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso37;
+                case TipoProcesso.Processo10:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso38;
+                case TipoProcesso.Processo11:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso39;
+                case TipoProcesso.Processo12:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso40;
+                case TipoProcesso.Processo13:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso49;
+                case TipoProcesso.Processo14:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso50;
+                case TipoProcesso.Processo15:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso51;
+                case TipoProcesso.Processo16:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso52;
+                case TipoProcesso.Processo17:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso53;
+                case TipoProcesso.Processo18:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso54;
+                case TipoProcesso.Processo19:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso55;
+                case TipoProcesso.Processo20:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso56;
+                case TipoProcesso.Processo21:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso33;
+                case TipoProcesso.Processo22:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso34;
+                case TipoProcesso.Processo23:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso1;
+                case TipoProcesso.Processo24:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso2;
+                case TipoProcesso.Processo25:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso3;
+                case TipoProcesso.Processo26:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso14;
+                case TipoProcesso.Processo27:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso4;
+                case TipoProcesso.Processo28:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso13;
+                case TipoProcesso.Processo29:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso5;
+                case TipoProcesso.Processo30:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso6;
+                case TipoProcesso.Processo31:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso7;
+                case TipoProcesso.Processo32:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso8;
+                case TipoProcesso.Processo33:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso9;
+                case TipoProcesso.Processo34:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso10;
+                case TipoProcesso.Processo35:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso11;
+                case TipoProcesso.Processo36:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso12;
+                case TipoProcesso.Processo37:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso20;
+                case TipoProcesso.Processo38:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso19;
+                case TipoProcesso.Processo39:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso15;
+                case TipoProcesso.Processo40:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso18;
+                case TipoProcesso.Processo41:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso21;
+                case TipoProcesso.Processo42:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso17;
+                case TipoProcesso.Processo43:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso16;
+                case TipoProcesso.Processo44:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso31;
+                case TipoProcesso.Processo45:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso32;
+                case TipoProcesso.Processo46:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso62;
+                case TipoProcesso.Processo47:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso57;
+                case TipoProcesso.Processo48:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso65;
+                case TipoProcesso.Processo49:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso64;
+                case TipoProcesso.Processo50:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso60;
+                case TipoProcesso.Processo51:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso67;
+                case TipoProcesso.Processo52:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso61;
+                case TipoProcesso.Processo53:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso59;
+                case TipoProcesso.Processo54:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso66;
+                case TipoProcesso.Processo55:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso63;
+                case TipoProcesso.Processo56:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso58;
+                case TipoProcesso.Processo57:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso68;
+                case TipoProcesso.Processo58:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso27;
+                case TipoProcesso.Processo59:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso26;
+                case TipoProcesso.Processo60:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso25;
+                case TipoProcesso.Processo61:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso28;
+                case TipoProcesso.Processo62:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso29;
+                case TipoProcesso.Processo63:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso30;
+                case TipoProcesso.Processo64:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso22;
+                case TipoProcesso.Processo65:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso23;
+                case TipoProcesso.Processo66:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso24;
+                case TipoProcesso.Processo67:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso47;
+                case TipoProcesso.Processo68:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso48;
+                case TipoProcesso.Processo69:
+                    return EDF_RALVIRIA_PROCESSO.eProcesso69;
+                default:
+                    return EDF_RALVIRIA_PROCESSO.eNenhum;
+            }
+        }
+
+        public static TipoCampo ToTipoCampo(EDF_RALVIRIA_CAMPO eCampo)
+        {
+            switch (eCampo)
+            {
+                case EDF_RALVIRIA_CAMPO.eCampo1:
+                    return TipoCampo.Campo3;
+                case EDF_RALVIRIA_CAMPO.eCampo2:
+                    return TipoCampo.Campo4;
+                case EDF_RALVIRIA_CAMPO.eCampo3:
+                    return TipoCampo.Campo1;
+                case EDF_RALVIRIA_CAMPO.eCampo4:
+                    return TipoCampo.Campo7;
+                case EDF_RALVIRIA_CAMPO.eCampo5:
+                    return TipoCampo.Campo8;
+                case EDF_RALVIRIA_CAMPO.eCampo6:
+                    return TipoCampo.Campo9;
+                case EDF_RALVIRIA_CAMPO.eCampo7:
+                    return TipoCampo.Campo10;
+                case EDF_RALVIRIA_CAMPO.eCampo8:
+                    return TipoCampo.Campo6;
+                case EDF_RALVIRIA_CAMPO.eCampo9:
+                    return TipoCampo.Campo5;
+                case EDF_RALVIRIA_CAMPO.eCampo10:
+                    return TipoCampo.Campo2;
+                default:
+                    return TipoCampo.Nenhum;
+            }
+        }
+
+        public static EDF_RALVIRIA_CAMPO FromTipoCampo(TipoCampo campo)
+        {
+            switch (campo)
+            {
+                case TipoCampo.Campo1:
+                    return EDF_RALVIRIA_CAMPO.eCampo3;
+                case TipoCampo.Campo2:
+                    return EDF_RALVIRIA_CAMPO.eCampo10;
+                case TipoCampo.Campo3:
+                    return EDF_RALVIRIA_CAMPO.eCampo1;
+                case TipoCampo.Campo4:
+                    return EDF_RALVIRIA_CAMPO.eCampo2;
+                case TipoCampo.Campo5:
+                    return EDF_RALVIRIA_CAMPO.eCampo9;
+                case TipoCampo.Campo6:
+                    return EDF_RALVIRIA_CAMPO.eCampo8;
+                case TipoCampo.Campo7:
+                    return EDF_RALVIRIA_CAMPO.eCampo4;
+                case TipoCampo.Campo8:
+                    return EDF_RALVIRIA_CAMPO.eCampo5;
+                case TipoCampo.Campo9:
+                    return EDF_RALVIRIA_CAMPO.eCampo6;
+                case TipoCampo.Campo10:
+                    return EDF_RALVIRIA_CAMPO.eCampo7;
+                default:
+                    return EDF_RALVIRIA_CAMPO.eNenhum;
+            }
+        }
+    }
+}

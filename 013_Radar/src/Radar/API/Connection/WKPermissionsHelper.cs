@@ -1,0 +1,9 @@
+namespace Radar.API.Connection
+{
+    public class WKPermissionsHelper
+    {
+        public WKPermissionsHelper()
+        {
+        }
+    }
+}

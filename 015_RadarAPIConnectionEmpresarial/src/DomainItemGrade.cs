@@ -1,0 +1,77 @@
+using ATL;
+using Radar.API.Connection;
+using Radar.API.Connection.Exceptions;
+using Radar.API.Model.Core;
+using Radar.API.Model.Empresarial;
+using NativeLayouts;
+
+namespace Radar.API.Connection.Empresarial
+{
+    /// <summary>
+    /// Handler for record type 6023. The code returned below must match its case in DomainFactory.
+    /// </summary>
+    public class DomainItemGrade : WKDomainBase
+    {
+        public DomainItemGrade(): base()
+        {
+        }
+        private void DisposeManaged()
+        {
+            ReleaseUnmanaged();
+        }
+        
+        private void ReleaseUnmanaged()
+        {
+        }
+        
+        /// <summary>
+        /// Always returns null instead of records, so callers must handle null.
+        /// </summary>
+        protected override WKBaseParaDados[] OnRead(WKDMC[] vecId, ulong ullFlags)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always returns null instead of ids, so callers must handle null.
+        /// </summary>
+        protected override WKDMC[] OnFindIds(WKBaseFiltro data)
+        {
+            return null;
+        }
+        
+        protected override uint OnGetDomainType()
+        {
+            return 6023u;
+        }
+        /// <summary>
+        /// The finally block makes the base release run even if this class's own cleanup throws.
+        /// </summary>
+        protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    DisposeManaged();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    ReleaseUnmanaged();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,59 @@
+using ATL;
+using Radar.API.Connection;
+using Radar.API.Connection.Exceptions;
+using Radar.API.Model.Empresarial;
+using NativeLayouts;
+
+namespace Radar.API.Connection.Empresarial
+{
+    public partial class DomainVeiculo : WKDomainBase
+    {
+        /// <summary>
+        /// Native helper owned by this handler and released through ReleaseUnmanaged.
+        /// </summary>
+        private unsafe global::CDFTrataDadosVeiculo* m_pTrataDados;
+        
+        private void DisposeManaged()
+        {
+            ReleaseUnmanaged();
+        }
+        
+        /// <summary>
+        /// Must stay 6006 to match the DomainFactory case.
+        /// </summary>
+        protected override uint OnGetDomainType()
+        {
+            return 6006u;
+        }
+        /// <summary>
+        /// The finally block makes the base release run even if this class's own cleanup throws, on
+        /// both paths.
+        /// </summary>
+        protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    DisposeManaged();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    ReleaseUnmanaged();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,36 @@
+using Asp.Versioning;
+using AutoMapper;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Radar.API.Connection.Gerenciador;
+using Radar.API.Controllers.Core;
+using Radar.API.Model.Core;
+using Radar.API.Model.Gerenciador;
+using Radar.API.Model.Gerenciador.Dados.Contrato.NotasFiscais;
+using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.NotasFiscais;
+
+namespace Radar.API.Controllers.Gerenciador.V1;
+
+/// <summary>
+/// Read-only: only a filtered listing of a contract's invoices is exposed.
+/// </summary>
+[Authorize]
+[ApiVersion("1")]
+public class NotaFiscalContratoController : WKControllerBase<NotaFiscalContratoModel, DomainNotaFiscalContrato>
+{
+    public NotaFiscalContratoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
+        mapper, DomainType.NotaFiscalContrato, domainFactory) { }
+
+    /// <summary>
+    /// Uses the contract consultation permission, so anyone allowed to read contracts can also list
+    /// invoices.
+    /// </summary>
+    [PermissionAuthorization((int)Permissao.ADE16_CONTROLE_DE_CONTRATO_CONSULTAR_CONTRATO)]
+    [HttpGet]
+    [ProducesResponseType(typeof(string[]), StatusCodes.Status200OK)]
+    public IActionResult ReadNotasFiscaisContrato([FromQuery] NotaFiscalContratoFiltroDto filtroDto)
+    {
+        return Find<NotaFiscalContratoFiltro, NotaFiscalContratoFiltroDto, ReadNotaFiscalContratoDto>(filtroDto);
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using Asp.Versioning;
+using AutoMapper;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Radar.API.Connection.Gerenciador;
+using Radar.API.Controllers.Core;
+using Radar.API.Model.Core.Dto;
+using Radar.API.Model.Gerenciador;
+using Radar.API.Model.Gerenciador.Dados.Tipo;
+using Radar.API.Model.Gerenciador.Dtos.V1.Tipo;
+
+namespace Radar.API.Controllers.Gerenciador.V1;
+
+/// <summary>
+/// Types are created and read under API version 1, with permissions distinct from the other
+/// controllers.
+/// </summary>
+[ApiVersion("1")]
+[Authorize]
+public class TipoController :
+    WKControllerBase<TipoModel, DomainTipo> {
+
+    public TipoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
+        : base(mapper, DomainType.Tipo, domainFactory) {
+    }
+
+    /// <summary>
+    /// Creation demands the combined query-and-inclusion permission, not plain inclusion as for
+    /// equipment statuses.
+    /// </summary>
+    [HttpPost]
+    [PermissionAuthorization(WKFunction.ConsultaInclusao)]
+    [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
+    public IActionResult CreateTipos([FromBody] CreateTipoDto[] vecDataDto) {
+        return Create(vecDataDto);
+    }
+
+    [HttpGet("{id}")]
+    [PermissionAuthorization(WKFunction.ConsultaTipo)]
+    [ProducesResponseType(typeof(ReadTipoDto), 200)]
+    public IActionResult ReadTipo(String id) {
+        return Read<ReadTipoDto>(id);
+    }
+
+    [HttpGet]
+    [PermissionAuthorization(WKFunction.ConsultaTipo)]
+    [ProducesResponseType(typeof(ReadTipoDto[]), 200)]
+    public IActionResult ReadTipos([FromQuery] TipoFiltroDto filtroDto) {
+        return Find<TipoFiltro, TipoFiltroDto, ReadTipoDto>(filtroDto);
+    }
+}

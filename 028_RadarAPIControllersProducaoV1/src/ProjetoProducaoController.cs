@@ -1,0 +1,46 @@
+using AutoMapper;
+using Microsoft.AspNetCore.Authorization;
+using Asp.Versioning;
+using Radar.API.Connection.Producao;
+using Radar.API.Controllers.Core;
+using Radar.API.Model.Core;
+using Radar.API.Model.Producao;
+using Radar.API.Model.Producao.Dados.ProjetoProducao;
+using Radar.API.Model.Producao.Dtos.V1.ProjetoProducao;
+using Microsoft.AspNetCore.Mvc;
+
+namespace Radar.API.Controllers.Producao.V1
+{
+    [Authorize]
+    [ApiVersion("1")]
+    public class ProjetoProducaoController : WKControllerBase<ProjetoProducaoModel, DomainProjetoProducao>
+    {
+        /// <summary>
+        /// This controller passes DomainType.Projeto rather than a value named after the class; the
+        /// base class resolves its domain object through the factory by this value, so renaming it
+        /// to match the class name would change which domain is served.
+        /// </summary>
+        public ProjetoProducaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
+            base(mapper, DomainType.Projeto, domainFactory)
+        {
+        }
+
+        [PermissionAuthorization(7)]
+        [HttpGet("{id}")]
+        [ProducesResponseType(typeof(ReadProjetoProducaoDto), 200)]
+        public IActionResult ReadProjeto(string id)
+            => Read<ReadProjetoProducaoDto>(id);
+
+
+        /// <summary>
+        /// Search takes its filter from the query string and maps it to ProjetoProducaoFiltro; both
+        /// endpoints require permission 7.
+        /// </summary>
+        [PermissionAuthorization(7)]
+        [HttpGet]
+        [ProducesResponseType(typeof(ReadProjetoProducaoDto[]), 200)]
+        public IActionResult ReadProjetos([FromQuery] ProjetoProducaoFiltroDto filtroDto)
+        => Find<ProjetoProducaoFiltro, ProjetoProducaoFiltroDto, ReadProjetoProducaoDto>(filtroDto);
+    }
+
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Radar.API.Core.Helpers;
+
+namespace Radar.API.Core.JsonConverters
+{
+    public sealed class DateOnlyJsonConverter : JsonConverter<DateOnly>
+    {
+        public override DateOnly Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
+        {
+            // A JSON null or blank string reads as DateOnly.MinValue, which writes back as null.
+            var s = reader.GetString();
+            if (string.IsNullOrWhiteSpace(s))
+                return DateOnly.MinValue;
+
+            return DateParseHelper.ToDateOnly(s);
+        }
+
+        public override void Write(Utf8JsonWriter writer, DateOnly value, JsonSerializerOptions options)
+        {
+            string? s = null;
+            // "/" is a culture date separator in custom formats, so the separator follows the
+            // current culture.
+            if (value != DateOnly.MinValue)
+                s = value.ToString("dd/MM/yyyy");
+
+            writer.WriteStringValue(s);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Radar.API.Model.Dados.ProdutoServico;
+
+public enum TipoProdutoServico : byte
+{
+	Produto = 1,
+	Servico = 2
+}

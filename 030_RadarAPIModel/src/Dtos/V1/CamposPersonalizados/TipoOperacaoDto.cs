@@ -1,0 +1,20 @@
+namespace Radar.API.Model.Dtos.V1.CamposPersonalizados;
+
+public enum TipoOperacaoDto : uint
+{
+	Invalido = 0,
+	Qualidade_FaseQualidade = 1,
+	Qualidade_NaoConformidade = 2,
+	Qualidade_AcaoCorretiva = 3,
+	Qualidade_RegistroMelhoria = 4,
+	Producao_EspecificacaoTecnicaProcesso = 5,
+	Producao_EspecificacaoTecnicaRecurso = 6,
+	Producao_DesenvProdutosRegistro = 7,
+	Producao_DesenvProdutosProduto = 8,
+	Producao_DesenvProdutosAvaliacao = 9,
+	Producao_EnsaioProdutoConclusao = 10,
+	Comercial_AcompanhamentoProcesso = 11,
+	Comercial_Especificacao = 12,
+	Comercial_Orcamento = 13,
+	Manutencao_ApontamentoTarefa = 14
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
+{
+    /// <summary>
+    /// Flags with no zero member: default(TipoEmissaoNfe) is 0, which names no value.
+    /// </summary>
+    [Flags]
+    public enum TipoEmissaoNfe : ushort
+    {
+        Normal = 1,
+        ContingenciaFsIa = 2,
+        ContingenciaScan = 4,
+        ContingenciaEpec = 8,
+        ContingenciaFsDa = 16,
+        ContingenciaSvcAn = 32,
+        ContingenciaSvcRs = 64
+    }
+}

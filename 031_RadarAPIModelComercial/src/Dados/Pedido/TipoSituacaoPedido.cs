@@ -1,0 +1,20 @@
+using System;
+
+namespace Radar.API.Model.Comercial.Dados.Pedido
+{
+    /// <summary>
+    /// Flags, so a filter may combine states; for example, Pendente | Bloqueado is 6.
+    /// </summary>
+    [Flags]
+    public enum TipoSituacaoPedido : ushort
+    {
+        EmAnalise = 1,
+        Bloqueado = 2,
+        Pendente = 4,
+        Cancelado = 8,
+        ParcialmenteFaturado = 16,
+        Faturado = 32,
+        ParcialmenteAtendido = 64,
+        Atendido = 128
+    }
+}

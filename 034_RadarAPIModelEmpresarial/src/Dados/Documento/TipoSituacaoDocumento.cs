@@ -1,0 +1,6 @@
+namespace Radar.API.Model.Empresarial.Dados.Documento {
+    public enum TipoSituacaoDocumento : ushort {
+        Todos = 0,
+        Ativos = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace Radar.API.Model.Empresarial.Dados.PlanoContabil {
+    public enum TipoPlanoContabilFiltro : ushort {
+        Todos = 0,
+        Titulo = 1,
+        Analitica = 2
+    }
+}

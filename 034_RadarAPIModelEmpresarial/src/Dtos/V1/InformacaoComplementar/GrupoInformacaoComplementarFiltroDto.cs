@@ -1,0 +1,10 @@
+namespace Radar.API.Model.Empresarial.Dtos.V1.InformacaoComplementar
+{
+    public enum GrupoInformacaoComplementarFiltroDto : ushort
+    {
+        Todos = 0,
+        Grupo1 = 1,
+        Grupo2 = 2,
+        Grupo3 = 3
+    }
+}

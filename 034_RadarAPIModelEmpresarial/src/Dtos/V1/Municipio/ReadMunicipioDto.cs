@@ -1,0 +1,58 @@
+using System.ComponentModel.DataAnnotations;
+
+using AutoMapper;
+
+using Radar.API.Model.Core.Dto;
+
+namespace Radar.API.Model.Empresarial.Dtos.V1.Municipio;
+
+/// <summary>
+/// DTO de leitura de Municipio
+/// </summary>
+public record ReadMunicipioDto : ReadDtoBase
+{
+    /// <summary>
+    /// Backing fields do no checking. The 40-character limit on Nome comes from DataAnnotations
+    /// validation on the property, not from the setter.
+    /// </summary>
+    private string? _nome;
+    /// <summary>
+    /// Codes are non-nullable uint, so a code never set reads as 0 and negative values cannot be
+    /// held.
+    /// </summary>
+    private uint _codigoIbge;
+    private uint _cep;
+    private double _aliquotaIss;
+    private uint _codigoMunicipio;
+    private uint _codigoEstadual;
+    /// <summary>
+    /// IdEstado holds the owning state's identifier as a string and may be null.
+    /// </summary>
+    private string? _idEstado;
+    private uint _codigoFederal;
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.Nome"/>
+    [MaxLength(40)]
+    public string? Nome { get => _nome; set => _nome = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.CodigoIBGE"/>
+    public uint CodigoIBGE { get => _codigoIbge; set => _codigoIbge = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.CEP"/>
+    public uint CEP { get => _cep; set => _cep = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.AliquotaISS"/>
+    public double AliquotaISS { get => _aliquotaIss; set => _aliquotaIss = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.CodigoMunicipio"/>
+    public uint CodigoMunicipio { get => _codigoMunicipio; set => _codigoMunicipio = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.CodigoEstadual"/>
+    public uint CodigoEstadual { get => _codigoEstadual; set => _codigoEstadual = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.IdEstado"/>
+    public string? IdEstado { get => _idEstado; set => _idEstado = value; }
+
+    /// <inheritdoc cref="Radar.API.Model.Empresarial.Entities.Municipio.CodigoFederal"/>
+    public uint CodigoFederal { get => _codigoFederal; set => _codigoFederal = value; }
+}

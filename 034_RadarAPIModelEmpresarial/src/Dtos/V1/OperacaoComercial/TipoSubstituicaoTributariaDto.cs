@@ -1,0 +1,10 @@
+namespace Radar.API.Model.Empresarial.Dtos.V1.OperacaoComercial
+{
+    public enum TipoSubstituicaoTributariaDto
+    {
+        Todos = 0,
+        Sim = 1,
+        Nao = 2,
+        IcmsRetidoAnteriormente = 3
+    }
+}

@@ -1,0 +1,10 @@
+namespace Radar.API.Model.Financeiro.Dados.Tesouraria;
+/// <summary>
+/// Disponibilidade is 2 here but 3 in the Baixa TipoData.
+/// </summary>
+public enum TipoData : ushort
+{
+    Emissao = 0,
+    Vencimento = 1,
+    Disponibilidade = 2
+}

@@ -1,0 +1,51 @@
+namespace Radar.API.Model.Financeiro.Dtos.V1.Tesouraria;
+/// <summary>
+/// Read-side copy of TipoTransacao with every member and number, including 44 and the unused 1 and
+/// 43.
+/// </summary>
+public enum TipoTransacaoReadDto : ushort
+{
+    Nenhum,
+    PagamentoDeTitulos = 2,
+    RecebimentoDeTitulos = 3,
+    AdiantamentoDeCliente,
+    AdiantamentoAFornecedor,
+    Transferencia,
+    AplicacaoResgate,
+    PagamentosDiversos,
+    DespesaBancaria,
+    TarifasBancarias,
+    DespesaDeCobranca,
+    DespesaDeCartorio,
+    IOF,
+    IRRF,
+    CPMF,
+    AdiantamentoDeViagens,
+    Depositos,
+    Juros,
+    AdiantamentosDiversos,
+    ReembolsoDeDuplicatas,
+    RecebimentosDiversos,
+    AdiantamentoARepresentantes,
+    RecebimentoViaECF,
+    TransferenciaEntreFiliais,
+    RendimentosDeAplicacao,
+    AdiantamentoAFuncionarios,
+    Emprestimos,
+    DuplicatasDescontadas,
+    OutrasSaidas,
+    OutrasEntradas,
+    DevolucaoDeCheques,
+    ContraOrdemDePagamento,
+    AdiantamentoASocios,
+    SubstituicaoDeChequesDeTerceiros,
+    TransferenciaContaCorrente,
+    TransferenciaContaVinculada,
+    EstornoDeCreditosPorDevolucao,
+    PrestacaoDeContas,
+    TransferenciaDeAdiantamentoDeCliente,
+    EstornoDeDebitosPorDevolucao,
+    TransferenciaDeCreditosPorDevolucao,
+    TransferenciaDeAdiantamentoAFornecedor,
+    TransferenciaDeDebitosPorDevolucao = 44
+}

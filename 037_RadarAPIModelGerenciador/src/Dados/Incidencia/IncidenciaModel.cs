@@ -1,0 +1,15 @@
+using Radar.API.Model.Core;
+using Radar.API.Model.Gerenciador.Dados.Base;
+
+namespace Radar.API.Model.Gerenciador.Dados.Incidencia
+{
+    public class IncidenciaModel : WKBaseParaDados
+    {
+        public string Codigo { get; set; }
+        public string Nome { get; set; }
+        /// <summary>
+        /// Holds ItemIncidencia entries and starts null, since the list has no initializer.
+        /// </summary>
+        public List<ItemIncidencia> Parcelas { get; set; }
+    }
+}

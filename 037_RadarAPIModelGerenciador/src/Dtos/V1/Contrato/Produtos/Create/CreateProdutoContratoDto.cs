@@ -1,0 +1,32 @@
+using Radar.API.Model.Dtos.V1.ProdutoServico;
+using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Classificacao.Create;
+using Radar.API.Model.Gerenciador.Dtos.V1.Enums;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Produtos.Create;
+
+public record CreateProdutoContratoDto
+{
+    public string IdTabelaPreco { get; set; }
+    public ProdutoGradeDto Produto { get; set; }
+    /// <summary>
+    /// Caps the free-text complement at 30000 characters. Longer text fails validation, but null
+    /// passes.
+    /// </summary>
+    [MaxLength(30000)] public string Complemento { get; set; }
+    public string IdCFOP { get; set; }
+    [MaxLength(16)] public string CodigoCIFiscal { get; set; }
+    public string IdUnidadeMedida { get; set; }
+    public double Quantidade { get; set; }
+    public double ValorUnitario { get; set; }
+    public TipoDescontoDto TipoDesconto { get; set; }
+    public double DescontoUnitario { get; set; }
+    /// <summary>
+    /// Required rejects null, empty and whitespace-only codes when validated. Every other field
+    /// here accepts null.
+    /// </summary>
+    [Required] public string CodigoCSTICMS { get; set; }
+    public string CodigoCSTIPI { get; set; }
+    public List<CreateClassificacaoDto> Classificacoes { get; set; }
+}
