@@ -1,3 +1,4 @@
+using DadosProtestoCLI = Consulta.DadosProtestoCLI;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

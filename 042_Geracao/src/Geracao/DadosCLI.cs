@@ -1,0 +1,10 @@
+namespace Geracao
+{
+    public class DadosTipoPessoaCLI : DadosTipoPessoaBaseCLI
+    {
+    }
+
+    public class DadosInstrucaoCLI : DadosInstrucaoBaseCLI
+    {
+    }
+}
