@@ -26,7 +26,7 @@ namespace DAO.Bussiness
 
         public string GetXmlEnvioConsultaDestFactory(string tpAmbiente, string CNPJ, string ultNSU, string ufAutor)
         {
-            var dFeInt = new DAO.PortalFiscal.Cte.DistDFeInt
+            var dFeInt = new global::DAO.PortalFiscal.Cte.DistDFeInt
             {
                 versao = "1.00",
                 CNPJ = CNPJ,
@@ -34,14 +34,14 @@ namespace DAO.Bussiness
                 tpAmb = tpAmbiente
             };
 
-            var distNSU = new DAO.PortalFiscal.Cte.DistDFeInt.DistNSU()
+            var distNSU = new global::DAO.PortalFiscal.Cte.DistDFeInt.DistNSU()
             {
                 ultNSU = ZEROS.Substring(ultNSU.Length) + ultNSU
             };
 
             dFeInt.distNSU = distNSU;
 
-            return DAO.Bussiness.BussinessCTe.ObjectToXmlCTe(dFeInt);
+            return global::DAO.Bussiness.BussinessCTe.ObjectToXmlCTe(dFeInt);
         }
 
 
@@ -372,7 +372,7 @@ namespace DAO.Bussiness
         /// </summary>
         public string GetXmlEnvioDownloadPorChaveCTE(string tpAmbiente, string CNPJ, string CPF, string chaveNFe, string ufAutor, bool isCTe)
         {
-            var dFeInt = new DAO.PortalFiscal.Cte.DistDFeInt
+            var dFeInt = new global::DAO.PortalFiscal.Cte.DistDFeInt
             {
                 versao = "1.00",
                 CNPJ = CNPJ,
@@ -382,14 +382,14 @@ namespace DAO.Bussiness
 
             var chTokenMissingInformation = "7900";
 
-            var distNSU = new DAO.PortalFiscal.Cte.DistDFeInt.DistNSU()
+            var distNSU = new global::DAO.PortalFiscal.Cte.DistDFeInt.DistNSU()
             {
                 ultNSU = ZEROS.Substring(chTokenMissingInformation.Length) + chTokenMissingInformation
             };
 
             dFeInt.distNSU = distNSU;
 
-            return DAO.Bussiness.BussinessCTe.ObjectToXmlCTe(dFeInt).ToString();
+            return global::DAO.Bussiness.BussinessCTe.ObjectToXmlCTe(dFeInt).ToString();
         }
     }
 }

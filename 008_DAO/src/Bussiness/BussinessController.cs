@@ -402,7 +402,7 @@ namespace DAO.Bussiness
         /// </summary>
         public string BuildManifestacaoNFe(string xmlManifestoAssinado, X509Certificate2 certificado, string uf)
         {
-            string url = "https://www.nfe.fazenda.gov.br/NFeRecepcaoEvento4/NFeRecepcaoEvento4.asmx";
+            string url = Util.EnderecoServico.Url("https://www.nfe.fazenda.gov.br/NFeRecepcaoEvento4/NFeRecepcaoEvento4.asmx");
             string bodyRequisicaoManifestacao = "<?xml version='1.0' encoding='UTF-8'?>" + 
                                                 "<soapenv:Envelope xmlns:soapenv='http://www.w3.org/2003/05/soap-envelope'>" + 
                                                 "<soapenv:Header>" + 

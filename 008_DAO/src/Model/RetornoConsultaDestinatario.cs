@@ -86,20 +86,16 @@ namespace DAO.Model {
             this.situacaoManifesto = situacaoManifesto;
         }
 
-        /// <summary>
-        /// The %s and %d tokens are not .NET placeholders, so String.Format returns this pattern
-        /// unchanged.
-        /// </summary>
         public string ToStringExport() {
-            return String.Format("%s;%s;%s;%s;%s;%d;%s;%s\n", GetChave(), GetNome(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(),
+            return String.Format("{0};{1};{2};{3};{4};{5};{6};{7}\n", GetChave(), GetNome(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(),
                 GetValor(), GetDataEmissao(), GetSituacaoManifesto(), GetNSU(), GetFilial());
         }
 
         /// <summary>
-        /// This does not override object.ToString, and its %-style tokens are returned unchanged.
+        /// This does not override object.ToString.
         /// </summary>
         public string ToString() {
-            return String.Format("\n%-45.45s %-20.20s %-50.50s %-15.15s %-15.15s %-20.20s %-20.20s", GetChave(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(), GetNome(),
+            return String.Format("\n{0,-45} {1,-20} {2,-50} {3,-15} {4,-15} {5,-20} {6,-20}", GetChave(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(), GetNome(),
                 GetValor(), GetDataEmissao(), GetNSU(), GetFilial());
         }
     }

@@ -56,10 +56,9 @@ namespace DAO.Util {
         }
 
         public static string RemoveAcentos(string str) {
-            // Line breaks and tabs are removed and "&" becomes "E". The ">\\s+<" text is matched
-            // literally, not as a regex.
-            str = str.Replace("\r", "").Replace("\t", "").Replace("\n", "").Replace("&", "E").Replace(">\\s+<", "><");
-            return Regex.Replace(str, "\\\\p{InCombiningDiacriticalMarks}+", "");
+            // Line breaks and tabs are removed, "&" becomes "E" and blanks between tags go.
+            str = Regex.Replace(str.Replace("\r", "").Replace("\t", "").Replace("\n", "").Replace("&", "E"), ">\\s+<", "><");
+            return Regex.Replace(str.Normalize(NormalizationForm.FormD), "\\p{Mn}+", "");
         }
 
 

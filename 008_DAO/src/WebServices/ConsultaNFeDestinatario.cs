@@ -82,9 +82,9 @@ namespace DAO.WebServices
                     arqLog.WriteLine(bussiness.GetDateTemporalType() + ";1;" + this.cadastro.GetCnpjSemMascara() + ";" + this.ultimoNSU + ";" + this.cadastro.GetUF() + ";");
                     arqLog.Flush();
                     if (this.cadastro.IsCTe())
-                        await EnviarNFeAsync(xmlEnvio, "https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx", certificates);
+                        await EnviarNFeAsync(xmlEnvio, Util.EnderecoServico.Url("https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx"), certificates);
                     else
-                        await EnviarNFeAsync(xmlEnvio, "https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx", certificates);
+                        await EnviarNFeAsync(xmlEnvio, Util.EnderecoServico.Url("https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx"), certificates);
                     // The response is cut with plain text splits; if the tag is absent, index 1
                     // throws IndexOutOfRangeException, which neither catch clause handles.
                     maxNSU = this.xmlResposta.Split(new string[1] { "<maxNSU>" }, StringSplitOptions.None)[1].Split(new string[1] { "</maxNSU>" }, StringSplitOptions.None)[0];

@@ -80,9 +80,7 @@ namespace DAO.WebServices {
                     // including an empty one, skips the manifestation and still tries the
                     // download.
                     if(listaChave[i].GetOpcaoManifestacao().Equals("Ciência da Operação")) {
-                        // This branch passes the masked CPF where the other three pass it
-                        // unmasked.
-                        xml = bussiness.GetXmlManifestacaoCienciaDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpf(), dhEvento);
+                        xml = bussiness.GetXmlManifestacaoCienciaDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
                     } else if(listaChave[i].GetOpcaoManifestacao().Equals("Confirmação de Operação")) {
                         xml = bussiness.GetXmlManifestacaoConfirmacaoDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
                     } else if(listaChave[i].GetOpcaoManifestacao().Equals("Desconhecimento de Operação")) {
@@ -108,7 +106,7 @@ namespace DAO.WebServices {
                     arqLogDownload.WriteLine(bussiness.GetDateTemporalType() + ";1;" + cadastro.GetCpfSemMascara() + ";" + listaChave[i].GetNota().GetChave() + ";" + cadastro.GetUF() + ";");
                 }
                 arqLogDownload.Flush();
-                string retornoDownloadNFe = bussiness.GetDownloadNfe(xmlDownload, "https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx", assinar.cert);
+                string retornoDownloadNFe = bussiness.GetDownloadNfe(xmlDownload, Util.EnderecoServico.Url("https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx"), assinar.cert);
                 // A null reply ends the whole batch at once; later keys are not attempted and no
                 // rejection report is produced.
                 if(retornoDownloadNFe == null) {
@@ -192,7 +190,7 @@ namespace DAO.WebServices {
                 string xmlDownload = bussiness.GetXmlEnvioConsultaDestFactory(tpAmb, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), ultimoNSU, RequestUFCode.GetUFCode(cadastro.GetUF()), cadastro.IsCTe());
                 arqLogDownload.WriteLine();
                 arqLogDownload.Flush();
-                string retornoDownloadCTe = bussinesscte.GetDownloadCte(xmlDownload, "https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx", assinar.cert);
+                string retornoDownloadCTe = bussinesscte.GetDownloadCte(xmlDownload, Util.EnderecoServico.Url("https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx"), assinar.cert);
                 // maxNSU is read by splitting on its tags before the status is checked, so a reply
                 // without maxNSU throws an IndexOutOfRangeException.
                 maxNSU = retornoDownloadCTe.Split(new string[] { "<maxNSU>", "</maxNSU>" }, StringSplitOptions.None)[1];
