@@ -11,7 +11,7 @@ using System.IO;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Threading;
-using WelleLia.CRService;
+using WelleLiaInstalador.CRService;
 using Timer = System.Timers.Timer;
 
 namespace WelleLia

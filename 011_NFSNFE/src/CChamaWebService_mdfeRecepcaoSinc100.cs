@@ -6,6 +6,7 @@ using System.Xml;
 
 internal class CChamaWebService_mdfeRecepcaoSinc100 : CChamaWebService_mdfe
 {
+	public CChamaWebService_mdfeRecepcaoSinc100(CChamaWebServiceParam param) : base(param) { }
 	/// <summary>
 	/// Header name and value are both empty for this service.
 	/// </summary>

@@ -5,6 +5,7 @@ using System.Xml;
 /// </summary>
 internal class CChamaWebService_mdfeStatusServico100 : CChamaWebService_mdfe
 {
+	public CChamaWebService_mdfeStatusServico100(CChamaWebServiceParam param) : base(param) { }
 	protected override XmlNode OnChamarStatico(string sVersaoDados_CabecMsg, int iUF_CabecMsg, XmlNode xmlDadoscMsg)
 	{
 		return null;

@@ -29,7 +29,7 @@ internal class CWSDL_EFDREINF : CWSDL_SEFAZ
 			{
 				if (this.m_bIgnorar_ServerCertificate)
 				{
-					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
 				}
 				ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 				ServicePointManager.Expect100Continue = this.m_Expect100Continue;
@@ -124,7 +124,7 @@ internal class CWSDL_EFDREINF : CWSDL_SEFAZ
 			{
 				if (this.m_bIgnorar_ServerCertificate)
 				{
-					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
 				}
 				ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 				ServicePointManager.Expect100Continue = this.m_Expect100Continue;
@@ -204,7 +204,7 @@ internal class CWSDL_EFDREINF : CWSDL_SEFAZ
 			{
 				if (this.m_bIgnorar_ServerCertificate)
 				{
-					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
 				}
 				ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 				ServicePointManager.Expect100Continue = this.m_Expect100Continue;

@@ -44,7 +44,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback = 
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;
@@ -104,7 +104,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback =
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;
@@ -164,7 +164,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback =
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;
@@ -224,7 +224,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback =
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;
@@ -284,7 +284,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback =
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;
@@ -344,7 +344,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback =
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;
@@ -404,7 +404,7 @@ internal class CWSDL_WKPORTAL : CWSDL_SEFAZ
                 if (m_bIgnorar_ServerCertificate)
                 {
                     ServicePointManager.ServerCertificateValidationCallback =
-                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.rlv);
+                        new System.Net.Security.RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
                 }
 
                 ServicePointManager.SecurityProtocol = m_ProtocoloDeSeguranca;

@@ -11,6 +11,7 @@ using System.Security.Cryptography.X509Certificates;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using nflwcf;
+using WKPortal2 = nflwcf.WKPortal2;
 using NFSNFE;
 
 class CWSDL_WKPORTAL2 : CWSDL_SEFAZ

@@ -29,7 +29,7 @@ internal class CWSDL_WKPORTAL_Faturamento2 : CWSDL_SEFAZ
 			{
 				if (this.m_bIgnorar_ServerCertificate)
 				{
-					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
 				}
 				ServicePointManager.SecurityProtocol = this.m_ProtocoloDeSeguranca;
 				ServicePointManager.Expect100Continue = this.m_Expect100Continue;
@@ -77,7 +77,7 @@ internal class CWSDL_WKPORTAL_Faturamento2 : CWSDL_SEFAZ
 			{
 				if (this.m_bIgnorar_ServerCertificate)
 				{
-					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
 				}
 				ServicePointManager.SecurityProtocol = this.m_ProtocoloDeSeguranca;
 				ServicePointManager.Expect100Continue = this.m_Expect100Continue;
@@ -125,7 +125,7 @@ internal class CWSDL_WKPORTAL_Faturamento2 : CWSDL_SEFAZ
 			{
 				if (this.m_bIgnorar_ServerCertificate)
 				{
-					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+					ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
 				}
 				ServicePointManager.SecurityProtocol = this.m_ProtocoloDeSeguranca;
 				ServicePointManager.Expect100Continue = this.m_Expect100Continue;

@@ -12,6 +12,7 @@ using System.Web.Services.Protocols;
 
 	class CChamaWebService_cteConsulta400 : CChamaWebService_cte400
 	{
+		public CChamaWebService_cteConsulta400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "CTeConsultaV4";
@@ -49,6 +50,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_cteRecepcaoEvento400 : CChamaWebService_cte400
 	{
+		public CChamaWebService_cteRecepcaoEvento400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "CTeRecepcaoEventoV4";
@@ -84,6 +86,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_cteDistDFeInteresse100 : CChamaWebService_cte400
 	{
+		public CChamaWebService_cteDistDFeInteresse100(CChamaWebServiceParam param) : base(param) { }
 		/// <summary>
 		/// Distribution calls send no header. A null from OnChamarStatico is returned here, as in
 		/// the other classes that override it.
@@ -108,6 +111,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeStatusServicoNF300 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeStatusServicoNF300(CChamaWebServiceParam param) : base(param) { }
 		protected override XmlNode OnChamarStatico(String sVersaoDados_CabecMsg, Int32 iUF_CabecMsg, XmlNode xmlDadoscMsg)
 		{
 			return null;
@@ -166,6 +170,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeConsultaNF300 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeConsultaNF300(CChamaWebServiceParam param) : base(param) { }
 		protected override XmlNode OnChamarStatico(String sVersaoDados_CabecMsg, Int32 iUF_CabecMsg, XmlNode xmlDadoscMsg)
 		{
 			return null;
@@ -214,6 +219,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeConsultaCadastro310 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeConsultaCadastro310(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetCabecMsg(UInt16 iUF)
 		{
 			// States 12, 24, 25 and 42 get an empty header name instead of "nfeCabecMsg". They
@@ -266,6 +272,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeAutorizacao310 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeAutorizacao310(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			// Unlike the consult services, no layout-version check is made here: state 41 in
@@ -297,6 +304,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRetAutorizacao310 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeRetAutorizacao310(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			// The service name and the operation name must switch together at state 41 in normal
@@ -335,6 +343,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeDistDFeInteresse101 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeDistDFeInteresse101(CChamaWebServiceParam param) : base(param) { }
 		protected override string OnGetCabecMsg(UInt16 iUF) => null;
 
 		protected override String OnGetCabecMsgValue(UInt16 iUF) => null;
@@ -355,6 +364,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeInutilizacaoNF310 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeInutilizacaoNF310(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			// Same state 41 / state 29 split as the status service. For the mode-0, state-50 types
@@ -397,6 +407,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoEvento100 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfeRecepcaoEvento100(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "RecepcaoEvento";
@@ -430,6 +441,7 @@ using System.Web.Services.Protocols;
 
 	class CChamaWebService_nfeRecepcaoCCe : CChamaWebService_nfeRecepcaoEvento100
 	{
+		public CChamaWebService_nfeRecepcaoCCe(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "RecepcaoEvento";
@@ -442,6 +454,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoCanc : CChamaWebService_nfeRecepcaoEvento100
 	{
+		public CChamaWebService_nfeRecepcaoCanc(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "RecepcaoEvento";
@@ -454,6 +467,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoManif : CChamaWebService_nfeRecepcaoEvento100
 	{
+		public CChamaWebService_nfeRecepcaoManif(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "RecepcaoEvento";
@@ -466,6 +480,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoEPEC : CChamaWebService_nfeRecepcaoEvento100
 	{
+		public CChamaWebService_nfeRecepcaoEPEC(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "RecepcaoEvento";
@@ -480,6 +495,7 @@ using System.Web.Services.Protocols;
 
 	class CChamaWebService_nfe400 : CChamaWebService_nfe
 	{
+		public CChamaWebService_nfe400(CChamaWebServiceParam param) : base(param) { }
 		/// <summary>
 		/// The 4.00 services send no header and have no message or return type names; every
 		/// subclass inherits these nulls.
@@ -549,6 +565,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeStatusServicoNF400 : CChamaWebService_nfe400
 	{
+		public CChamaWebService_nfeStatusServicoNF400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			if (m_param.m_ltpSEFAZ == 0)
@@ -607,6 +624,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeAutorizacao400 : CChamaWebService_nfe400
 	{
+		public CChamaWebService_nfeAutorizacao400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			// For models 55 and 0, AM also uses the Soap service, while for model 65 both AM and
@@ -652,6 +670,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRetAutorizacao400 : CChamaWebService_nfe400
 	{
+		public CChamaWebService_nfeRetAutorizacao400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			if (m_param.m_ltpSEFAZ == 0)
@@ -690,6 +709,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeConsultaNF400 : CChamaWebService_nfe400
 	{
+		public CChamaWebService_nfeConsultaNF400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			if (m_param.m_ltpSEFAZ == 0)
@@ -727,6 +747,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeInutilizacaoNF400 : CChamaWebService_nfe400
 	{
+		public CChamaWebService_nfeInutilizacaoNF400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			if (m_param.m_ltpSEFAZ == 0)
@@ -764,6 +785,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoEvento400 : CChamaWebService_nfe400
 	{
+		public CChamaWebService_nfeRecepcaoEvento400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			if (m_param.m_ltpSEFAZ == 0)
@@ -889,6 +911,7 @@ using System.Web.Services.Protocols;
 	/// </summary>
 	class CChamaWebService_nfceRecepcaoEPEC400 : CChamaWebService_nfeRecepcaoEvento400
 	{
+		public CChamaWebService_nfceRecepcaoEPEC400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetCabecMsg(UInt16 iUF)
 		{
 			return "nfeCabecMsg";
@@ -902,6 +925,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoManif400 : CChamaWebService_nfeRecepcaoEvento400
 	{
+		public CChamaWebService_nfeRecepcaoManif400(CChamaWebServiceParam param) : base(param) { }
 		/// <summary>
 		/// Fixed names, so the state, model and mode logic of the base event class does not apply
 		/// here.
@@ -918,6 +942,7 @@ using System.Web.Services.Protocols;
 	}
 	class CChamaWebService_nfeRecepcaoTC400 : CChamaWebService_nfeRecepcaoEvento400
 	{
+		public CChamaWebService_nfeRecepcaoTC400(CChamaWebServiceParam param) : base(param) { }
 		protected override String OnGetServiceName(String sVersaoDados_CabecMsg, UInt16 iUF)
 		{
 			return "NFeRecepcaoEvento4";

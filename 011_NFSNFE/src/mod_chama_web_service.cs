@@ -36,7 +36,7 @@ internal abstract partial class CChamaWebService
         XmlNode result = null;
         if (m_param.m_bIgnorar_ServerCertificate)
         {
-            ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.rlv);
+            ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(Module1.RemoteCertificateValidationCallback);
         }
         System.Net.ServicePointManager.SecurityProtocol = m_param.m_ProtocoloDeSeguranca;
         ServicePointManager.Expect100Continue = m_param.m_Expect100Continue;
@@ -203,7 +203,7 @@ internal abstract partial class CChamaWebService
         CodeNamespace codeNamespace = new CodeNamespace();
         CodeCompileUnit codeUnit = new CodeCompileUnit();
         codeUnit.Namespaces.Add(codeNamespace);
-        if (descriptionImporter.Import(codeNamespace, codeUnit) == ServiceDescriptionImportWarnings.None)
+        if (descriptionImporter.Import(codeNamespace, codeUnit) == (ServiceDescriptionImportWarnings)0)
         {
             compilationResults = CodeDomProvider.CreateProvider("CSharp").CompileAssemblyFromDom(this.GetParametroCompilacao(), codeUnit);
             if (compilationResults.Errors.Count != 0)
@@ -527,6 +527,7 @@ internal class CChamaWebService_cte : CChamaWebService
 
 internal partial class CChamaWebService_cte400 : CChamaWebService_cte
 {
+    public CChamaWebService_cte400(CChamaWebServiceParam param) : base(param) { }
     protected override string OnGetCabecMsg(ushort iUF)
     {
         return null;
@@ -571,6 +572,7 @@ internal partial class CChamaWebService_cte400 : CChamaWebService_cte
 
 internal partial class CChamaWebService_cteStatusServico400 : CChamaWebService_cte400
 {
+    public CChamaWebService_cteStatusServico400(CChamaWebServiceParam param) : base(param) { }
     protected override string OnGetServiceName(string sVersaoDados_CabecMsg, ushort iUF)
     {
         return "CTeStatusServicoV4";

@@ -6,7 +6,6 @@ using System.Security.Cryptography.Xml;
 using System.Security.Cryptography;
 using System.Xml.XPath;
 using System.Security;
-using alviro.Cert;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;

@@ -10,7 +10,6 @@ using Radar.API.Model.Comercial.Dtos.V1.Pedido.Enums;
 using Radar.API.Model.Comercial.Dtos.V1.Pedido.Read;
 using Radar.API.Model.Comercial.Dtos.V1.Pedido.Update;
 using Radar.API.Model.Core;
-using Radar.API.Model.Financeiro.Dados;
 
 [ExcludeFromCodeCoverage]
 public class ProfilePedido : WKProfile

@@ -1,7 +1,6 @@
 using AutoMapper;
 using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial.Dados.Transportadora;
-using Radar.API.Model.Empresarial.Dtos.V1.Transportadora.Common;
 using Radar.API.Model.Empresarial.Dtos.V1.Transportadora.Create;
 using Radar.API.Model.Empresarial.Dtos.V1.Transportadora.Read;
 using Radar.API.Model.Empresarial.Dtos.V1.Transportadora.Update;

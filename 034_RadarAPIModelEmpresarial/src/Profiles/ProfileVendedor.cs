@@ -1,7 +1,6 @@
 using AutoMapper;
 using Radar.API.Model.Core;
 using Radar.API.Model.Dtos.V1.Filtro;
-using Radar.API.Model.Dtos.V1.Pessoa;
 using Radar.API.Model.Empresarial.Dados.Vendedor;
 using Radar.API.Model.Empresarial.Dtos.V1.Vendedor;
 

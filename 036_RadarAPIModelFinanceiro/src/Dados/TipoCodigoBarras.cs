@@ -1,9 +1,10 @@
 namespace Radar.API.Model.Financeiro.Dados;
 /// <summary>
-/// No member is 0, so an unset field holds 0, which matches neither Boleto nor Concessionaria.
+/// Invalido (0) is what an unset field holds: neither Boleto nor Concessionaria.
 /// </summary>
 public enum TipoCodigoBarras : ushort
 {
+    Invalido = 0,
     Boleto = 1,
     Concessionaria = 2
 }

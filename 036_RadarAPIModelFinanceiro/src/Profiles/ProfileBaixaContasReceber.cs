@@ -1,6 +1,7 @@
 using Radar.API.Model.Core;
 using Radar.API.Model.Financeiro.Dados.Adiantamento;
 using Radar.API.Model.Financeiro.Dados.Baixa;
+using Radar.API.Model.Financeiro.Dtos.V1.Adiantamento;
 using Radar.API.Model.Financeiro.Dtos.V1.Baixa;
 using Radar.API.Model.Financeiro.Dtos.V1.BaixaContasReceber;
 

@@ -8,6 +8,7 @@ using Radar.API.Model.Financeiro.Dtos.V1.DemaisRetencoes;
 using Radar.API.Model.Financeiro.Dtos.V1.NotaFiscal;
 using Radar.API.Model.Financeiro.Dtos.V1.Retencoes;
 using Radar.API.Model.Financeiro.Dtos.V1.TituloContasReceber;
+using Radar.API.Model.Financeiro.Dtos.V1.Titulos;
 
 namespace Radar.API.Model.Financeiro.Profiles
 {

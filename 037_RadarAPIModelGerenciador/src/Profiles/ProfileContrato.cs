@@ -25,6 +25,7 @@ using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Classificacao.Update;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Comissao.Create;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Comissao.Read;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Comissao.Update;
+using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Deducoes.Read;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Equipamentos.Create;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Equipamentos.Read;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Equipamentos.Update;

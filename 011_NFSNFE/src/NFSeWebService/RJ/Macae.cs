@@ -72,7 +72,7 @@ namespace NFSeWebService.RJ {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.nfe.com.br/RecepcionarLoteRps", RequestElementName="RecepcionarLoteRpsRequest", RequestNamespace="http://www.nfe.com.br/", ResponseNamespace="http://www.nfe.com.br/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [nflwcf.TraceExtension()]
+        [selrovia.TraceExtensionAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("outputXML")]
         public string RecepcionarLoteRps(string inputXML) {
             object[] results = this.Invoke("RecepcionarLoteRps", new object[] {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Radar.API.Model.Core;
-using Radar.API.Model.Empresarial.Dados.FilialEmpresa.Enums;
 using Radar.API.Model.Empresarial.Dados.OperacaoComercial.Enums;
 
 namespace Radar.API.Model.Empresarial.Dados.OperacaoComercial

@@ -1,4 +1,3 @@
-using Radar.API.Model.Empresarial.Diversos;
 using System.Collections.Generic;
 
 namespace Radar.API.Model.Empresarial.Dados.TELVOZO

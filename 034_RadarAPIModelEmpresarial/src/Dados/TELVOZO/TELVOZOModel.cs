@@ -1,7 +1,5 @@
 using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial.Dados.Contato;
-using Radar.API.Model.Empresarial.Diversos;
-using Radar.API.Model.IntegracaoAdmCartoes;
 using System;
 using System.Collections.Generic;
 

@@ -20,12 +20,12 @@ namespace Radar.API.Model.Financeiro.Dados.Tesouraria
         public DateOnly DataFinal { get; set; }
 
         /// <summary>
-        /// By default the date range applies to the registration date, not to the due date as in
+        /// By default the date range applies to the issue date (Emissao), not to the due date as in
         /// the payable bill filter.
         /// </summary>
-        public TipoData TipoData { get; set; } = Types.TipoData.Registro;
+        public TipoData TipoData { get; set; } = TipoData.Emissao;
 
-        public TipoTransacao TipoTransacao { get; set; } = Types.TipoTransacao.ContasPagar;
+        public TipoTransacao TipoTransacao { get; set; } = TipoTransacao.PagamentoDeTitulos;
 
         public Double ValorInicial { get; set; } = 0;
 

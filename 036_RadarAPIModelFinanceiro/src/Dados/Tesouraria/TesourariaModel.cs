@@ -92,9 +92,9 @@ namespace Radar.API.Model.Financeiro.Dados.Tesouraria
         /// </summary>
         public string ChaveNFe { get; set; }
 
-        public NFeEmitida NFeEmitida { get; set; } = NFeEmitida.Nao;
+        public NFeEmitida NFeEmitida { get; set; } = NFeEmitida.NaoEmitida;
 
-        public TipoTransacao TipoTransacao { get; set; } = TipoTransacao.ContasPagar;
+        public TipoTransacao TipoTransacao { get; set; } = TipoTransacao.PagamentoDeTitulos;
 
         public DateTime DataUltimaAlteracao { get; set; }
 

@@ -38,6 +38,6 @@ namespace Radar.API.Model.Financeiro.Dados.TituloContasPagar
 
         public Situacao Situacao { get; set; }
 
-        public TipoData TipoData { get; set; } = Types.TipoData.Vencimento;
+        public TipoData TipoData { get; set; } = TipoData.Vencimento;
     }
 }

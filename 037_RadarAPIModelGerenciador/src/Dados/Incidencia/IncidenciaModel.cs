@@ -1,5 +1,4 @@
 using Radar.API.Model.Core;
-using Radar.API.Model.Gerenciador.Dados.Base;
 
 namespace Radar.API.Model.Gerenciador.Dados.Incidencia
 {

@@ -1,4 +1,3 @@
-using Radar.API.Model.Gerenciador.Dados.Base;
 using System.ComponentModel.DataAnnotations;
 
 namespace Radar.API.Model.Gerenciador.Dados.Medicao

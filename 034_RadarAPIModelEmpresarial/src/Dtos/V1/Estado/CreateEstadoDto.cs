@@ -23,7 +23,7 @@ namespace Radar.API.Model.Empresarial.Dtos.V1.Estado
         public bool Exterior { get; set; }
 
         [Required]
-        public RegiaoGeograficaEstadoDto RegiaoGeografica { get; set; } = null!;
+        public RegiaoGeograficaEstadoDto RegiaoGeografica { get; set; }
 
         /// <summary>
         /// ushort alone allows up to 65535; Range caps validated values at 9999.
@@ -39,7 +39,7 @@ namespace Radar.API.Model.Empresarial.Dtos.V1.Estado
         public string MascaraInscricaoEstadual { get; set; } = null!;
 
         [Required]
-        public RegiaoFiscalEstadoDto RegiaoFiscal { get; set; } = null!;
+        public RegiaoFiscalEstadoDto RegiaoFiscal { get; set; }
 
         /// <summary>
         /// No attribute bounds the rates below.

@@ -1,4 +1,3 @@
-using Radar.API.Model.Core.Attributes.Swagger;
 using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Dtos.V1.Filtro;
 using System.ComponentModel.DataAnnotations;

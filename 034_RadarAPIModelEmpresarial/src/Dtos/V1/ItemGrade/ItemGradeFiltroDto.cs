@@ -1,4 +1,3 @@
-using Radar.API.Model.Core.Attributes.Swagger;
 using Radar.API.Model.Core.Dto;
 
 namespace Radar.API.Model.Empresarial.Dtos.V1.ItemGrade;

@@ -1,11 +1,10 @@
 using Radar.API.Model.Core.Attributes.Ordination;
 using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial.Business;
-using Radar.API.Model.Empresarial.Entities;
 
 namespace Radar.API.Model.Empresarial.Dtos.V1.Motorista
 {
-    [MapOf(typeof(Entities.V1.Motorista))]
+    [MapOf(typeof(Dados.Motorista.MotoristaModel))]
     public record ReadMotoristaDto : ReadDtoBase
     {
         [OrdinationField("codigo")]

@@ -1,6 +1,5 @@
 using AutoMapper;
 using Radar.API.Model.Core.Dto;
-using Radar.API.Model.Core.Entity;
 using Radar.API.Model.Dtos.V1.ProdutoServico;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Radar.API.Model.Core.Dto;
+using Radar.API.Model.Financeiro.Dtos.V1.Adiantamento;
 using Radar.API.Model.Financeiro.Dtos.V1.Baixa;
 using Radar.API.Model.Financeiro.Dtos.V1.Rateio;
 

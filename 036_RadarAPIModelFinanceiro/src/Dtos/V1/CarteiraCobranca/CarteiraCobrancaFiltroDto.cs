@@ -1,7 +1,6 @@
 using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Dtos.V1;
 using Radar.API.Model.Dtos.V1.Filtro;
-using Radar.API.Model.Financeiro.Dtos.V1.TipoCobranca;
 
 namespace Radar.API.Model.Financeiro.Dtos.V1.CarteiraCobranca
 {

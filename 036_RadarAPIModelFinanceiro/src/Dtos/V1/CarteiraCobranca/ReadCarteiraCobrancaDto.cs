@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Radar.API.Model.Core.Dto;
-using Radar.API.Model.Financeiro.Dtos.V1.ContaBanco;
 
 namespace Radar.API.Model.Financeiro.Dtos.V1.CarteiraCobranca
 {

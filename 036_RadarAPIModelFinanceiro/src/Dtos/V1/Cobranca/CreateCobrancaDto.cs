@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Dtos.V1;
 using Radar.API.Model.Financeiro.Dtos.V1.Baixa;
-using Radar.API.Model.Financeiro.Dtos.V1.CentroResultado;
 
 namespace Radar.API.Model.Financeiro.Dtos.V1.Cobranca
 {

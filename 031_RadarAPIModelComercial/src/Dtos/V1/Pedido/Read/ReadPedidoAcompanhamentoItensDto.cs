@@ -1,6 +1,5 @@
 using AutoMapper;
 using Radar.API.Model.Comercial.Dtos.V1.Pedido.Enums;
-using Radar.API.Model.Comercial.Models;
 using Radar.API.Model.Core.Dto;
 
 namespace Radar.API.Model.Comercial.Dtos.V1.Pedido.Read;

@@ -1,4 +1,3 @@
-using Radar.API.Model.Compras.Dtos.V1.Converters;
 using Radar.API.Model.Compras.Dtos.V1.RegistroEntrada.Enums;
 using Radar.API.Model.Dtos.V1.ProdutoServico;
 using System.Collections.Generic;

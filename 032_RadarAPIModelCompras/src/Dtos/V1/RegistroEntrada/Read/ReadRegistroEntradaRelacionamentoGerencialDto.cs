@@ -1,4 +1,3 @@
-using Radar.API.Model.Compras.Dtos.V1.Converters;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 

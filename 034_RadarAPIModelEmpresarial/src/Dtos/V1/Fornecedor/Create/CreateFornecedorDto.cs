@@ -3,8 +3,6 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial.Dtos.V1.TELVOZO.Create;
 using Radar.API.Model.Empresarial.Dtos.V1.TELVOZO.Enums;
 using Radar.API.Model.Empresarial.Dtos.V1.Contato;
-using Radar.API.Model.Empresarial.Dtos.V1.Transformacoes;
-using Radar.API.Model.Empresarial.Entidades;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

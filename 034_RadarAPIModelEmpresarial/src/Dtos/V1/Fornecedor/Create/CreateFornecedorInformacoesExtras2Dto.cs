@@ -1,5 +1,4 @@
 using AutoMapper;
-using Radar.API.Model.Empresarial.Entidades;
 
 namespace Radar.API.Model.Empresarial.Dtos.V1.Fornecedor.Create
 {

@@ -1,5 +1,4 @@
 using Radar.API.Model.Core.Dto;
-using Radar.API.Model.Core.Dto.Attributes;
 using Radar.API.Model.Empresarial.Dtos.V1.TELVOZO.Create;
 using Radar.API.Model.Empresarial.Dtos.V1.TELVOZO.Enums;
 using Radar.API.Model.Empresarial.Dtos.V1.Contato;

@@ -1,5 +1,4 @@
 using Radar.API.Model.Core.Dto;
-using Radar.API.Model.Dtos.V1.Core.Enums;
 using Radar.API.Model.Dtos.V1.ProdutoServico;
 using Radar.API.Model.Estoque.Dtos.V1.MovimentoEstoque.Enums;
 using System;

@@ -1,5 +1,4 @@
 using Radar.API.Model.Core.Dto;
-using Radar.API.Model.Core.Extensions;
 using Radar.API.Model.Dtos.V1.ProdutoServico;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using Radar.API.Model.Core.Contracts;
-using Radar.API.Model.EnumHelpers;
 using System.Text.Json.Serialization;
 
 namespace Radar.API.Model.Producao.Dtos.V1.OrdemProducao.Read;

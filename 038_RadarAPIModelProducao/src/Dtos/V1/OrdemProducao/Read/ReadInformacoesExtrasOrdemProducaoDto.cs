@@ -1,4 +1,3 @@
-using Radar.API.Model.Core.Contracts;
 using System.ComponentModel.DataAnnotations;
 
 namespace Radar.API.Model.Producao.Dtos.V1.OrdemProducao.Read;

@@ -1,4 +1,3 @@
-using Radar.API.Model.Core.Contracts;
 using Radar.API.Model.Dtos.V1.ProdutoServico;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,4 +1,3 @@
-using Radar.API.Model.Estoque.Data.Entites.MovimentoEstoques.MotivoAjustes.Enums;
 using Radar.API.Model.Dtos.V1.ProdutoServico;
 using System;
 using System.ComponentModel.DataAnnotations;

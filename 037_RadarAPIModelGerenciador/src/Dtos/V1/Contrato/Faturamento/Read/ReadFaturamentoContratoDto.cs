@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using Radar.API.Model.Gerenciador.Dtos.V1.Consulta.Read;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Classificacao.Read;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.SuspensaoFaturamento.Read;
-using Radar.API.Model.Gerenciador.Dtos.V1.Especificos.FormaPagamento.Read;
-using Radar.API.Model.Gerenciador.Dtos.V1.Especificos.SituacaoServico.Read;
-using Radar.API.Model.Gerenciador.Dtos.V1.Especificos.TipoCobranca.Read;
-using Radar.API.Model.Gerenciador.Dtos.V1.Especificos.TipoRecolhimento.Read;
-using Radar.API.Model.Gerenciador.Dtos.V1.Especificos.UnidadeMedida.Read;
 using Radar.API.Model.Gerenciador.Dtos.V1.Enums;
 
 namespace Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Faturamento.Read

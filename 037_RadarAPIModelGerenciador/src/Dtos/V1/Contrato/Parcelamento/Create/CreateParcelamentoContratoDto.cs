@@ -1,7 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Radar.API.Model.Gerenciador.Modelos.V1;
-using Radar.API.Model.Gerenciador.Modelos.V1.Contrato;
-using Radar.API.Model.Gerenciador.Modelos.V1.Contrato.Parcelamento;
 
 namespace Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Parcelamento.Create;
 public record CreateParcelamentoContratoDto

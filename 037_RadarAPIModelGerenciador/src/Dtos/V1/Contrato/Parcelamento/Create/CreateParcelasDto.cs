@@ -1,9 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Radar.API.Model.Gerenciador.Modelos.V1;
-using Radar.API.Model.Gerenciador.Modelos.V1.Contrato;
-using Radar.API.Model.Gerenciador.Modelos.V1.Contrato.Parcelamento;
-using Radar.API.Model.Gerenciador.Modelos.V1.Contrato.Parcelamento.Comissao;
 using Radar.API.Model.Validations;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Parcelamento.Comissao.Create;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using Radar.API.Model.Gerenciador.Modelos.V1;
 using Radar.API.Model.Validations;
 
 namespace Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Parcelamento.Update;

@@ -1,0 +1,9 @@
+using Radar.API.Model.Dados.ProdutoServico;
+
+namespace Radar.API.Model.Comercial.Dados.Pedido;
+
+public class AcompanhamentoPedidoApontamentoItemProdutoServico
+{
+    public TipoProdutoServico Tipo { get; set; }
+    public string Id { get; set; }
+}

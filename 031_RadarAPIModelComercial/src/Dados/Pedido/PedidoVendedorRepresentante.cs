@@ -1,0 +1,6 @@
+namespace Radar.API.Model.Comercial.Dados.Pedido;
+
+public class PedidoVendedorRepresentante
+{
+    public string Id { get; set; }
+}

@@ -1,0 +1,17 @@
+namespace Radar.API.Model.Comercial.Dtos.V1.NotaFiscal.Read
+{
+    public record ReadNotaFiscalVolumeDto
+    {
+        public decimal? Quantidade { get; set; }
+
+        public string Especie { get; set; }
+
+        public string Marca { get; set; }
+
+        public string NumeroInicial { get; set; }
+
+        public decimal? PesoBruto { get; set; }
+
+        public decimal? PesoLiquido { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Radar.API.Model.Comercial.Dtos.V1.Pedido.Create;
+
+public record CreatePedidoVendedorRepresentanteDto
+{
+    public string Id { get; set; }
+}

@@ -1,0 +1,20 @@
+using Radar.API.Model.Comercial.Dtos.V1.Pedido.Enums;
+
+namespace Radar.API.Model.Comercial.Dtos.V1.Pedido.Read
+{
+    public record ReadPedidoTotalDto
+    {
+        public double ValorTotalProdutos { get; set; }
+        public double ValorTotalServicos { get; set; }
+        public double ValorDescontoProdutos { get; set; }
+        public double ValorDescontoServicos { get; set; }
+        public double PercentualDescontoProdutos { get; set; }
+        public double PercentualDescontoServicos { get; set; }
+        public bool? DescontoProdutosEmPercentual { get; set; }
+        public bool? DescontoServicosEmPercentual { get; set; }
+        public TipoIndicadorDespesasPorContaPedidoDto? DespesasPorConta { get; set; }
+        public double ValorFrete { get; set; }
+        public double ValorSeguro { get; set; }
+        public double ValorDespesasAcessorias { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Radar.API.Model.Comercial.Dtos.V1.Pedido.Read;
+
+public record ReadPedidoVolumeDto
+{
+    public decimal? Quantidade { get; set; }
+    public string Especie { get; set; }
+    public string Marca { get; set; }
+    public string NumeroInicial { get; set; }
+    public decimal? PesoBruto { get; set; }
+    public decimal? PesoLiquido { get; set; }
+}

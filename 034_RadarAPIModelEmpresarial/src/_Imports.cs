@@ -1,0 +1,2 @@
+global using Radar.API.Model.Core;
+global using System.ComponentModel.DataAnnotations;

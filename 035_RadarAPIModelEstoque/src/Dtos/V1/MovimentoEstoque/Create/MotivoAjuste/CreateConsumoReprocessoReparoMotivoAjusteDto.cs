@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Radar.API.Model.Estoque.Dtos.V1.MovimentoEstoque.Create.MotivoAjuste;
+
+public record CreateConsumoReprocessoReparoMotivoAjusteDto
+{
+    public string IdOrdemProducao { get; set; }
+
+    public string IdMovimentoEstoque { get; set; }
+
+    [Required]
+    public DateOnly DataInicial { get; set; }
+
+    [Required]
+    public DateOnly DataFinal { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Radar.API.Model.Estoque.Dtos.V1.MovimentoEstoque.Create.MotivoAjuste;
+
+public record CreateEntradaSaidaReclassificacaoMotivoAjusteDto
+{
+    public string IdMovimentoEstoque { get; set; }
+}
