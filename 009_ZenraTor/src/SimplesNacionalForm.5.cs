@@ -296,6 +296,19 @@ namespace ZenraTor
             await VerificarPainelControleApuracao();
         }
 
+        private async void BtContinuar_Click(object sender, EventArgs e)
+        {
+            // On the access page the portal's own button, enabled by AcaoMontarPrimeiroPasso,
+            // carries the login on; on every other page the portal's Continuar is pressed.
+            if (MyWebView.CoreWebView2.Source.Equals(m_sURLPaginaPrincipal) || MyWebView.CoreWebView2.Source.Equals(m_sURLCodigoAcesso))
+            {
+                await MyWebView.CoreWebView2.ExecuteScriptAsync("document.getElementById(\"ctl00_ContentPlaceHolder_authForm_Button1\").click();");
+                return;
+            }
+            await ClicaBotao("Continuar");
+            await VerificarPainelControleApuracao();
+        }
+
         private async void BtCancelar_Click(object sender, EventArgs e)
         {
             await ClicaBotao("Cancelar");

@@ -265,7 +265,7 @@ namespace ZenraTor
         /// fragments: two indexes, a number, and an optional property or index chain starting with
         /// '.' or '['.
         /// </summary>
-        private async Task SetCamposEstabelecimento(string pos1,string pos2, string idTag, string sValor, string nTam, string sAdicional)
+        private async Task SetCamposEstabelecimento(string pos1,string pos2, string idTag, string sValor, string nTam, string sAdicional = "")
         {
             // The decimal comma becomes a dot before formataValor runs, so "12,5" is written as
             // "12.5". sValor must not be null, because Replace is called on it before escaping.

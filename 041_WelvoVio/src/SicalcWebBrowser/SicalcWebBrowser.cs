@@ -63,6 +63,7 @@ namespace WelvoVio.SicalcWebBrowser
         /// </summary>
         public SicalcWebBrowser(string[] parametros)
         {
+            this.Resize += Form_Resize;
             this.dadosReceitaSicalc = new DadosSicalcWeb(parametros);
 
             if (!TrataParametrosSicalcWeb.VerificaArgumentosSicalcWeb(this.dadosReceitaSicalc, out string inconsistencia))

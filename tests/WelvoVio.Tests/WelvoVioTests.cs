@@ -1,0 +1,184 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Newtonsoft.Json;
+using WelvoVio.ConsultaCNPJReceita.Dados;
+using WelvoVio.Properties;
+using WelvoVio.SicalcWebBrowser;
+using WelvoVio.SicalcWebBrowser.Dados;
+using Xunit;
+
+namespace WelvoVio.Tests
+{
+    public class WelvoVioTests
+    {
+        [Fact]
+        public void InvocaBrowser_ConsultaCnpj_LeComprovanteNoChromium()
+        {
+            // Mono keeps the machine registry in this folder; chromium is registered where the
+            // code looks for msedge.exe, through a launcher (no sandbox as root).
+            string pasta = Path.Combine(Path.GetTempPath(), "welvovio-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(pasta, "registry"));
+            string lancador = Path.Combine(pasta, "msedge");
+            File.WriteAllText(lancador, "#!/bin/sh\nexec /usr/bin/chromium" + (Environment.UserName == "root" ? " --no-sandbox" : "") + " \"$@\" 2>/dev/null\n");
+            Process.Start(new ProcessStartInfo("chmod", "+x " + lancador) { UseShellExecute = false }).WaitForExit();
+            using (RegistryKey chave = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\msedge.exe"))
+                chave.SetValue(null, lancador);
+
+            TcpListener livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            string baseUrl = "http://127.0.0.1:" + porta + "/cnpjreva/";
+            Settings.Default["UrlSolicitacaoCnpj"] = baseUrl + "Cnpjreva_Solicitacao.asp";
+            Settings.Default["UrlComprovanteCnpj"] = baseUrl + "Cnpjreva_Comprovante.asp";
+
+            using (HttpListener servidor = new HttpListener())
+            {
+                servidor.Prefixes.Add(baseUrl);
+                servidor.Start();
+                string cnpjPedido = null;
+                new Thread(() =>
+                {
+                    while (servidor.IsListening)
+                    {
+                        HttpListenerContext ctx;
+                        try { ctx = servidor.GetContext(); } catch { return; }
+                        string html;
+                        if (ctx.Request.Url.AbsolutePath.EndsWith("Solicitacao.asp"))
+                        {
+                            cnpjPedido = ctx.Request.QueryString["cnpj"];
+                            html = "<html><body><script>setTimeout(function(){ location.href = 'Cnpjreva_Comprovante.asp'; }, 300);</script></body></html>";
+                        }
+                        else
+                        {
+                            html = "<html><body>"
+                                 + "<div><div class='section-title'>NOME EMPRESARIAL</div><div class='section-data'>PADARIA EXEMPLO LTDA</div></div>"
+                                 + "<div><div class='section-title'>CÓDIGO E DESCRIÇÃO DAS ATIVIDADES ECONÔMICAS SECUNDÁRIAS</div><div class='section-data'>47.21-1-02 - Padaria<br>56.11-2-03 - Lanchonetes</div></div>"
+                                 + "<div><div class='section-title'>COMPLEMENTO</div><div class='section-data'>********</div></div>"
+                                 + "<div><div class='section-title'>MUNICÍPIO</div><div class='section-data'>CURITIBA</div></div>"
+                                 + "</body></html>";
+                        }
+                        byte[] corpo = Encoding.UTF8.GetBytes(html);
+                        ctx.Response.ContentType = "text/html; charset=utf-8";
+                        ctx.Response.OutputStream.Write(corpo, 0, corpo.Length);
+                        ctx.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+
+                try
+                {
+                    string json = new WKBrowser().InvocaBrowser(new[] { "cnpj:12345678000195" }, WKBrowser.ROTINA_CONSULTA_CNPJ);
+
+                    DadosJsonRetornoInformacaoCNPJ dados = JsonConvert.DeserializeObject<DadosJsonRetornoInformacaoCNPJ>(json);
+                    Assert.Equal("12345678000195", cnpjPedido);
+                    Assert.Equal("PADARIA EXEMPLO LTDA", dados.nomeEmpresarial);
+                    Assert.Equal("47.21-1-02", dados.atividadeEconomicaSecundaria);
+                    Assert.Equal("", dados.complemento);
+                    Assert.Equal("CURITIBA", dados.municipio);
+                }
+                finally
+                {
+                    EncerraChromium();
+                    Directory.Delete(pasta, true);
+                }
+            }
+        }
+
+        /// <summary>Ends the chromium processes this test started (the query's own profile).</summary>
+        private static void EncerraChromium()
+        {
+            string perfil = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AldeBex", "Radar", "EdgeCNPJ");
+            foreach (string dir in Directory.GetDirectories("/proc"))
+            {
+                try
+                {
+                    int pid = int.Parse(Path.GetFileName(dir));
+                    if (File.ReadAllText(Path.Combine(dir, "cmdline")).Replace('\0', ' ').Contains("--user-data-dir=" + perfil))
+                        Process.GetProcessById(pid).Kill();
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        [Fact]
+        public void InvocaBrowser_SicalcWeb_AbreJanelaAteSerFechada()
+        {
+            System.Windows.Forms.Timer fecha = new System.Windows.Forms.Timer { Interval = 2000 };
+            bool abriu = false;
+            fecha.Tick += (s, e) =>
+            {
+                fecha.Stop();
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+                {
+                    abriu |= Application.OpenForms[i].Text == "SicalcWeb";
+                    Application.OpenForms[i].Close();
+                }
+            };
+            fecha.Start();
+
+            string resultado = new WKBrowser().InvocaBrowser(new[]
+            {
+                "CNPJ:12345678000195", "CODIGORECEITA:2172", "APURACAO:31/03/2024", "DATAVENCIMENTO:25/04/2024", "VALORTITULO:1234,56"
+            }, WKBrowser.ROTINA_SICALC_WEB);
+
+            fecha.Dispose();
+            Assert.True(abriu);
+            Assert.Equal("", resultado);
+        }
+
+        [Theory]
+        [InlineData(new[] { "NOME:JOSE", "CPF:123", "DATANASCIMENTO:01/02/1980" }, WKBrowser.ROTINA_QUALIFICACAO_CADASTRAL, "NIS não foi informado.")]
+        [InlineData(new[] { "CPF:123", "NIS:1" }, WKBrowser.ROTINA_QUALIFICACAO_CADASTRAL, "Nome não foi informado.")]
+        [InlineData(new string[0], 99, "Rotina 99 não encontrada.")]
+        public void InvocaBrowser_RecusaSemAbrirJanela(string[] parametros, int rotina, string esperado)
+        {
+            Assert.Equal(esperado, new WKBrowser().InvocaBrowser(parametros, rotina));
+        }
+
+        [Theory]
+        [InlineData(new[] { "CODIGORECEITA:2172", "DATAVENCIMENTO:x", "APURACAO:x", "VALORTITULO:1" }, "Cnpj não foi informado.")]
+        [InlineData(new[] { "CNPJ:1", "APURACAO:x", "VALORTITULO:1" }, "Código da receita não foi informado.")]
+        [InlineData(new[] { "CNPJ:1", "CODIGORECEITA:2172", "APURACAO:x", "VALORTITULO:1" }, "Data de vencimento não foi informada.")]
+        [InlineData(new[] { "CNPJ:1", "CODIGORECEITA:2172", "DATAVENCIMENTO:x", "VALORTITULO:1" }, "Data da apuração não foi informada.")]
+        [InlineData(new[] { "CNPJ:1", "CODIGORECEITA:2172", "DATAVENCIMENTO:x", "APURACAO:x", "VALORTITULO:" }, "Valor do título não foi informado.")]
+        [InlineData(new[] { "CNPJ:1", "CODIGORECEITA:2172", "DATAVENCIMENTO:x", "APURACAO:x", "VALORTITULO:1" }, "")]
+        public void VerificaArgumentosSicalcWeb_PrimeiroQueFalta(string[] parametros, string esperado)
+        {
+            bool ok = TrataParametrosSicalcWeb.VerificaArgumentosSicalcWeb(new DadosSicalcWeb(parametros), out string inconsistencia);
+
+            Assert.Equal(esperado == "", ok);
+            Assert.Equal(esperado, inconsistencia);
+        }
+
+        [Fact]
+        public void DadosSicalcWeb_NomeSemCaixaValorComDoisPontosUltimoVale()
+        {
+            DadosSicalcWeb dados = new DadosSicalcWeb(new[] { "observacoes:a:b", "CNPJ:1", "Cnpj:2", "OUTRO:x" });
+
+            Assert.Equal("a:b", dados.Observacoes);
+            Assert.Equal("2", dados.Cnpj);
+            Assert.Throws<ArgumentOutOfRangeException>(() => new DadosSicalcWeb(new[] { "CNPJ" }));
+        }
+
+        [Theory]
+        [InlineData("a'b", "a\\'b")]
+        [InlineData("c:\\x", "c:\\\\x")]
+        [InlineData("l1\r\nl2", "l1\\r\\nl2")]
+        public void EscaparTextoScript_SeguroEntreAspasSimples(string texto, string esperado)
+        {
+            MethodInfo escapa = typeof(SicalcWebBrowser.SicalcWebBrowser).GetMethod("EscaparTextoScript", BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.Equal(esperado, escapa.Invoke(null, new object[] { texto }));
+        }
+    }
+}
