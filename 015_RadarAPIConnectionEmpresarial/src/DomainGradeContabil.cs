@@ -1,8 +1,6 @@
-using ATL;
 using Radar.API.Connection;
 using Radar.API.Connection.Exceptions;
 using Radar.API.Model.Empresarial;
-using NativeLayouts;
 
 namespace Radar.API.Connection.Empresarial
 {

@@ -1,3 +1,6 @@
+using Radar.API.Model.Core;
+using Radar.API.Model.Empresarial.Dados.Importacao;
+
 namespace Radar.API.Connection.Empresarial
 {
     /// <summary>
@@ -53,6 +56,18 @@ namespace Radar.API.Connection.Empresarial
         protected override uint OnGetDomainType()
         {
             return 6051U;
+        }
+
+        /// <summary>
+        /// Hands a (scanned) file to the core's import: the import is registered with its start time
+        /// and status Inicializando, and gets its Id; the core runs it from there.
+        /// </summary>
+        public void ImportaArquivo(ImportacaoModel importacao)
+        {
+            importacao.DataHoraInicio = DateTime.Now;
+            importacao.StatusImportacao = StatusImportacao.Inicializando;
+            WKBaseParaDados data = importacao;
+            Write(ref data);
         }
     }
 }

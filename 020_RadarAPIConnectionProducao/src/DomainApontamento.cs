@@ -1,5 +1,6 @@
 using Radar.API.Model.Core;
 using Radar.API.Model.Producao.Dados;
+using Apontamento = Radar.API.Model.Producao.Dados.Apontamento;
 
 namespace Radar.API.Connection.Producao
 {

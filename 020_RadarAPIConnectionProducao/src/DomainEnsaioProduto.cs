@@ -1,5 +1,5 @@
 using Radar.API.Model.Core;
-using Radar.API.Model.Produtos.Dados;
+using Radar.API.Model.Producao.Dados;
 
 namespace Radar.API.Connection.Producao
 {

@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.CadastroRalviRia;
 using Radar.API.Model.Empresarial.Dtos.V1.CadastroRalviRia;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,11 +22,11 @@ public class CadastroRalviRiaController :
     WKControllerBase<CadastroRalviRiaModel, DomainCadastroRalviRia>
 {
     /// <summary>
-    /// The base class is bound to DomainType.Cadastro_RalviRia, so the shared Read and Find
+    /// The base class is bound to Model.Empresarial.DomainType.CadastroRalviRia, so the shared Read and Find
     /// helpers work on this domain.
     /// </summary>
     public CadastroRalviRiaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Cadastro_RalviRia, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.CadastroRalviRia, domainFactory)
     { }
 
     /// <summary>
@@ -36,7 +37,7 @@ public class CadastroRalviRiaController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Cadastro_Informacoes_Plus_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CADASTRO_RALVIRIA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadCadastroRalviRiaDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCadastroRalviRia(string id)
@@ -54,7 +55,7 @@ public class CadastroRalviRiaController :
     /// </remarks>
     /// <param name="filtro">Filtro para a busca</param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Cadastro_Informacoes_Plus_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CADASTRO_RALVIRIA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadCadastroRalviRiaDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCadastrosRalviRia([FromQuery] CadastroRalviRiaFiltroDto filtro)

@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.CategoriaProduto;
 using Radar.API.Model.Empresarial.Dtos.V1.CategoriaProduto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class CategoriaProdutoController :
     /// the model type parameters.
     /// </summary>
     public CategoriaProdutoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.CategoriaProduto, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.CategoriaProduto, domainFactory)
     { }
 
     /// <summary>
@@ -36,7 +37,7 @@ public class CategoriaProdutoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.CategoriaProduto_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CATEGORIA_PRODUTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadCategoriaProdutoDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCategoriaProduto(string id)
@@ -54,7 +55,7 @@ public class CategoriaProdutoController :
     /// </remarks>
     /// <param name="filtro">Filtro para a busca</param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.CategoriaProduto_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CATEGORIA_PRODUTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadCategoriaProdutoDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCategoriasProduto([FromQuery] CategoriaProdutoFiltroDto filtro)

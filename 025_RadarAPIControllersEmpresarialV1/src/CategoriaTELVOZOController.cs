@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.CategoriaTELVOZO;
 using Radar.API.Model.Empresarial.Dtos.V1.CategoriaTELVOZO;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class CategoriaTELVOZOController :
     /// would serve another entity.
     /// </summary>
     public CategoriaTELVOZOController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Categoria_TELVOZO, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.CategoriaTELVOZO, domainFactory)
     { }
 
     /// <summary>
@@ -36,7 +37,7 @@ public class CategoriaTELVOZOController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.CategoriaTELVOZO_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CATEGORIA_TELVOZO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadCategoriaTELVOZODto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCategoriaTELVOZO(string id)
@@ -54,7 +55,7 @@ public class CategoriaTELVOZOController :
     /// </remarks>
     /// <param name="filtro">Filtro para a busca</param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.CategoriaTELVOZO_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CATEGORIA_TELVOZO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadCategoriaTELVOZODto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCategoriasTELVOZO([FromQuery] CategoriaTELVOZOFiltroDto filtro)

@@ -11,6 +11,7 @@ using Radar.API.Model.Empresarial.Dados.Cliente;
 using Radar.API.Model.Empresarial.Dtos.V1.Cliente.Create;
 using Radar.API.Model.Empresarial.Dtos.V1.Cliente.Read;
 using Radar.API.Model.Empresarial.Dtos.V1.Cliente.Update;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -28,7 +29,7 @@ public class ClienteController :
     /// domain.
     /// </summary>
     public ClienteController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Cliente, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Cliente, domainFactory)
     { }
 
     /// <summary>
@@ -38,7 +39,7 @@ public class ClienteController :
     /// Cria um ou mais Clientes a partir de informações informadas
     /// </remarks>
     /// <param name="vecDataDto"></param>
-    [PermissionAuthorization((int)PermissionGrant.Cliente_Criar)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), (int)System.Net.HttpStatusCode.Created)]
     public IActionResult CreateCliente([FromBody] CreateClienteDto[] vecDataDto)
@@ -56,7 +57,7 @@ public class ClienteController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Cliente_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadClienteDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCliente(string id)
@@ -73,7 +74,7 @@ public class ClienteController :
     /// </remarks>
     /// <param name="filtroDto"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Cliente_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadClienteDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadClientes([FromQuery] ClienteFiltroDto filtroDto)
@@ -91,7 +92,7 @@ public class ClienteController :
     /// </remarks>
     /// <param name="id"></param>
     /// <param name="dataDto"></param>
-    [PermissionAuthorization((int)PermissionGrant.Cliente_Atualizar)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType((int)System.Net.HttpStatusCode.NoContent)]
     public IActionResult UpdateCliente(string id, [FromBody] UpdateClienteDto dataDto)

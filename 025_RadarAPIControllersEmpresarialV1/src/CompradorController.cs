@@ -8,7 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Comprador;
 using Radar.API.Model.Empresarial.Dtos.V1.Comprador;
-using Radar.API.Model.Enum;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -26,7 +26,7 @@ public class CompradorController :
     /// model type parameters.
     /// </summary>
     public CompradorController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Comprador, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Comprador, domainFactory)
     { }
 
     /// <summary>
@@ -37,7 +37,7 @@ public class CompradorController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Comprador_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.COMPRADOR_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadCompradorDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadComprador(string id)
@@ -55,7 +55,7 @@ public class CompradorController :
     /// </remarks>
     /// <param name="filtro"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Comprador_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.COMPRADOR_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadCompradorDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCompradores([FromQuery] CompradorFiltroDto filtro)

@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.CondicaoPagamento;
 using Radar.API.Model.Empresarial.Dtos.V1.CondicaoPagamento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class CondicaoPagamentoController :
     /// agree with the model type parameters.
     /// </summary>
     public CondicaoPagamentoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.CondicaoPagamento, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.CondicaoPagamento, domainFactory)
     { }
 
     /// <summary>
@@ -36,7 +37,7 @@ public class CondicaoPagamentoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.CondicaoPagamento_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CONDICAO_PAGAMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadCondicaoPagamentoDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCondicaoPagamento(string id)
@@ -54,7 +55,7 @@ public class CondicaoPagamentoController :
     /// </remarks>
     /// <param name="filtroDto"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.CondicaoPagamento_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CONDICAO_PAGAMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadCondicaoPagamentoDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadCondicoesPagamento([FromQuery] CondicaoPagamentoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Contato;
 using Radar.API.Model.Empresarial.Dtos.V1.Contato;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class ContatoController :
     /// DomainType.Contato binds the inherited helpers to the contact domain.
     /// </summary>
     public ContatoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Contato, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Contato, domainFactory)
     { }
 
     /// <summary>
@@ -35,7 +36,7 @@ public class ContatoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Contato_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CONTATO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadContatoDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadContato(string id)
@@ -52,7 +53,7 @@ public class ContatoController :
     /// </remarks>
     /// <param name="filtroDto"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Contato_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CONTATO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadContatoDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadContatos([FromQuery] ContatoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Departamento;
 using Radar.API.Model.Empresarial.Dtos.V1.Departamento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class DepartamentoController :
     /// the model type parameters.
     /// </summary>
     public DepartamentoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Departamento, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Departamento, domainFactory)
     { }
 
     /// <summary>
@@ -36,7 +37,7 @@ public class DepartamentoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Departamento_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.DEPARTAMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadDepartamentoDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadDepartamento(string id)
@@ -54,7 +55,7 @@ public class DepartamentoController :
     /// </remarks>
     /// <param name="filtroDto"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Departamento_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.DEPARTAMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadDepartamentoDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadDepartamentos([FromQuery] DepartamentoFiltroDto filtroDto)

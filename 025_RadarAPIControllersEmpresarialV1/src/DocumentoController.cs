@@ -8,6 +8,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Documento;
 using Radar.API.Model.Empresarial.Dtos.V1.Documento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class DocumentoController :
     /// DomainType.Documento binds the inherited helpers to the document domain.
     /// </summary>
     public DocumentoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Documento, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Documento, domainFactory)
     { }
 
     /// <summary>
@@ -35,7 +36,7 @@ public class DocumentoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Documento_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.DOCUMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadDocumentoDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadDocumento(string id)
@@ -52,7 +53,7 @@ public class DocumentoController :
     /// </remarks>
     /// <param name="filtroDto"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Documento_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.DOCUMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadDocumentoDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadDocumentos([FromQuery] DocumentoFiltroDto filtroDto)

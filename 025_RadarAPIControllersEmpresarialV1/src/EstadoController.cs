@@ -9,6 +9,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Estado;
 using Radar.API.Model.Empresarial.Dtos.V1.Estado;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class EstadoController :
     /// DomainType.Estado binds the base Create, Read, Find and Update helpers to the state domain.
     /// </summary>
     public EstadoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Estado, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Estado, domainFactory)
     { }
 
     /// <summary>
@@ -35,7 +36,7 @@ public class EstadoController :
     /// Cria um ou mais Estados a partir de informações informadas
     /// </remarks>
     /// <param name="vecEstadoDto"></param>
-    [PermissionAuthorization((int)PermissionGrant.Estado_Criar)]
+    [PermissionAuthorization(WKEmpresarialPermissions.ESTADO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), (int)System.Net.HttpStatusCode.Created)]
     public IActionResult CreateEstado([FromBody] CreateEstadoDto[] vecEstadoDto)
@@ -53,7 +54,7 @@ public class EstadoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Estado_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.ESTADO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadEstadoDto), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadEstado(string id)
@@ -70,7 +71,7 @@ public class EstadoController :
     /// </remarks>
     /// <param name="filtro"></param>
     /// <returns></returns>
-    [PermissionAuthorization((int)PermissionGrant.Estado_Ler)]
+    [PermissionAuthorization(WKEmpresarialPermissions.ESTADO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadEstadoDto[]), (int)System.Net.HttpStatusCode.OK)]
     public IActionResult ReadEstados([FromQuery] EstadoFiltroDto filtro)
@@ -88,7 +89,7 @@ public class EstadoController :
     /// </remarks>
     /// <param name="id"></param>
     /// <param name="estadoDto"></param>
-    [PermissionAuthorization((int)PermissionGrant.Estado_Atualizar)]
+    [PermissionAuthorization(WKEmpresarialPermissions.ESTADO_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType((int)System.Net.HttpStatusCode.NoContent)]
     public IActionResult UpdateEstado(string id, [FromBody] UpdateEstadoDto estadoDto)

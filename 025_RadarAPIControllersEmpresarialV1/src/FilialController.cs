@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.Filial;
 using Radar.API.Model.Empresarial.Dtos.V1.Filial;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,12 +22,12 @@ public class FilialController
   /// factory, so it must match DomainFilial in the class declaration.
   /// </summary>
   public FilialController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialFilial, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.Filial, domainFactory) { }
 
   /// <summary>
   /// Busca Filial por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Filial.Permissions.BuscarFilial)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FILIAL_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadFilialDto), 200)]
   public IActionResult ReadFilial(string id)
@@ -39,7 +40,7 @@ public class FilialController
   /// <summary>
   /// Busca filiais
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Filial.Permissions.BuscarFilial)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FILIAL_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadFilialDto[]), 200)]
   public IActionResult ReadFiliais([FromQuery] FilialFiltroDto filtroDto)

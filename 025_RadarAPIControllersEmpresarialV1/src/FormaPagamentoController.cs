@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.FormaPagamento;
 using Radar.API.Model.Empresarial.Dtos.V1.FormaPagamento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,12 +22,12 @@ public class FormaPagamentoController
   /// object for another entity.
   /// </summary>
   public FormaPagamentoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialFormaPagamento, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.FormaPagamento, domainFactory) { }
 
   /// <summary>
   /// Busca FormaPagamento por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.FormaPagamento.Permissions.BuscarFormaPagamento)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FORMA_PAGAMENTO_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadFormaPagamentoDto), 200)]
   public IActionResult ReadFormaPagamento(string id)
@@ -39,7 +40,7 @@ public class FormaPagamentoController
   /// <summary>
   /// Busca FormasPagamento
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.FormaPagamento.Permissions.BuscarFormaPagamento)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FORMA_PAGAMENTO_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadFormaPagamentoDto[]), 200)]
   public IActionResult ReadFormasPagamento([FromQuery] FormaPagamentoFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.Fornecedor.Create;
 using Radar.API.Model.Empresarial.Dtos.V1.Fornecedor.Read;
 using Radar.API.Model.Empresarial.Dtos.V1.Fornecedor.Update;
 using DomainFornecedor = Radar.API.Connection.Empresarial.DomainFornecedor;
+using Radar.API.Model.Core.Permissions;
 
 
 namespace Radar.API.Controllers.Empresarial.V1;
@@ -26,12 +27,12 @@ public class FornecedorController
   /// type below must name the same entity.
   /// </summary>
   public FornecedorController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialFornecedor, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.Fornecedor, domainFactory) { }
 
   /// <summary>
   /// Cria Fornecedor
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Fornecedor.Create.Permissions.CriarFornecedor)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FORNECEDOR_INCLUSAO)]
   [HttpPost]
   [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
   public IActionResult CreateFornecedor([FromBody] CreateFornecedorDto[] vecDataDto)
@@ -44,7 +45,7 @@ public class FornecedorController
   /// <summary>
   /// Busca Fornecedor por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Fornecedor.Read.Permissions.BuscarFornecedor)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FORNECEDOR_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadFornecedorDto), 200)]
   public IActionResult ReadFornecedor(string id)
@@ -57,7 +58,7 @@ public class FornecedorController
   /// <summary>
   /// Busca Fornecedores
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Fornecedor.Read.Permissions.BuscarFornecedor)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FORNECEDOR_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadFornecedorDto[]), 200)]
   public IActionResult ReadFornecedores([FromQuery] FornecedorFiltroDto filtroDto)
@@ -70,7 +71,7 @@ public class FornecedorController
   /// <summary>
   /// Atualiza Fornecedor
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Fornecedor.Update.Permissions.EditarFornecedor)]
+  [PermissionAuthorization(WKEmpresarialPermissions.FORNECEDOR_ALTERACAO)]
   [HttpPatch("{id}")]
   [ProducesResponseType(204)]
   public IActionResult UpdateFornecedor(string id, [FromBody] UpdateFornecedorDto dataDto)

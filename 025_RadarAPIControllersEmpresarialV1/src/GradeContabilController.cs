@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.GradeContabil;
 using Radar.API.Model.Empresarial.Dtos.V1.GradeContabil;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,12 +22,12 @@ public class GradeContabilController
   /// domain object.
   /// </summary>
   public GradeContabilController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialGradeContabil, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.GradeContabil, domainFactory) { }
 
   /// <summary>
   /// Busca grade contábil por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.GradeContabil.Permissions.BuscarGradeContabil)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRADE_CONTABIL_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadGradeContabilDto), 200)]
   public IActionResult ReadGradeContabil(string id)
@@ -38,7 +39,7 @@ public class GradeContabilController
   /// <summary>
   /// Busca grades contábeis
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.GradeContabil.Permissions.BuscarGradeContabil)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRADE_CONTABIL_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadGradeContabilDto[]), 200)]
   public IActionResult ReadGradesContabeis([FromQuery] GradeContabilFiltroDto filtro)

@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.Grade;
 using Radar.API.Model.Empresarial.Dtos.V1.Grade;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -20,12 +21,12 @@ public class GradeController
   /// The domain type passed to the base must agree with DomainGrade in the generic arguments.
   /// </summary>
   public GradeController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialGrade, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.Grade, domainFactory) { }
 
   /// <summary>
   /// Busca Grade por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Grade.Permissions.BuscarGrade)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRADE_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadGradeDto), 200)]
   public IActionResult ReadGrade(string id)
@@ -37,7 +38,7 @@ public class GradeController
   /// <summary>
   /// Busca Grades
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Grade.Permissions.BuscarGrade)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRADE_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadGradeDto[]), 200)]
   public IActionResult ReadGrades([FromQuery] GradeFiltroDto filtroDto)

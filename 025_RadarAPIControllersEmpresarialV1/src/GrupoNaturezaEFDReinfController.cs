@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.GrupoNaturezaEFDReinf;
 using Radar.API.Model.Empresarial.Dtos.V1.GrupoNaturezaEFDReinf;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,12 +22,12 @@ public class GrupoNaturezaEFDReinfController
   /// so change both together.
   /// </summary>
   public GrupoNaturezaEFDReinfController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialGrupoNaturezaEFDReinf, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.GrupoNaturezaEFDReinf, domainFactory) { }
 
   /// <summary>
   /// Busca Grupo de Natureza EFD-Reinf por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.GrupoNaturezaEFDReinf.Permissions.BuscarGrupoNaturezaEFDReinf)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRUPO_NATUREZA_EFD_REINF)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadGrupoNaturezaEFDReinfDto), 200)]
   public IActionResult ReadGrupoNaturezaEFDReinf(string id)
@@ -39,7 +40,7 @@ public class GrupoNaturezaEFDReinfController
   /// <summary>
   /// Busca Grupos de Natureza EFD-Reinf
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.GrupoNaturezaEFDReinf.Permissions.BuscarGrupoNaturezaEFDReinf)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRUPO_NATUREZA_EFD_REINF)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadGrupoNaturezaEFDReinfDto[]), 200)]
   public IActionResult ReadGrupoNaturezasEFDReinf([FromQuery] GrupoNaturezaEFDReinfFiltroDto filtroDto)

@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.GrupoRecurso;
 using Radar.API.Model.Empresarial.Dtos.V1.GrupoRecurso;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -20,12 +21,12 @@ public class GrupoRecursoController
   /// The domain type must match DomainGrupoRecurso in the class declaration.
   /// </summary>
   public GrupoRecursoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialGrupoRecurso, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.GrupoRecurso, domainFactory) { }
 
   /// <summary>
   /// Busca GrupoRecurso por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.GrupoRecurso.Permissions.BuscarGrupoRecurso)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRUPO_RECURSO_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadGrupoRecursoDto), 200)]
   public IActionResult ReadGrupoRecurso(string id)
@@ -37,7 +38,7 @@ public class GrupoRecursoController
   /// <summary>
   /// Busca GruposRecurso
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.GrupoRecurso.Permissions.BuscarGrupoRecurso)]
+  [PermissionAuthorization(WKEmpresarialPermissions.GRUPO_RECURSO_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadGrupoRecursoDto[]), 200)]
   public IActionResult ReadGruposRecurso([FromQuery] GrupoRecursoFiltroDto filtroDto)

@@ -6,6 +6,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial.Dados.Historico;
 using Radar.API.Model.Empresarial.Dtos.V1.Historico;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -22,12 +23,12 @@ public class HistoricoController
   /// from it.
   /// </summary>
   public HistoricoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialHistorico, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.Historico, domainFactory) { }
 
   /// <summary>
   /// Cria Historico
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Historico.Permissions.CriarHistorico)]
+  [PermissionAuthorization(WKEmpresarialPermissions.HISTORICO_INCLUSAO)]
   [HttpPost]
   [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
   public IActionResult CreateHistorico([FromBody] CreateHistoricoDto[] vecDataDto)
@@ -40,7 +41,7 @@ public class HistoricoController
   /// <summary>
   /// Busca Histórico por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Historico.Permissions.BuscarHistorico)]
+  [PermissionAuthorization(WKEmpresarialPermissions.HISTORICO_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadHistoricoDto), 200)]
   public IActionResult ReadHistorico(string id)
@@ -53,7 +54,7 @@ public class HistoricoController
   /// <summary>
   /// Busca Históricos
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Historico.Permissions.BuscarHistorico)]
+  [PermissionAuthorization(WKEmpresarialPermissions.HISTORICO_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadHistoricoDto[]), 200)]
   public IActionResult ReadHistoricos([FromQuery] HistoricoFiltroDto filtroDto)

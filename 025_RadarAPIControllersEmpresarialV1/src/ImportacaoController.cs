@@ -10,6 +10,7 @@ using Radar.API.Model.Empresarial.Dados.Importacao;
 using Radar.API.Model.Empresarial.Dtos.V1.Importacao;
 using Radar.API.Core.Helpers;
 using Radar.API.Model.Core.Dto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -32,14 +33,14 @@ public class ImportacaoController
   /// before any action runs.
   /// </summary>
   public ImportacaoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory, IFileAmsiScanner fileScanner)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialImportacao, domainFactory) 
+     : base(mapper, Model.Empresarial.DomainType.Importacao, domainFactory) 
     => _fileScanner = fileScanner;
 
   /// <summary>
   /// Importacao
   /// </summary>
   [RequestSizeLimit(30_000_000)]
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Importacao.Permissions.CriarImportacao)]
+  [PermissionAuthorization(WKEmpresarialPermissions.IMPORTACAO_INCLUSAO)]
   [HttpPost]
   [Consumes("multipart/form-data")]
   [ProducesResponseType(typeof(ReadImportacaoDto), 201)]
@@ -102,7 +103,7 @@ public class ImportacaoController
   /// <summary>
   /// Busca Importacao por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Importacao.Permissions.ManutImportacao)]
+  [PermissionAuthorization(WKEmpresarialPermissions.IMPORTACAO_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadImportacaoDto), 200)]
   public IActionResult ReadImportacao(string id)
@@ -128,7 +129,7 @@ public class ImportacaoController
   /// <summary>
   /// Busca Importacoes
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Importacao.Permissions.ManutImportacao)]
+  [PermissionAuthorization(WKEmpresarialPermissions.IMPORTACAO_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadImportacaoDto[]), 200)]
   public IActionResult ReadImportacoes([FromQuery] ImportacaoFiltroDto filtroDto)

@@ -6,6 +6,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial.Dados.Indice;
 using Radar.API.Model.Empresarial.Dtos.V1.Indice;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,13 +22,13 @@ public class IndiceController
   /// The domain type must match DomainIndice in the generic arguments.
   /// </summary>
   public IndiceController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialIndice, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.Indice, domainFactory) { }
 
 
   /// <summary>
   /// Cria Indice
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Indice.Permissions.CriarIndice)]
+  [PermissionAuthorization(WKEmpresarialPermissions.INDICE_INCLUSAO)]
   [HttpPost]
   [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
   public IActionResult CreateIndice([FromBody] CreateIndiceDto[] vecDataDto)
@@ -40,7 +41,7 @@ public class IndiceController
   /// <summary>
   /// Busca Indice por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Indice.Permissions.BuscarIndice)]
+  [PermissionAuthorization(WKEmpresarialPermissions.INDICE_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadIndiceDto), 200)]
   public IActionResult ReadIndice(string id)
@@ -52,7 +53,7 @@ public class IndiceController
   /// <summary>
   /// Busca Indices
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Indice.Permissions.BuscarIndice)]
+  [PermissionAuthorization(WKEmpresarialPermissions.INDICE_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadIndiceDto[]), 200)]
   public IActionResult ReadIndices([FromQuery] IndiceFiltroDto filtro)
@@ -64,7 +65,7 @@ public class IndiceController
   /// <summary>
   /// Atualiza Indice
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.Indice.Permissions.EditarIndice)]
+  [PermissionAuthorization(WKEmpresarialPermissions.INDICE_ALTERACAO)]
   [HttpPatch("{id}")]
   [ProducesResponseType(204)]
   public IActionResult UpdateIndice(string id, [FromBody] UpdateIndiceDto dataDto)

@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial.Dados.InformacaoBancaria;
 using Radar.API.Model.Empresarial.Dtos.V1.InformacaoBancaria;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -21,12 +22,12 @@ public class InformacaoBancariaController
   /// entity.
   /// </summary>
   public InformacaoBancariaController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-     : base(mapper, Model.Empresarial.DomainType.EmpresarialInformacaoBancaria, domainFactory) { }
+     : base(mapper, Model.Empresarial.DomainType.InformacaoBancaria, domainFactory) { }
 
   /// <summary>
   /// Busca informação bancária por Id
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.InformacaoBancaria.Permissions.BuscarInformacaoBancaria)]
+  [PermissionAuthorization(WKEmpresarialPermissions.INFORMACAO_BANCARIA_CONSULTA)]
   [HttpGet("{id}")]
   [ProducesResponseType(typeof(ReadInformacaoBancariaDto), 200)]
   public IActionResult ReadInformacaoBancaria(string id)
@@ -38,7 +39,7 @@ public class InformacaoBancariaController
   /// <summary>
   /// Busca informações bancárias
   /// </summary>
-  [PermissionAuthorization((int)Model.Empresarial.Dtos.V1.InformacaoBancaria.Permissions.BuscarInformacaoBancaria)]
+  [PermissionAuthorization(WKEmpresarialPermissions.INFORMACAO_BANCARIA_CONSULTA)]
   [HttpGet]
   [ProducesResponseType(typeof(ReadInformacaoBancariaDto[]), 200)]
   public IActionResult ReadInformacoesBancarias([FromQuery] InformacaoBancariaFiltroDto filtro)

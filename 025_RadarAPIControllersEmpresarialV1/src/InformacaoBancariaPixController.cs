@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.InformacaoBancaria;
 using Radar.API.Model.Empresarial.Dtos.V1.InformacaoBancariaPix;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class InformacaoBancariaPixController : WKControllerBase<InformacaoBancar
     /// to DomainInformacaoBancariaPix in the generic arguments.
     /// </summary>
     public InformacaoBancariaPixController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.InformacaoBancariaPix, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.InformacaoBancariaPix, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class InformacaoBancariaPixController : WKControllerBase<InformacaoBancar
     /// Leitura de informacao bancaria pix
     /// </summary>
     /// <returns>ReadInformacaoBancariaPixDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadInformacaoBancariaPix)]
+    [PermissionAuthorization(WKEmpresarialPermissions.INFORMACAO_BANCARIA_PIX_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadInformacaoBancariaPixDto), 200)]
     public IActionResult ReadInformacaoBancariaPix(string id)
@@ -46,7 +47,7 @@ public class InformacaoBancariaPixController : WKControllerBase<InformacaoBancar
     /// Leitura de informacoesbancarias pix
     /// </summary>
     /// <returns>ReadInformacaoBancariaPixDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadInformacaoBancariaPix)]
+    [PermissionAuthorization(WKEmpresarialPermissions.INFORMACAO_BANCARIA_PIX_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadInformacaoBancariaPixDto[]), 200)]
     public IActionResult ReadInformacoesBancariasPix([FromQuery] InformacaoBancariaPixFiltroDto filtro)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.InformacaoComplementar;
 using Radar.API.Model.Empresarial.Dtos.V1.InformacaoComplementar;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class InformacaoComplementarController : WKControllerBase<InformacaoCompl
     /// generic arguments, since both reach the base together.
     /// </summary>
     public InformacaoComplementarController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.InformacaoComplementar, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.InformacaoComplementar, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class InformacaoComplementarController : WKControllerBase<InformacaoCompl
     /// Leitura de informacao complementar
     /// </summary>
     /// <returns>ReadInformacaoComplementarDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadInformacaoComplementar)]
+    [PermissionAuthorization(WKEmpresarialPermissions.INFORMACAO_COMPLEMENTAR_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadInformacaoComplementarDto), 200)]
     public IActionResult ReadInformacaoComplementar(string id)
@@ -46,7 +47,7 @@ public class InformacaoComplementarController : WKControllerBase<InformacaoCompl
     /// Leitura de informacoes complementares
     /// </summary>
     /// <returns>ReadInformacaoComplementarDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadInformacaoComplementar)]
+    [PermissionAuthorization(WKEmpresarialPermissions.INFORMACAO_COMPLEMENTAR_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadInformacaoComplementarDto[]), 200)]
     public IActionResult ReadInformacoesComplementares([FromQuery] InformacaoComplementarFiltroDto filtro)

@@ -10,6 +10,7 @@ using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.ItemGrade;
 using Radar.API.Model.Empresarial.Dtos.V1.ItemGrade;
 using Radar.API.Model.Extensions;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -26,7 +27,7 @@ public class ItemGradeController : WKControllerBase<ItemGradeModel, DomainItemGr
     /// BuscaItensGradeFromProduto.
     /// </summary>
     public ItemGradeController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.ItemGrade, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.ItemGrade, domainFactory)
     {
     }
 
@@ -34,7 +35,7 @@ public class ItemGradeController : WKControllerBase<ItemGradeModel, DomainItemGr
     /// Leitura dos itens da grade de um produto
     /// </summary>
     /// <returns>ReadItemGradeDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadItensGrade)]
+    [PermissionAuthorization(WKEmpresarialPermissions.ITEM_GRADE_CONSULTA)]
     [HttpGet("grade")]
     [ProducesResponseType(typeof(ReadItemGradeDto[]), 200)]
     public IActionResult ReadItensGradeByGrade([FromQuery] ItemGradeFiltroDto filtroDto)
@@ -69,7 +70,7 @@ public class ItemGradeController : WKControllerBase<ItemGradeModel, DomainItemGr
     /// Leitura dos itens da grade de um produto
     /// </summary>
     /// <returns>ReadItemGradeProdutoDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadItensGrade)]
+    [PermissionAuthorization(WKEmpresarialPermissions.ITEM_GRADE_CONSULTA)]
     [HttpGet("produto")]
     [ProducesResponseType(typeof(ReadItemGradeProdutoDto[]), 200)]
     public IActionResult ReadItensGradeByProduto([FromQuery] ItemGradeProdutoFiltroDto filtroDto)

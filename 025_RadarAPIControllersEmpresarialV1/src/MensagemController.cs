@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Mensagem;
 using Radar.API.Model.Empresarial.Dtos.V1.Mensagem;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class MensagemController : WKControllerBase<MensagemModel, DomainMensagem
     /// DomainType.Mensagem must stay aligned with DomainMensagem in the generic arguments.
     /// </summary>
     public MensagemController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Mensagem, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Mensagem, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class MensagemController : WKControllerBase<MensagemModel, DomainMensagem
     /// Criação de mensagem
     /// </summary>
     /// <returns>ReadDtoBase</returns>
-    [PermissionAuthorization(Permissions.Service.CreateMensagem)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MENSAGEM_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
     public IActionResult CreateMensagem([FromBody] CreateMensagemDto[] vecDataDto)
@@ -47,7 +48,7 @@ public class MensagemController : WKControllerBase<MensagemModel, DomainMensagem
     /// Leitura de mensagem
     /// </summary>
     /// <returns>ReadMensagemDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadMensagem)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MENSAGEM_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMensagemDto), 200)]
     public IActionResult ReadMensagem(string id)
@@ -60,7 +61,7 @@ public class MensagemController : WKControllerBase<MensagemModel, DomainMensagem
     /// Leitura de mensagens
     /// </summary>
     /// <returns>ReadMensagemDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadMensagem)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MENSAGEM_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMensagemDto[]), 200)]
     public IActionResult ReadMensagens([FromQuery] MensagemFiltroDto filtro)
@@ -74,7 +75,7 @@ public class MensagemController : WKControllerBase<MensagemModel, DomainMensagem
     /// Atualização de mensagem
     /// </summary>
     /// <returns>204</returns>
-    [PermissionAuthorization(Permissions.Service.UpdateMensagem)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MENSAGEM_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType(204)]
     public IActionResult UpdateMensagem(string id, [FromBody] UpdateMensagemDto dataDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Motorista;
 using Radar.API.Model.Empresarial.Dtos.V1.Motorista;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -26,14 +27,14 @@ public class MotoristaController : WKControllerBase<MotoristaModel, DomainMotori
     /// DomainType.Motorista pairs with DomainMotorista for the base.
     /// </summary>
     public MotoristaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Motorista, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Motorista, domainFactory)
     {
     }
 
     /// <summary>
     /// Leitura de motorista
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadMotorista)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MOTORISTA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMotoristaDto), 200)]
     public IActionResult ReadMotorista(string id)
@@ -45,7 +46,7 @@ public class MotoristaController : WKControllerBase<MotoristaModel, DomainMotori
     /// <summary>
     /// Leitura de motoristas
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadMotorista)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MOTORISTA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMotoristaDto[]), 200)]
     public IActionResult ReadMotoristas([FromQuery] MotoristaFiltroDto filtroDto)

@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Municipio;
 using Radar.API.Model.Empresarial.Dtos.V1.Municipio;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class MunicipioController : WKControllerBase<MunicipioModel, DomainMunici
     /// DomainType.Municipio must match DomainMunicipio in the generic arguments.
     /// </summary>
     public MunicipioController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Municipio, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Municipio, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class MunicipioController : WKControllerBase<MunicipioModel, DomainMunici
     /// Criação de municipio
     /// </summary>
     /// <returns>ReadDtoBase</returns>
-    [PermissionAuthorization(Permissions.Service.CreateMunicipio)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MUNICIPIO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
     public IActionResult CreateMunicipio([FromBody] CreateMunicipioDto[] vecDataDto)
@@ -47,7 +48,7 @@ public class MunicipioController : WKControllerBase<MunicipioModel, DomainMunici
     /// Leitura de Municipio
     /// </summary>
     /// <returns>ReadMunicipioDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadMunicipio)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MUNICIPIO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMunicipioDto), 200)]
     public IActionResult ReadMunicipio(string id)
@@ -60,7 +61,7 @@ public class MunicipioController : WKControllerBase<MunicipioModel, DomainMunici
     /// Leitura de Municipios
     /// </summary>
     /// <returns>ReadMunicipioDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadMunicipio)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MUNICIPIO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMunicipioDto[]), 200)]
     public IActionResult ReadMunicipios([FromQuery] MunicipioFiltroDto filtroDto)
@@ -74,7 +75,7 @@ public class MunicipioController : WKControllerBase<MunicipioModel, DomainMunici
     /// Atualização de Municipio
     /// </summary>
     /// <returns>204</returns>
-    [PermissionAuthorization(Permissions.Service.UpdateMunicipio)]
+    [PermissionAuthorization(WKEmpresarialPermissions.MUNICIPIO_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType(204)]
     public IActionResult UpdateMunicipio(string id, [FromBody] UpdateMunicipioDto dataDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.NaturezaEFDReinf;
 using Radar.API.Model.Empresarial.Dtos.V1.NaturezaEFDReinf;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class NaturezaEFDReinfController : WKControllerBase<NaturezaEFDReinfModel
     /// DomainType.NaturezaEFDReinf must agree with DomainNaturezaEFDReinf in the generic arguments.
     /// </summary>
     public NaturezaEFDReinfController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.NaturezaEFDReinf, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.NaturezaEFDReinf, domainFactory)
     {
     }
 
@@ -32,7 +33,7 @@ public class NaturezaEFDReinfController : WKControllerBase<NaturezaEFDReinfModel
     /// Leitura de natureza do EFDReinf
     /// </summary>
     /// <returns>ReadNaturezaEFDReinfDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadNaturezaEFDReinf)]
+    [PermissionAuthorization(WKEmpresarialPermissions.NATUREZA_EFD_REINF)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadNaturezaEFDReinfDto), 200)]
     public IActionResult ReadNaturezaEFDReinf(string id)
@@ -45,7 +46,7 @@ public class NaturezaEFDReinfController : WKControllerBase<NaturezaEFDReinfModel
     /// Leitura de naturezas do EFDReinf
     /// </summary>
     /// <returns>ReadNaturezaEFDReinfDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadNaturezaEFDReinf)]
+    [PermissionAuthorization(WKEmpresarialPermissions.NATUREZA_EFD_REINF)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadNaturezaEFDReinfDto[]), 200)]
     public IActionResult ReadNaturezasEFDReinf([FromQuery] NaturezaEFDReinfFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.NaturezaOperacao;
 using Radar.API.Model.Empresarial.Dtos.V1.NaturezaOperacao;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class NaturezaOperacaoController : WKControllerBase<NaturezaOperacaoModel
     /// with it.
     /// </summary>
     public NaturezaOperacaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.NaturezaOperacao, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.NaturezaOperacao, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class NaturezaOperacaoController : WKControllerBase<NaturezaOperacaoModel
     /// Leitura de natureza de operacao
     /// </summary>
     /// <returns>ReadNaturezaOperacaoDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadNaturezaOperacao)]
+    [PermissionAuthorization(WKEmpresarialPermissions.NATUREZA_OPERACAO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadNaturezaOperacaoDto), 200)]
     public IActionResult ReadNaturezaOperacao(string id)
@@ -46,7 +47,7 @@ public class NaturezaOperacaoController : WKControllerBase<NaturezaOperacaoModel
     /// Leitura de naturezas de operacao
     /// </summary>
     /// <returns>ReadNaturezaOperacaoDto</returns>
-    [PermissionAuthorization(Permissions.Service.ReadNaturezaOperacao)]
+    [PermissionAuthorization(WKEmpresarialPermissions.NATUREZA_OPERACAO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadNaturezaOperacaoDto[]), 200)]
     public IActionResult ReadNaturezasOperacao([FromQuery] NaturezaOperacaoFiltroDto filtroDto)

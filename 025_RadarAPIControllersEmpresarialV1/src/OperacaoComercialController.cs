@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.OperacaoComercial;
 using Radar.API.Model.Empresarial.Dtos.V1.OperacaoComercial;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,14 +25,14 @@ public class OperacaoComercialController : WKControllerBase<OperacaoComercialMod
     /// DomainType.OperacaoComercial must match DomainOperacaoComercial in the generic arguments.
     /// </summary>
     public OperacaoComercialController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.OperacaoComercial, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.OperacaoComercial, domainFactory)
     {
     }
 
     /// <summary>
     /// Leitura de operacao comercial
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadOperacaoComercial)]
+    [PermissionAuthorization(WKEmpresarialPermissions.OPERACAO_COMERCIAL_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadOperacaoComercialDto), 200)]
     public IActionResult ReadOperacaoComercial(string id)
@@ -43,7 +44,7 @@ public class OperacaoComercialController : WKControllerBase<OperacaoComercialMod
     /// <summary>
     /// Leitura de operacoes comerciais
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadOperacaoComercial)]
+    [PermissionAuthorization(WKEmpresarialPermissions.OPERACAO_COMERCIAL_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadOperacaoComercialDto[]), 200)]
     public IActionResult ReadOperacoesComerciais([FromQuery] OperacaoComercialFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Pessoa;
 using Radar.API.Model.Empresarial.Dtos.V1.Pessoa;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,14 +26,14 @@ public class PessoaController : WKControllerBase<PessoaModel, DomainPessoa>
     /// DomainType.Pessoa pairs with DomainPessoa for the base.
     /// </summary>
     public PessoaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Pessoa, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Pessoa, domainFactory)
     {
     }
 
     /// <summary>
     /// Criação de pessoa
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.CreateCliente)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadPessoaDto[]), 201)]
     public IActionResult CreatePessoas([FromBody] CreatePessoaDto[] vecDataDto)
@@ -45,7 +46,7 @@ public class PessoaController : WKControllerBase<PessoaModel, DomainPessoa>
     /// <summary>
     /// Leitura de pessoa
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadCliente)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadPessoaDto), 200)]
     public IActionResult ReadPessoa(string id)
@@ -57,7 +58,7 @@ public class PessoaController : WKControllerBase<PessoaModel, DomainPessoa>
     /// <summary>
     /// Leitura de pessoas
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadCliente)]
+    [PermissionAuthorization(WKEmpresarialPermissions.CLIENTE_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadPessoaDto[]), 200)]
     public IActionResult ReadPessoas([FromQuery] PessoaFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.PlanoContabil;
 using Radar.API.Model.Empresarial.Dtos.V1.PlanoContabil;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,14 +25,14 @@ public class PlanoContabilController : WKControllerBase<PlanoContabilModel, Doma
     /// DomainType.PlanoContabil must agree with DomainPlanoContabil in the generic arguments.
     /// </summary>
     public PlanoContabilController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PlanoContabil, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.PlanoContabil, domainFactory)
     {
     }
 
     /// <summary>
     /// Leitura de plano contabil
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadPlanoContabil)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PLANO_CONTABIL_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadPlanoContabilDto), 200)]
     public IActionResult ReadPlanoContabil(string id)
@@ -43,7 +44,7 @@ public class PlanoContabilController : WKControllerBase<PlanoContabilModel, Doma
     /// <summary>
     /// Leitura de planos contabeis
     /// </summary>
-    [PermissionAuthorization(Permissions.Service.ReadPlanoContabil)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PLANO_CONTABIL_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadPlanoContabilDto[]), 200)]
     public IActionResult ReadPlanosContabeis([FromQuery] PlanoContabilFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.PlanoGerencial;
 using Radar.API.Model.Empresarial.Dtos.V1.PlanoGerencial;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class PlanoGerencialController : WKControllerBase<PlanoGerencialModel, Do
     /// DomainPlanoGerencial type argument, or reads would hit a different entity.
     /// </summary>
     public PlanoGerencialController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PlanoGerencial, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.PlanoGerencial, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class PlanoGerencialController : WKControllerBase<PlanoGerencialModel, Do
     /// </summary>
     /// <param name="id">Código do Plano Gerencial</param>
     /// <returns>Um Plano Gerencial</returns>
-    [PermissionAuthorization(MenuProgramaId.PlanoGerencial)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PLANO_GERENCIAL_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadPlanoGerencialDto), StatusCodes.Status200OK)]
     public IActionResult ReadPlanoGerencial(string id)
@@ -48,7 +49,7 @@ public class PlanoGerencialController : WKControllerBase<PlanoGerencialModel, Do
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de planos gerenciais</param>
     /// <returns>Planos Gerenciais</returns>
-    [PermissionAuthorization(MenuProgramaId.PlanoGerencial)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PLANO_GERENCIAL_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadPlanoGerencialDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadPlanosGerenciais([FromQuery] PlanoGerencialFiltroDto filtroDto)

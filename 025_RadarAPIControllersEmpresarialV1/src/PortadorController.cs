@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Portador;
 using Radar.API.Model.Empresarial.Dtos.V1.Portador;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class PortadorController : WKControllerBase<PortadorModel, DomainPortador
     /// relies on both naming the same entity.
     /// </summary>
     public PortadorController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Portador, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Portador, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class PortadorController : WKControllerBase<PortadorModel, DomainPortador
     /// </summary>
     /// <param name="id">Código do Portador</param>
     /// <returns>Um Portador</returns>
-    [PermissionAuthorization(MenuProgramaId.Portador)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PORTADOR_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadPortadorDto), StatusCodes.Status200OK)]
     public IActionResult ReadPortador(string id)
@@ -48,7 +49,7 @@ public class PortadorController : WKControllerBase<PortadorModel, DomainPortador
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Portadores</param>
     /// <returns>Portadores</returns>
-    [PermissionAuthorization(MenuProgramaId.Portador)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PORTADOR_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadPortadorDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadPortadores([FromQuery] PortadorFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Produto;
 using Radar.API.Model.Empresarial.Dtos.V1.Produto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class ProdutoController : WKControllerBase<ProdutoModel, DomainProduto>
     /// DomainProduto type argument.
     /// </summary>
     public ProdutoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Produto, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Produto, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class ProdutoController : WKControllerBase<ProdutoModel, DomainProduto>
     /// </summary>
     /// <param name="id">Código do Produto</param>
     /// <returns>Um Produto</returns>
-    [PermissionAuthorization(MenuProgramaId.Produto)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PRODUTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadProdutoDto), StatusCodes.Status200OK)]
     public IActionResult ReadProduto(string id)
@@ -48,7 +49,7 @@ public class ProdutoController : WKControllerBase<ProdutoModel, DomainProduto>
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Produtos</param>
     /// <returns>Produtos</returns>
-    [PermissionAuthorization(MenuProgramaId.Produto)]
+    [PermissionAuthorization(WKEmpresarialPermissions.PRODUTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadProdutoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadProdutos([FromQuery] ProdutoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Recurso;
 using Radar.API.Model.Empresarial.Dtos.V1.Recurso;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class RecursoController : WKControllerBase<RecursoModel, DomainRecurso>
     /// DomainRecurso generic argument.
     /// </summary>
     public RecursoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Recurso, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Recurso, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class RecursoController : WKControllerBase<RecursoModel, DomainRecurso>
     /// </summary>
     /// <param name="id">Código do Recurso</param>
     /// <returns>Um Recurso</returns>
-    [PermissionAuthorization(MenuProgramaId.Recurso)]
+    [PermissionAuthorization(WKEmpresarialPermissions.RECURSO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadRecursoDto), StatusCodes.Status200OK)]
     public IActionResult ReadRecurso(string id)
@@ -48,7 +49,7 @@ public class RecursoController : WKControllerBase<RecursoModel, DomainRecurso>
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Recursos</param>
     /// <returns>Recursos</returns>
-    [PermissionAuthorization(MenuProgramaId.Recurso)]
+    [PermissionAuthorization(WKEmpresarialPermissions.RECURSO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadRecursoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadRecursos([FromQuery] RecursoFiltroDto filtroDto)

@@ -11,6 +11,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.Representante;
 using Radar.API.Model.Empresarial.Dtos.V1.Representante.Create;
 using Radar.API.Model.Empresarial.Dtos.V1.Representante.Read;
 using Radar.API.Model.Empresarial.Dtos.V1.Representante.Update;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -28,7 +29,7 @@ public class RepresentanteController : WKControllerBase<RepresentanteModel, Doma
     /// go through the domain this selects.
     /// </summary>
     public RepresentanteController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Representante, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Representante, domainFactory)
     {
     }
 
@@ -37,7 +38,7 @@ public class RepresentanteController : WKControllerBase<RepresentanteModel, Doma
     /// </summary>
     /// <param name="vecDataDto">Array de modelos de representantes para criação</param>
     /// <returns>Resposta com Chave de identificação</returns>
-    [PermissionAuthorization(MenuProgramaId.RepresentanteInclusao)]
+    [PermissionAuthorization(WKEmpresarialPermissions.REPRESENTANTE_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(Model.Core.Dto.ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateRepresentante([FromBody] CreateRepresentanteDto[] vecDataDto)
@@ -53,7 +54,7 @@ public class RepresentanteController : WKControllerBase<RepresentanteModel, Doma
     /// </summary>
     /// <param name="id">Código do representante</param>
     /// <returns>Um representante</returns>
-    [PermissionAuthorization(MenuProgramaId.Representante)]
+    [PermissionAuthorization(WKEmpresarialPermissions.REPRESENTANTE_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadRepresentanteDto), StatusCodes.Status200OK)]
     public IActionResult ReadRepresentante(string id)
@@ -68,7 +69,7 @@ public class RepresentanteController : WKControllerBase<RepresentanteModel, Doma
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de representantes</param>
     /// <returns>Representantes</returns>
-    [PermissionAuthorization(MenuProgramaId.Representante)]
+    [PermissionAuthorization(WKEmpresarialPermissions.REPRESENTANTE_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadRepresentanteDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadRepresentantes([FromQuery] RepresentanteFiltroDto filtroDto)
@@ -83,7 +84,7 @@ public class RepresentanteController : WKControllerBase<RepresentanteModel, Doma
     /// </summary>
     /// <param name="id">Código do representante</param>
     /// <param name="dataDto">Modelo de dados do representante com as atualizações</param>
-    [PermissionAuthorization(MenuProgramaId.RepresentanteEdicao)]
+    [PermissionAuthorization(WKEmpresarialPermissions.REPRESENTANTE_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType(StatusCodes.Status204NoContent)]
     public IActionResult UpdateRepresentante(string id, [FromBody] UpdateRepresentanteDto dataDto)

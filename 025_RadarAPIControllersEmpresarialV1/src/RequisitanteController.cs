@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Requisitante;
 using Radar.API.Model.Empresarial.Dtos.V1.Requisitante;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -23,7 +24,7 @@ public class RequisitanteController : WKControllerBase<RequisitanteModel, Domain
     /// builds the domain from it.
     /// </summary>
     public RequisitanteController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Requisitante, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Requisitante, domainFactory)
     {
     }
 
@@ -32,7 +33,7 @@ public class RequisitanteController : WKControllerBase<RequisitanteModel, Domain
     /// </summary>
     /// <param name="id">Código do requisitante</param>
     /// <returns>Um requisitante</returns>
-    [PermissionAuthorization(MenuProgramaId.Requisitante)]
+    [PermissionAuthorization(WKEmpresarialPermissions.REQUISITANTE_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadRequisitanteDto), StatusCodes.Status200OK)]
     public IActionResult ReadRequisitante(string id)
@@ -46,7 +47,7 @@ public class RequisitanteController : WKControllerBase<RequisitanteModel, Domain
     /// </summary>
     /// <param name="filtro">Parâmetros para filtro de requisitantes</param>
     /// <returns>Requisitantes</returns>
-    [PermissionAuthorization(MenuProgramaId.Requisitante)]
+    [PermissionAuthorization(WKEmpresarialPermissions.REQUISITANTE_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadRequisitanteDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadRequisitantes([FromQuery] RequisitanteFiltroDto filtro)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.Servico;
 using Radar.API.Model.Empresarial.Dtos.V1.Servico;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class ServicoController : WKControllerBase<ServicoModel, DomainServico>
     /// DomainType.Servico selects the domain and must match the DomainServico generic argument.
     /// </summary>
     public ServicoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Servico, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.Servico, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class ServicoController : WKControllerBase<ServicoModel, DomainServico>
     /// </summary>
     /// <param name="id">Código do Serviço</param>
     /// <returns>Um Serviço</returns>
-    [PermissionAuthorization(MenuProgramaId.Servico)]
+    [PermissionAuthorization(WKEmpresarialPermissions.SERVICO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadServicoDto), StatusCodes.Status200OK)]
     public IActionResult ReadServico(string id)
@@ -48,7 +49,7 @@ public class ServicoController : WKControllerBase<ServicoModel, DomainServico>
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Serviços</param>
     /// <returns>Serviços</returns>
-    [PermissionAuthorization(MenuProgramaId.Servico)]
+    [PermissionAuthorization(WKEmpresarialPermissions.SERVICO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadServicoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadServicos([FromQuery] ServicoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.TabelaPrecoVendaProduto;
 using Radar.API.Model.Empresarial.Dtos.V1.TabelaPrecoVendaProduto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class TabelaPrecoVendaProdutoController : WKControllerBase<TabelaPrecoVen
     /// argument, since the factory builds the domain from it.
     /// </summary>
     public TabelaPrecoVendaProdutoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.TabelaPrecoVendaProduto, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.TabelaPrecoVendaProduto, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class TabelaPrecoVendaProdutoController : WKControllerBase<TabelaPrecoVen
     /// </summary>
     /// <param name="id">Código da Tabela de Preço de Venda do Produto</param>
     /// <returns>Uma Tabela de Preço de Venda do Produto</returns>
-    [PermissionAuthorization(MenuProgramaId.TabelaPrecoProduto)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TABELA_PRECO_VENDA_PRODUTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTabelaPrecoVendaProdutoDto), StatusCodes.Status200OK)]
     public IActionResult ReadTabelaPrecoVendaProduto(string id)
@@ -48,7 +49,7 @@ public class TabelaPrecoVendaProdutoController : WKControllerBase<TabelaPrecoVen
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Tabela de Preço de Venda do Produto</param>
     /// <returns>Tabelas de Preço de Venda do Produto</returns>
-    [PermissionAuthorization(MenuProgramaId.TabelaPrecoProduto)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TABELA_PRECO_VENDA_PRODUTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTabelaPrecoVendaProdutoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadTabelaPrecoVendaProdutos([FromQuery] TabelaPrecoVendaProdutoFiltroDto filtroDto)

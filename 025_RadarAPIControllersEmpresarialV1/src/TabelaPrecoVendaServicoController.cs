@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.TabelaPrecoVendaServico;
 using Radar.API.Model.Empresarial.Dtos.V1.TabelaPrecoVendaServico;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class TabelaPrecoVendaServicoController : WKControllerBase<TabelaPrecoVen
     /// DomainTabelaPrecoVendaServico generic argument.
     /// </summary>
     public TabelaPrecoVendaServicoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.TabelaPrecoVendaServico, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.TabelaPrecoVendaServico, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class TabelaPrecoVendaServicoController : WKControllerBase<TabelaPrecoVen
     /// </summary>
     /// <param name="id">Código da Tabela de Preço de Venda do Serviço</param>
     /// <returns>Uma Tabela de Preço de Venda do Serviço</returns>
-    [PermissionAuthorization(MenuProgramaId.TabelaPrecoVendaServico)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TABELA_PRECO_VENDA_SERVICO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTabelaPrecoVendaServicoDto), StatusCodes.Status200OK)]
     public IActionResult ReadTabelaPrecoVendaServico(string id)
@@ -48,7 +49,7 @@ public class TabelaPrecoVendaServicoController : WKControllerBase<TabelaPrecoVen
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Tabela de Preço de Venda do Serviço</param>
     /// <returns>Tabelas de Preço de Venda do Serviço</returns>
-    [PermissionAuthorization(MenuProgramaId.TabelaPrecoVendaServico)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TABELA_PRECO_VENDA_SERVICO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTabelaPrecoVendaServicoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadTabelaPrecoVendaServicos([FromQuery] TabelaPrecoVendaServicoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.TipoCobranca;
 using Radar.API.Model.Empresarial.Dtos.V1.TipoCobranca;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class TipoCobrancaController : WKControllerBase<TipoCobrancaModel, Domain
     /// find all use the domain it selects.
     /// </summary>
     public TipoCobrancaController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.TipoCobranca, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.TipoCobranca, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class TipoCobrancaController : WKControllerBase<TipoCobrancaModel, Domain
     /// </summary>
     /// <param name="vecTipoCobrancaDto">Array de modelos de Tipo de Cobrança para criação</param>
     /// <returns>Resposta com Chave de identificação</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoCobrancaInclusao)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_COBRANCA_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(Model.Core.Dto.ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateTipoCobranca([FromBody] CreateTipoCobrancaDto[] vecTipoCobrancaDto)
@@ -49,7 +50,7 @@ public class TipoCobrancaController : WKControllerBase<TipoCobrancaModel, Domain
     /// </summary>
     /// <param name="id">Código do Tipo de Cobrança</param>
     /// <returns>Um Tipo de Cobrança</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoCobranca)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_COBRANCA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTipoCobrancaDto), StatusCodes.Status200OK)]
     public IActionResult ReadTipoCobranca(string id)
@@ -63,7 +64,7 @@ public class TipoCobrancaController : WKControllerBase<TipoCobrancaModel, Domain
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Tipos de Cobrança</param>
     /// <returns>Tipo de Cobrança</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoCobranca)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_COBRANCA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTipoCobrancaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadTiposCobranca([FromQuery] TipoCobrancaFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.TipoPeriodo;
 using Radar.API.Model.Empresarial.Dtos.V1.TipoPeriodo;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class TipoPeriodoController : WKControllerBase<TipoPeriodoModel, DomainTi
     /// generic argument.
     /// </summary>
     public TipoPeriodoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.TipoPeriodo, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.TipoPeriodo, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class TipoPeriodoController : WKControllerBase<TipoPeriodoModel, DomainTi
     /// </summary>
     /// <param name="id">Código do Período na integração de Trabalho</param>
     /// <returns>Um Período na integração de Trabalho</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoPeriodoIntegracaoTrabalho)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_PERIODO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTipoPeriodoDto), StatusCodes.Status200OK)]
     public IActionResult ReadTipoPeriodo(string id)
@@ -48,7 +49,7 @@ public class TipoPeriodoController : WKControllerBase<TipoPeriodoModel, DomainTi
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Tipos de Período</param>
     /// <returns>Tipo de Período</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoPeriodoIntegracaoTrabalho)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_PERIODO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTipoPeriodoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadTiposPeriodo([FromQuery] TipoPeriodoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.TipoRecolhimento;
 using Radar.API.Model.Empresarial.Dtos.V1.TipoRecolhimento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -25,7 +26,7 @@ public class TipoRecolhimentoController : WKControllerBase<TipoRecolhimentoModel
     /// by the base class.
     /// </summary>
     public TipoRecolhimentoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.TipoRecolhimento, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.TipoRecolhimento, domainFactory)
     {
     }
 
@@ -34,7 +35,7 @@ public class TipoRecolhimentoController : WKControllerBase<TipoRecolhimentoModel
     /// </summary>
     /// <param name="id">Código do tipo de recolhimento</param>
     /// <returns>Um tipo de recolhimento</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoRecolhimento)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPOS_RECOLHIMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTipoRecolhimentoDto), StatusCodes.Status200OK)]
     public IActionResult ReadTipoRecolhimento(string id)
@@ -49,7 +50,7 @@ public class TipoRecolhimentoController : WKControllerBase<TipoRecolhimentoModel
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de tipos de recolhimento</param>
     /// <returns>Tipo de recolhimento</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoRecolhimento)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPOS_RECOLHIMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTipoRecolhimentoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadTiposRecolhimento([FromQuery] TipoRecolhimentoFiltroDto filtroDto)

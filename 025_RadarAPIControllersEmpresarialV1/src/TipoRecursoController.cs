@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Empresarial;
 using Radar.API.Model.Empresarial.Dados.TipoRecurso;
 using Radar.API.Model.Empresarial.Dtos.V1.TipoRecurso;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -24,7 +25,7 @@ public class TipoRecursoController : WKControllerBase<TipoRecursoModel,DomainTip
     /// DomainTipoRecurso.
     /// </summary>
     public TipoRecursoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.TipoRecurso, domainFactory)
+        : base(mapper, Model.Empresarial.DomainType.TipoRecurso, domainFactory)
     {
     }
 
@@ -33,7 +34,7 @@ public class TipoRecursoController : WKControllerBase<TipoRecursoModel,DomainTip
     /// </summary>
     /// <param name="id">Código do Tipo de Recurso</param>
     /// <returns>Um Tipo de Recurso</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoRecurso)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_RECURSO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTipoRecursoDto), StatusCodes.Status200OK)]
     public IActionResult ReadTipoRecurso(string id)
@@ -47,7 +48,7 @@ public class TipoRecursoController : WKControllerBase<TipoRecursoModel,DomainTip
     /// </summary>
     /// <param name="filtroDto">Parâmetros para filtro de Tipos de Recurso</param>
     /// <returns>Tipos de Recurso</returns>
-    [PermissionAuthorization(MenuProgramaId.TipoRecurso)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_RECURSO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTipoRecursoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadTiposRecurso([FromQuery] TipoRecursoFiltroDto filtroDto)

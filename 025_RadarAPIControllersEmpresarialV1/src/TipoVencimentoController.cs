@@ -25,7 +25,7 @@ public class TipoVencimentoController : WKControllerBase<TipoVencimentoModel, Do
     /// </summary>
     public TipoVencimentoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
         mapper,
-        DomainType.MGCTipoVencimento, domainFactory)
+        Model.Empresarial.DomainType.TipoVencimento, domainFactory)
     {
     }
 

@@ -27,7 +27,7 @@ public class TransportadoraController : WKControllerBase<TransportadoraModel, Do
     /// generic pair.
     /// </summary>
     public TransportadoraController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper,
-        DomainType.MGCTransportadora,
+        Model.Empresarial.DomainType.Transportadora,
         domainFactory)
     {
     }

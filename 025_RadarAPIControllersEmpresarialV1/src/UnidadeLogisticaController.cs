@@ -24,7 +24,7 @@ public class UnidadeLogisticaController : WKControllerBase<UnidadeLogisticaModel
     /// </summary>
     public UnidadeLogisticaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
         mapper,
-        DomainType.MGCUnidadeLogistica, domainFactory)
+        Model.Empresarial.DomainType.UnidadeLogistica, domainFactory)
     {
     }
 

@@ -25,7 +25,7 @@ public class UnidadeMedidaProdutoController : WKControllerBase<UnidadeMedidaProd
     /// </summary>
     public UnidadeMedidaProdutoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
         mapper,
-        DomainType.MGCUnidadeMedidaProduto, domainFactory)
+        Model.Empresarial.DomainType.UnidadeMedidaProduto, domainFactory)
     {
     }
 

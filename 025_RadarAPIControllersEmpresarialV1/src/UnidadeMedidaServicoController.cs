@@ -24,7 +24,7 @@ public class UnidadeMedidaServicoController : WKControllerBase<UnidadeMedidaServ
     /// </summary>
     public UnidadeMedidaServicoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
         mapper,
-        DomainType.MGCUnidadeMedidaServico, domainFactory)
+        Model.Empresarial.DomainType.UnidadeMedidaServico, domainFactory)
     {
     }
 

@@ -23,7 +23,7 @@ public class UsuarioController : WKControllerBase<UsuarioModel, DomainUsuario>
     /// and DomainUsuario.
     /// </summary>
     public UsuarioController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper,
-        DomainType.MGCUsuario,
+        Model.Empresarial.DomainType.Usuario,
         domainFactory)
     {
     }

@@ -25,7 +25,7 @@ public class VeiculoController : WKControllerBase<VeiculoModel, DomainVeiculo>
     /// DomainType.MGCVeiculo has to match the VeiculoModel and DomainVeiculo pair.
     /// </summary>
     public VeiculoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper,
-        DomainType.MGCVeiculo,
+        Model.Empresarial.DomainType.Veiculo,
         domainFactory)
     {
     }

@@ -23,7 +23,7 @@ public class VendedorController : WKControllerBase<VendedorModel, DomainVendedor
     /// and DomainVendedor.
     /// </summary>
     public VendedorController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper,
-        DomainType.MGCVendedor,
+        Model.Empresarial.DomainType.Vendedor,
         domainFactory)
     {
     }

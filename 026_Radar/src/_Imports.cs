@@ -6,7 +6,6 @@ global using System.Threading.Tasks;
 global using Radar.API.Controllers.Core;
 global using Microsoft.AspNetCore.Mvc;
 global using Microsoft.Extensions.Caching.Distributed;
-global using Radar.API.CrossCutting;
 global using Microsoft.AspNetCore.Builder;
 global using Microsoft.Extensions.DependencyInjection;
 global using Microsoft.Extensions.Configuration;

@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Contrato;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -26,13 +27,13 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
     /// DomainContrato type argument.
     /// </summary>
     public ContratoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Contrato, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Contrato, domainFactory) { }
 
     /// <summary>
     /// The body is an array, so one request can create several contracts, returned together with
     /// 201.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.ADE18_CONTROLE_DE_CONTRATO_CADASTRAR_NOVO_CONTRATO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadContratoDto[]), StatusCodes.Status201Created)]
     public IActionResult CreateContratos([FromBody] CreateContratoDto[] vecDataDto)
@@ -40,7 +41,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.ADE16_CONTROLE_DE_CONTRATO_CONSULTAR_CONTRATO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadContratoDto), StatusCodes.Status200OK)]
     public IActionResult ReadContrato(string id)
@@ -48,7 +49,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
         return Read<ReadContratoDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.ADE16_CONTROLE_DE_CONTRATO_CONSULTAR_CONTRATO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadContratoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadContratos([FromQuery] ContratoFiltroDto filtroDto)
@@ -61,7 +62,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
     /// <summary>
     /// Partial update from UpdateContratoDto; success returns 204 with no body.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.ADE20_CONTROLE_DE_CONTRATO_ALTERAR_OS_DADOS_DOS_CONTRATOS)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType(StatusCodes.Status204NoContent)]
     public IActionResult UpdateContrato(string id, [FromBody] UpdateContratoDto dataDto)
@@ -69,7 +70,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
         return Update(id, dataDto);
     }
 
-    [PermissionAuthorization((int)Permissao.ADE21_CONTROLE_DE_CONTRATO_EXCLUIR_UM_OU_MAIS_ADITIVOS_DE_UM_CONTRATO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_EXCLUSAO)]
     [HttpDelete("{id}")]
     [ProducesResponseType(StatusCodes.Status204NoContent)]
     public IActionResult DeleteContrato(string id)

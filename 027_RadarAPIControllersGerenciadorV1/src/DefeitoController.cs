@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Defeito;
 using Radar.API.Model.Gerenciador.Dtos.V1.Defeito;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -25,12 +26,12 @@ public class DefeitoController : WKControllerBase<DefeitoModel, DomainDefeito>
     /// type argument.
     /// </summary>
     public DefeitoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Defeito, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Defeito, domainFactory) { }
 
     /// <summary>
     /// Takes an array, so several defects can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.FRO15_BASE_DE_EQUIPAMENTOS_DEFEITOS_CADASTRAR_NOVO_DEFEITO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.DEFEITO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateDefeitos([FromBody] CreateDefeitoDto[] vecDataDto)
@@ -38,7 +39,7 @@ public class DefeitoController : WKControllerBase<DefeitoModel, DomainDefeito>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO6_BASE_DE_EQUIPAMENTOS_DEFEITOS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.DEFEITO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadDefeitoDto), StatusCodes.Status200OK)]
     public IActionResult ReadDefeito(string id)
@@ -46,7 +47,7 @@ public class DefeitoController : WKControllerBase<DefeitoModel, DomainDefeito>
         return Read<ReadDefeitoDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO6_BASE_DE_EQUIPAMENTOS_DEFEITOS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.DEFEITO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadDefeitoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadDefeitos([FromQuery] DefeitoFiltroDto filtroDto)

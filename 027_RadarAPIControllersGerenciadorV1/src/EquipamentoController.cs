@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Equipamento;
 using Radar.API.Model.Gerenciador.Dtos.V1.Equipamento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -25,12 +26,12 @@ public class EquipamentoController : WKControllerBase<EquipamentoModel, DomainEq
     /// DomainEquipamento type argument.
     /// </summary>
     public EquipamentoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Equipamento, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Equipamento, domainFactory) { }
 
     /// <summary>
     /// Takes an array, so one request can register several pieces of equipment.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.FRO14_BASE_DE_EQUIPAMENTOS_EQUIPAMENTOS_CADASTRAR_NOVO_EQUIPAMENTO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.EQUIPAMENTO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadEquipamentoDto[]), StatusCodes.Status201Created)]
     public IActionResult CreateEquipamentos([FromBody] CreateEquipamentoDto[] vecDataDto)
@@ -38,7 +39,7 @@ public class EquipamentoController : WKControllerBase<EquipamentoModel, DomainEq
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO5_BASE_DE_EQUIPAMENTOS_EQUIPAMENTOS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.EQUIPAMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadEquipamentoDto), StatusCodes.Status200OK)]
     public IActionResult ReadEquipamento(string id)
@@ -46,7 +47,7 @@ public class EquipamentoController : WKControllerBase<EquipamentoModel, DomainEq
         return Read<ReadEquipamentoDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO5_BASE_DE_EQUIPAMENTOS_EQUIPAMENTOS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.EQUIPAMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadEquipamentoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadEquipamentos([FromQuery] EquipamentoFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Contrato.Eventos;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Eventos;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -23,9 +24,9 @@ public class EventoContratoController : WKControllerBase<EventoContratoModel, Do
     /// DomainType.EventoContrato must match the DomainEventoContrato type argument.
     /// </summary>
     public EventoContratoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.EventoContrato, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.EventoContrato, domainFactory) { }
 
-    [PermissionAuthorization((int)Permissao.ADE22_CONTROLE_DE_CONTRATO_EVENTOS_ACOMPANHAMENTO_DAS_ALTERACOES)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_EVENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadEventoContratoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadEventosContrato([FromQuery] EventoContratoFiltroDto filtroDto)

@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Faixa;
 using Radar.API.Model.Gerenciador.Dtos.V1.Faixa;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -25,12 +26,12 @@ public class FaixaController : WKControllerBase<FaixaModel, DomainFaixa>
     /// argument.
     /// </summary>
     public FaixaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Faixa, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Faixa, domainFactory) { }
 
     /// <summary>
     /// Takes an array, so several lanes can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.FRO3_BASE_DE_EQUIPAMENTOS_FAIXAS_CADASTRAR_NOVA_FAIXA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.FAIXA_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateFaixas([FromBody] CreateFaixaDto[] vecDataDto)
@@ -38,7 +39,7 @@ public class FaixaController : WKControllerBase<FaixaModel, DomainFaixa>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO2_BASE_DE_EQUIPAMENTOS_FAIXAS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.FAIXA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadFaixaDto), StatusCodes.Status200OK)]
     public IActionResult ReadFaixa(string id)
@@ -46,7 +47,7 @@ public class FaixaController : WKControllerBase<FaixaModel, DomainFaixa>
         return Read<ReadFaixaDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO2_BASE_DE_EQUIPAMENTOS_FAIXAS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.FAIXA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadFaixaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadFaixas([FromQuery] FaixaFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Incidencia;
 using Radar.API.Model.Gerenciador.Dtos.V1.Incidencia;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -23,9 +24,9 @@ public class IncidenciaController : WKControllerBase<IncidenciaModel, DomainInci
     /// DomainType.Incidencia must match the DomainIncidencia type argument.
     /// </summary>
     public IncidenciaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Incidencia, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Incidencia, domainFactory) { }
 
-    [PermissionAuthorization((int)Permissao.ADE23_CONTROLE_DE_CONTRATO_LISTAGEM_DE_INCIDENCIAS)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.INCIDENCIA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadIncidenciaDto), StatusCodes.Status200OK)]
     public IActionResult ReadIncidencia(string id)
@@ -34,7 +35,7 @@ public class IncidenciaController : WKControllerBase<IncidenciaModel, DomainInci
         return Read<ReadIncidenciaDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.ADE23_CONTROLE_DE_CONTRATO_LISTAGEM_DE_INCIDENCIAS)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.INCIDENCIA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadIncidenciaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadIncidencias([FromQuery] IncidenciaFiltroDto filtroDto)

@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Marca;
 using Radar.API.Model.Gerenciador.Dtos.V1.Marca;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -26,12 +27,12 @@ public class MarcaController : WKControllerBase<MarcaModel, DomainMarca>
     /// argument.
     /// </summary>
     public MarcaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Marca, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Marca, domainFactory) { }
 
     /// <summary>
     /// Takes an array, so several brands can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.FRO10_BASE_DE_EQUIPAMENTOS_MARCAS_CADASTRAR_NOVA_MARCA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MARCA_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateMarcas([FromBody] CreateMarcaDto[] vecDataDto)
@@ -39,7 +40,7 @@ public class MarcaController : WKControllerBase<MarcaModel, DomainMarca>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO8_BASE_DE_EQUIPAMENTOS_MARCAS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MARCA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMarcaDto), StatusCodes.Status200OK)]
     public IActionResult ReadMarca(string id)
@@ -47,7 +48,7 @@ public class MarcaController : WKControllerBase<MarcaModel, DomainMarca>
         return Read<ReadMarcaDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO8_BASE_DE_EQUIPAMENTOS_MARCAS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MARCA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMarcaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadMarcas([FromQuery] MarcaFiltroDto filtroDto)

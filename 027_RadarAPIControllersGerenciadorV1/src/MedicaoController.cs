@@ -10,6 +10,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Medicao;
 using Radar.API.Model.Gerenciador.Dtos.V1.Medicao;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -25,13 +26,13 @@ public class MedicaoController : WKControllerBase<MedicaoModel, DomainMedicao>
     /// DomainType.Medicao must match the DomainMedicao type argument.
     /// </summary>
     public MedicaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Medicao, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Medicao, domainFactory) { }
 
     /// <summary>
     /// Creating measurements is controlled by the contract measuring permission, not by a separate
     /// registration permission.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.ADE19_CONTROLE_DE_CONTRATO_MEDIR_CONTRATO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MEDICAO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateMedicoes([FromBody] CreateMedicaoDto[] vecDataDto)
@@ -39,7 +40,7 @@ public class MedicaoController : WKControllerBase<MedicaoModel, DomainMedicao>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.ADE17_CONTROLE_DE_CONTRATO_CONSULTAR_MEDICOES)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MEDICAO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMedicaoDto), StatusCodes.Status200OK)]
     public IActionResult ReadMedicao(string id)
@@ -47,7 +48,7 @@ public class MedicaoController : WKControllerBase<MedicaoModel, DomainMedicao>
         return Read<ReadMedicaoDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.ADE17_CONTROLE_DE_CONTRATO_CONSULTAR_MEDICOES)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MEDICAO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMedicaoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadMedicoes([FromQuery] MedicaoFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Modelo;
 using Radar.API.Model.Gerenciador.Dtos.V1.Modelo;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -25,12 +26,12 @@ public class ModeloController : WKControllerBase<ModeloModel, DomainModelo>
     /// argument.
     /// </summary>
     public ModeloController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.Modelo, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.Modelo, domainFactory) { }
 
     /// <summary>
     /// Takes an array, so several models can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.FRO13_BASE_DE_EQUIPAMENTOS_MODELOS_CADASTRAR_NOVO_MODELO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MODELO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadModeloDto[]), StatusCodes.Status201Created)]
     public IActionResult CreateModelos([FromBody] CreateModeloDto[] vecDataDto)
@@ -38,7 +39,7 @@ public class ModeloController : WKControllerBase<ModeloModel, DomainModelo>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO9_BASE_DE_EQUIPAMENTOS_MODELOS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MODELO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadModeloDto), StatusCodes.Status200OK)]
     public IActionResult ReadModelo(string id)
@@ -46,7 +47,7 @@ public class ModeloController : WKControllerBase<ModeloModel, DomainModelo>
         return Read<ReadModeloDto>(id);
     }
         
-    [PermissionAuthorization((int)Permissao.FRO9_BASE_DE_EQUIPAMENTOS_MODELOS_CONSULTA)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.MODELO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadModeloDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadModelos([FromQuery] ModeloFiltroDto filtroDto)

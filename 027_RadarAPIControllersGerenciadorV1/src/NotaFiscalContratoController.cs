@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Contrato.NotasFiscais;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.NotasFiscais;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -20,13 +21,13 @@ namespace Radar.API.Controllers.Gerenciador.V1;
 public class NotaFiscalContratoController : WKControllerBase<NotaFiscalContratoModel, DomainNotaFiscalContrato>
 {
     public NotaFiscalContratoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
-        mapper, DomainType.NotaFiscalContrato, domainFactory) { }
+        mapper, Model.Gerenciador.DomainType.NotaFiscalContrato, domainFactory) { }
 
     /// <summary>
     /// Uses the contract consultation permission, so anyone allowed to read contracts can also list
     /// invoices.
     /// </summary>
-    [PermissionAuthorization((int)Permissao.ADE16_CONTROLE_DE_CONTRATO_CONSULTAR_CONTRATO)]
+    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(string[]), StatusCodes.Status200OK)]
     public IActionResult ReadNotasFiscaisContrato([FromQuery] NotaFiscalContratoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Controllers.Core;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Projeto;
 using Radar.API.Model.Gerenciador.Dtos.V1.Projeto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -21,11 +22,11 @@ public class ProjetoController :
     WKControllerBase<ProjetoModel, DomainProjeto> {
 
     public ProjetoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Projeto, domainFactory) {
+        : base(mapper, Model.Gerenciador.DomainType.Projeto, domainFactory) {
     }
 
     [HttpGet("{id}")]
-    [PermissionAuthorization(WKFunction.Leitura)]
+    [PermissionAuthorization(WKGerenciadorPermissions.PROJETO_CONSULTA)]
     [ProducesResponseType(typeof(ReadProjetoDto), 200)]
     public IActionResult ReadProjeto(String id) {
         // The id arrives as a raw string from the route; parsing and the not-found response are
@@ -34,7 +35,7 @@ public class ProjetoController :
     }
 
     [HttpGet]
-    [PermissionAuthorization(WKFunction.Leitura)]
+    [PermissionAuthorization(WKGerenciadorPermissions.PROJETO_CONSULTA)]
     [ProducesResponseType(typeof(ReadProjetoDto[]), 200)]
     public IActionResult ReadProjetos([FromQuery] ProjetoFiltroDto filtroDto) {
         return Find<ProjetoFiltro, ProjetoFiltroDto, ReadProjetoDto>(filtroDto);

@@ -9,6 +9,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.SituacaoEquipamento;
 using Radar.API.Model.Gerenciador.Dtos.V1.SituacaoEquipamento;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -18,7 +19,7 @@ public class SituacaoEquipamentoController :
     WKControllerBase<SituacaoEquipamentoModel, DomainSituacaoEquipamento> {
 
     public SituacaoEquipamentoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.SituacaoEquipamento, domainFactory) {
+        : base(mapper, Model.Gerenciador.DomainType.SituacaoEquipamento, domainFactory) {
     }
 
     /// <summary>
@@ -26,21 +27,21 @@ public class SituacaoEquipamentoController :
     /// equipment status objects.
     /// </summary>
     [HttpPost]
-    [PermissionAuthorization(WKFunction.Inclusao)]
+    [PermissionAuthorization(WKGerenciadorPermissions.SITUACAO_EQUIPAMENTO_INCLUSAO)]
     [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
     public IActionResult CreateSituacaoEquipamentos([FromBody] CreateSituacaoEquipamentoDto[] vecDataDto) {
         return Create(vecDataDto);
     }
 
     [HttpGet("{id}")]
-    [PermissionAuthorization(WKFunction.Consulta)]
+    [PermissionAuthorization(WKGerenciadorPermissions.SITUACAO_EQUIPAMENTO_CONSULTA)]
     [ProducesResponseType(typeof(ReadSituacaoEquipamentoDto), 200)]
     public IActionResult ReadSituacaoEquipamento(String id) {
         return Read<ReadSituacaoEquipamentoDto>(id);
     }
 
     [HttpGet]
-    [PermissionAuthorization(WKFunction.Consulta)]
+    [PermissionAuthorization(WKGerenciadorPermissions.SITUACAO_EQUIPAMENTO_CONSULTA)]
     [ProducesResponseType(typeof(ReadSituacaoEquipamentoDto[]), 200)]
     public IActionResult ReadSituacaoEquipamentos([FromQuery] SituacaoEquipamentoFiltroDto filtroDto) {
         // Query string values bind to the filter object; the base Find maps it to the domain

@@ -9,6 +9,7 @@ using Radar.API.Model.Core.Dto;
 using Radar.API.Model.Gerenciador;
 using Radar.API.Model.Gerenciador.Dados.Tipo;
 using Radar.API.Model.Gerenciador.Dtos.V1.Tipo;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Gerenciador.V1;
 
@@ -22,7 +23,7 @@ public class TipoController :
     WKControllerBase<TipoModel, DomainTipo> {
 
     public TipoController(IMapper mapper, IDomainFactory<Model.Core.WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.Tipo, domainFactory) {
+        : base(mapper, Model.Gerenciador.DomainType.Tipo, domainFactory) {
     }
 
     /// <summary>
@@ -30,21 +31,21 @@ public class TipoController :
     /// equipment statuses.
     /// </summary>
     [HttpPost]
-    [PermissionAuthorization(WKFunction.ConsultaInclusao)]
+    [PermissionAuthorization(WKGerenciadorPermissions.TIPO_INCLUSAO)]
     [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
     public IActionResult CreateTipos([FromBody] CreateTipoDto[] vecDataDto) {
         return Create(vecDataDto);
     }
 
     [HttpGet("{id}")]
-    [PermissionAuthorization(WKFunction.ConsultaTipo)]
+    [PermissionAuthorization(WKGerenciadorPermissions.TIPO_CONSULTA)]
     [ProducesResponseType(typeof(ReadTipoDto), 200)]
     public IActionResult ReadTipo(String id) {
         return Read<ReadTipoDto>(id);
     }
 
     [HttpGet]
-    [PermissionAuthorization(WKFunction.ConsultaTipo)]
+    [PermissionAuthorization(WKGerenciadorPermissions.TIPO_CONSULTA)]
     [ProducesResponseType(typeof(ReadTipoDto[]), 200)]
     public IActionResult ReadTipos([FromQuery] TipoFiltroDto filtroDto) {
         return Find<TipoFiltro, TipoFiltroDto, ReadTipoDto>(filtroDto);

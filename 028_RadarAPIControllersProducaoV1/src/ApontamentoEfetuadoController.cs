@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.ApontamentoEfetuado;
 using Radar.API.Model.Producao.Dtos.V1.ApontamentoEfetuado;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -21,13 +22,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public ApontamentoEfetuadoController(IMapper mapper,
                                         IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdApontamentoEfetuado, domainFactory)
+        : base(mapper, Model.Producao.DomainType.ApontamentoEfetuado, domainFactory)
         {
         }
         /// <summary>
         /// Needs the read permission, not the intermediate or final recording permissions.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdApontamentoEfetuadoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.APONTAMENTO_EFETUADO_CONSULTA)]
         [HttpGet("produto/{id}")]
         [ProducesResponseType(typeof(ReadApontamentoEfetuadoDto), StatusCodes.Status200OK)]
         public IActionResult ReadApontamentoEfetuado(string id)
@@ -35,7 +36,7 @@ namespace Radar.API.Controllers.Producao.V1
             // The id stays a string here and the base Read interprets it.
             return Read<ReadApontamentoEfetuadoDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdApontamentoEfetuadoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.APONTAMENTO_EFETUADO_CONSULTA)]
         [HttpGet("produto")]
         [ProducesResponseType(typeof(ReadApontamentoEfetuadoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadApontamentosEfetuados([FromQuery] ApontamentoEfetuadoFiltroDto filtro)

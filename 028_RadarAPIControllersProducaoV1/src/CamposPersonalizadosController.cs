@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.CamposPersonalizados;
 using Radar.API.Model.Producao.Dtos.V1.CamposPersonalizados;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -21,13 +22,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public CamposPersonalizadosController(IMapper mapper,
                                         IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdCampoPersonalizado, domainFactory)
+        : base(mapper, Model.Producao.DomainType.CamposPersonalizados, domainFactory)
         {
         }
         /// <summary>
         /// Both actions share one permission and set the same read flag.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdCampoPersonalizadoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.CAMPOS_PERSONALIZADOS_DESENV_PRODUTO_CONSULTA)]
         [HttpGet("desenvolvimento-produto/registro/{id}")]
         [ProducesResponseType(typeof(ReadCadastroCamposPersonalizadosDto), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProdutoRegistro(string id)
@@ -37,7 +38,7 @@ namespace Radar.API.Controllers.Producao.V1
             Domain.SetFlagOperacaoLeitura(7u);
             return Read<ReadCadastroCamposPersonalizadosDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdCampoPersonalizadoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.CAMPOS_PERSONALIZADOS_DESENV_PRODUTO_CONSULTA)]
         [HttpGet("desenvolvimento-produto/registro")]
         [ProducesResponseType(typeof(ReadCadastroCamposPersonalizadosDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProdutoRegistro([FromQuery] CadastroCamposPersonalizadosFiltroDto filtro)

@@ -10,6 +10,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.DesenvolvimentoProduto;
 using Radar.API.Model.Producao.Dtos.V1.DesenvolvimentoProduto.Create;
 using Read = Radar.API.Model.Producao.Dtos.V1.DesenvolvimentoProduto.Read;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -21,13 +22,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public DesenvolvimentoProdutoController(IMapper mapper,
                                                 IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdDesenvolvimentoProduto, domainFactory)
+        : base(mapper, Model.Producao.DomainType.DesenvolvimentoProduto, domainFactory)
         {
         }
         /// <summary>
         /// A user with only the read permission gets refused here.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdDesenvolvimentoProduto)]
+        [PermissionAuthorization((short)WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_INCLUSAO)]
         [HttpPost]
         [ProducesResponseType(typeof(DesenvolvimentoProdutoModel[]), StatusCodes.Status201Created)]
         public IActionResult CreateDesenvolvimentoProduto([FromBody] CreateDesenvolvimentoProdutoDto[] dto)
@@ -40,7 +41,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The Read alias points at the V1 read DTO namespace, keeping these names apart from the
         /// create DTOs imported above.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdDesenvolvimentoProdutoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadDesenvolvimentoProdutoDto), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProduto(string id)
@@ -48,7 +49,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one development by its string id.
             return Read<Read.ReadDesenvolvimentoProdutoDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdDesenvolvimentoProdutoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadDesenvolvimentoProdutoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProduto([FromQuery] Read.DesenvolvimentoProdutoFiltroDto filtro)

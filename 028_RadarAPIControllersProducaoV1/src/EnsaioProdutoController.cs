@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.EnsaioProduto;
 using Read = Radar.API.Model.Producao.Dtos.V1.EnsaioProduto.Read;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -20,13 +21,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public EnsaioProdutoController(IMapper mapper,
                                                 IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdEnsaioProduto, domainFactory)
+        : base(mapper, Model.Producao.DomainType.EnsaioProduto, domainFactory)
         {
         }
         /// <summary>
         /// Both actions require the product test read permission.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdEnsaioProdutoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.ENSAIO_PRODUTO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadEnsaioProdutoDto), StatusCodes.Status200OK)]
         public IActionResult ReadEnsaioProduto(string id)
@@ -34,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one test by its string id.
             return Read<Read.ReadEnsaioProdutoDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdEnsaioProdutoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.ENSAIO_PRODUTO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadEnsaioProdutoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadEnsaioProduto([FromQuery] Read.EnsaioProdutoFiltroDto filtro)

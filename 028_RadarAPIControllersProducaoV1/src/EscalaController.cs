@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.Escala;
 using Read = Radar.API.Model.Producao.Dtos.V1.Escala;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -20,13 +21,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public EscalaController(IMapper mapper,
                                         IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdEscala, domainFactory)
+        : base(mapper, Model.Producao.DomainType.Escala, domainFactory)
         {
         }
         /// <summary>
         /// Both actions require the shift read permission.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdEscalaLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.ESCALA_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadEscalaDto), StatusCodes.Status200OK)]
         public IActionResult ReadEscala(string id)
@@ -34,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one shift by its string id.
             return Read<Read.ReadEscalaDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdEscalaLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.ESCALA_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadEscalaDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadEscalas([FromQuery] Read.EscalaFiltroDto filtro)

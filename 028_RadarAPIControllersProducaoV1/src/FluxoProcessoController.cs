@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.FluxoProcesso;
 using Read = Radar.API.Model.Producao.Dtos.V1.FluxoProcesso;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -20,13 +21,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public FluxoProcessoController(IMapper mapper,
                                         IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdFluxoProcesso, domainFactory)
+        : base(mapper, Model.Producao.DomainType.FluxoProcesso, domainFactory)
         {
         }
         /// <summary>
         /// Both actions require the process flow read permission.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdFluxoProcessoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.FLUXO_PROCESSO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadFluxoProcessoDto), StatusCodes.Status200OK)]
         public IActionResult ReadFluxoProcesso(string id)
@@ -34,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one process flow by its string id.
             return Read<Read.ReadFluxoProcessoDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdFluxoProcessoLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.FLUXO_PROCESSO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadFluxoProcessoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadFluxosProcesso([FromQuery] Read.FluxoProcessoFiltroDto filtro)

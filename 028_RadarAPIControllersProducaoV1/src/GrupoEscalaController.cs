@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.GrupoEscala;
 using Read = Radar.API.Model.Producao.Dtos.V1.GrupoEscala;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -20,13 +21,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public GrupoEscalaController(IMapper mapper,
                                 IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdGrupoEscala, domainFactory)
+        : base(mapper, Model.Producao.DomainType.GrupoEscala, domainFactory)
         {
         }
         /// <summary>
         /// Both actions require the shift group read permission.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdGrupoEscalaLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_ESCALA_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadGrupoEscalaDto), StatusCodes.Status200OK)]
         public IActionResult ReadGrupoEscala(string id)
@@ -34,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one shift group by its string id.
             return Read<Read.ReadGrupoEscalaDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdGrupoEscalaLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_ESCALA_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadGrupoEscalaDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadGruposEscala([FromQuery] Read.GrupoEscalaFiltroDto filtro)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.GrupoHorario;
 using Read = Radar.API.Model.Producao.Dtos.V1.GrupoHorario;
+using Radar.API.Model.Core.Permissions;
 namespace Radar.API.Controllers.Producao.V1
 {
     /// <summary>
@@ -20,13 +21,13 @@ namespace Radar.API.Controllers.Producao.V1
     {
         public GrupoHorarioController(IMapper mapper,
                                         IDomainFactory<WKBaseParaDados> domainFactory)
-        : base(mapper, DomainType.PdGrupoHorario, domainFactory)
+        : base(mapper, Model.Producao.DomainType.GrupoHorario, domainFactory)
         {
         }
         /// <summary>
         /// Both actions require the schedule group read permission.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdGrupoHorarioLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_HORARIO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadGrupoHorarioDto), StatusCodes.Status200OK)]
         public IActionResult ReadGrupoHorario(string id)
@@ -34,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one schedule group by its string id.
             return Read<Read.ReadGrupoHorarioDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdGrupoHorarioLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_HORARIO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadGrupoHorarioDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadGruposHorario([FromQuery] Read.GrupoHorarioFiltroDto filtroDto)

@@ -9,6 +9,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.GrupoMotivoPerdaDefeito;
 using Read = Radar.API.Model.Producao.Dtos.V1.GrupoMotivoPerdaDefeito;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -26,13 +27,13 @@ namespace Radar.API.Controllers.Producao.V1
         /// </summary>
         public GrupoMotivoPerdaDefeitoController(IMapper mapper,
                                           IDomainFactory<WKBaseParaDados> domainFactory)
-                      : base(mapper, DomainType.PdGrupoInformacaoSuplementar, domainFactory)
+                      : base(mapper, Model.Producao.DomainType.GrupoMotivoPerdaDefeito, domainFactory)
         {
         }
         /// <summary>
-        /// Both actions check the supplementary information group read permission.
+        /// Both actions check the loss/defect reason group read permission.
         /// </summary>
-        [PermissionAuthorization((short)Permissao.PdGrupoInformacaoSuplementarLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_MOTIVO_PERDA_DEFEITO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadGrupoMotivoPerdaDefeitoDto), StatusCodes.Status200OK)]
         public IActionResult ReadGrupoMotivoPerdaDefeito(string id)
@@ -40,7 +41,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one group by its string id.
             return Read<Read.ReadGrupoMotivoPerdaDefeitoDto>(id);
         }
-        [PermissionAuthorization((short)Permissao.PdGrupoInformacaoSuplementarLeitura)]
+        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_MOTIVO_PERDA_DEFEITO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadGrupoMotivoPerdaDefeitoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadInformacoesSuplementars([FromQuery] Read.GrupoMotivoPerdaDefeitoFiltroDto filtro)

@@ -19,7 +19,7 @@ namespace Radar.API.Controllers.Producao.V1
     public class GrupoProjetoController : WKControllerBase<GrupoProjetoModel,DomainGrupoProjeto>
     {
         public GrupoProjetoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : 
-            base(mapper, DomainType.GrupoProjeto, domainFactory)
+            base(mapper, Model.Producao.DomainType.GrupoProjeto, domainFactory)
         {
         }
 

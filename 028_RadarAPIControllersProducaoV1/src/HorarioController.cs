@@ -20,7 +20,7 @@ namespace Radar.API.Controllers.Producao.V1
     public class HorarioController : WKControllerBase<HorarioModel, DomainHorario>
     {
         public HorarioController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
-            base(mapper, DomainType.Horario, domainFactory)
+            base(mapper, Model.Producao.DomainType.Horario, domainFactory)
         {
         }
 

@@ -20,7 +20,7 @@ namespace Radar.API.Controllers.Producao.V1
         WKControllerBase<InformacaoSuplementarModel,DomainInformacaoSuplementar>
     {
         public InformacaoSuplementarController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : 
-            base(mapper, DomainType.InformacaoSuplementar, domainFactory)
+            base(mapper, Model.Producao.DomainType.InformacaoSuplementar, domainFactory)
         {
         }
 

@@ -20,7 +20,7 @@ namespace Radar.API.Controllers.Producao.V1
         WKControllerBase<MotivoPerdaDefeitoModel, DomainMotivoPerdaDefeito>
     {
         public MotivoPerdaDefeitoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
-            base(mapper, DomainType.MotivoPerdaDefeito, domainFactory)
+            base(mapper, Model.Producao.DomainType.MotivoPerdaDefeito, domainFactory)
         {
         }
 

@@ -20,7 +20,7 @@ namespace Radar.API.Controllers.Producao.V1
     public class NecessidadeProducaoController : WKControllerBase<NecessidadeProducaoModel, DomainNecessidadeProducao>
     {
         public NecessidadeProducaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : 
-            base(mapper, DomainType.NecessidadeProducao, domainFactory)
+            base(mapper, Model.Producao.DomainType.NecessidadeProducao, domainFactory)
         {
         }
 

@@ -21,7 +21,7 @@ namespace Radar.API.Controllers.Producao.V1
     {
 
         public OperacaoProducaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : 
-            base(mapper, DomainType.OperacaoProducao, domainFactory)
+            base(mapper, Model.Producao.DomainType.OperacaoProducao, domainFactory)
         {
         }
 

@@ -22,7 +22,7 @@ namespace Radar.API.Controllers.Producao.V1
         WKControllerBase<OrdemProducaoModel, DomainOrdemProducao>
     {
         public OrdemProducaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
-            base(mapper, DomainType.OrdemProducao, domainFactory)
+            base(mapper, Model.Producao.DomainType.OrdemProducao, domainFactory)
         {
         }
 

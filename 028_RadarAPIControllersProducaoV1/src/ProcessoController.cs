@@ -19,7 +19,7 @@ namespace Radar.API.Controllers.Producao.V1
     public class ProcessoController : WKControllerBase<ProcessoModel, DomainProcesso>
     {
         public ProcessoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
-            base(mapper, DomainType.Processo, domainFactory)
+            base(mapper, Model.Producao.DomainType.Processo, domainFactory)
         {
         }
 

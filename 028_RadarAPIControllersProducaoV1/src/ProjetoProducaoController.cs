@@ -21,7 +21,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// to match the class name would change which domain is served.
         /// </summary>
         public ProjetoProducaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
-            base(mapper, DomainType.Projeto, domainFactory)
+            base(mapper, Model.Producao.DomainType.Projeto, domainFactory)
         {
         }
 

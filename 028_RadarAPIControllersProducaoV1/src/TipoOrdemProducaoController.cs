@@ -20,7 +20,7 @@ namespace Radar.API.Controllers.Producao.V1
         WKControllerBase<TipoOrdemProducaoModel,DomainTipoOrdemProducao>
     {
         public TipoOrdemProducaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) :
-            base(mapper, DomainType.TipoOrdemProducao, domainFactory)
+            base(mapper, Model.Producao.DomainType.TipoOrdemProducao, domainFactory)
         {
         }
 

@@ -83,8 +83,8 @@ namespace Radar.API.Extensions
                 if (erros?.Any() == true)
                 {
                     var firstErro = erros.First();
-                    Agent.Tracer.CurrentTransaction.SetLabel("error_code", firstErro.Codigo.ToString()!);
-                    Agent.Tracer.CurrentTransaction.SetLabel("error_message", firstErro.Descricao.ToString());
+                    Agent.Tracer.CurrentTransaction?.SetLabel("error_code", firstErro.Codigo.ToString()!);
+                    Agent.Tracer.CurrentTransaction?.SetLabel("error_message", firstErro.Descricao.ToString());
                 }
             }
             await response.WriteAsJsonAsync(new { erros }, jsonOptions);

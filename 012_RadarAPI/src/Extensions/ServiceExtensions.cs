@@ -40,6 +40,9 @@ public static class ServiceExtensions
                 c.AddSwaggerDocWithInfo(description.GroupName);
             }
 
+            // The main document takes every action; each version document takes its own group.
+            c.DocInclusionPredicate((documento, descricao) => documento == SwaggerConfiguration.MainGroupName || descricao.GroupName == documento);
+
             c.DocumentFilter<GroupDocumentFilter>();
 
             // Every XML file at the top of the base directory is loaded as documentation. Passing
@@ -164,6 +167,9 @@ public static class ServiceExtensions
             p.GroupNameFormat = "'v'VVV";
             // Fills {version:apiVersion} in the route templates shown by the explorer.
             p.SubstituteApiVersionInUrl = true;
+            // The version alone names the group, even for controllers that set a GroupName ("main"), so
+            // the descriptions list one group per version and "main" is not described twice.
+            p.FormatGroupName = (grupo, versao) => versao;
         });
     }
 

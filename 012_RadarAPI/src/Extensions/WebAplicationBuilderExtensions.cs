@@ -11,6 +11,8 @@ public static class WebAplicationBuilderExtensions
     public static WebApplicationBuilder ConfigureServices(this WebApplicationBuilder builder)
     {
         var services = builder.Services;
+        // Os valores padrão do Elastic APM ficam abaixo de todas as outras fontes (appsettings.json, variáveis, linha de comando).
+        builder.Configuration.Sources.Insert(0, new Microsoft.Extensions.Configuration.Memory.MemoryConfigurationSource { InitialData = ElasticApmConfiguration.GetDefaultConfiguration() });
 
         services.RegisterRouteConstraints();
         services.RegisterServices();

@@ -1,4 +1,4 @@
-using Asp.Versioning.Http;
+using Elastic.Apm.AspNetCore;
 using Microsoft.AspNetCore.Diagnostics;
 using Microsoft.AspNetCore.Http.Features;
 using Radar.API.Connection;

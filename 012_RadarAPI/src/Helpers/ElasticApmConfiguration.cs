@@ -25,7 +25,7 @@ internal static class ElasticApmConfiguration
         return new Dictionary<string, string?>
         {
             { LogLevel, "Info" },
-            { ServerUrl, "https://apm-server.example:8200" },
+            { ServerUrl, "http://127.0.0.1:8200" },
             { CaptureBody, "off" },
             { MetricsInterval, "10s" },
             { ServiceName, "RadarAPI" },

@@ -19,13 +19,13 @@ namespace Radar.API.Helpers
             return context.Request.Path;
         }
 
-        public static string? GetEmpresa(HttpContext context)
+        public static string? GetEmpresa(this HttpContext context)
         {
             var credentials = GetOrAddCredentialsFromCache(context);
             return credentials?.Empresa;
         }
 
-        public static uint GetUsuario(HttpContext context)
+        public static uint GetUsuario(this HttpContext context)
         {
             var credentials = GetOrAddCredentialsFromCache(context);
             // Returns 0 when the request has no credentials.

@@ -102,10 +102,27 @@ namespace Radar.API.Connection
     public class WKAPIException : Exception
     {
         /// <summary>
-        /// HTTP status to report with this error; the class sets no value, so whoever throws it
-        /// must assign one.
+        /// HTTP status to report with this error; 500 unless whoever throws it assigns another.
         /// </summary>
-        public HttpStatusCode StatusCode;
+        public HttpStatusCode StatusCode = HttpStatusCode.InternalServerError;
+
+        public WKAPIException()
+        {
+        }
+
+        /// <summary>
+        /// The code is the core's error code, reported as the exception's HResult.
+        /// </summary>
+        public WKAPIException(int codigoErro)
+            : this(codigoErro, $"Erro {codigoErro} no acesso aos dados.")
+        {
+        }
+
+        public WKAPIException(int codigoErro, string mensagem)
+            : base(mensagem)
+        {
+            HResult = codigoErro;
+        }
     }
 
 }

@@ -45,6 +45,12 @@ namespace Radar.API.Connection
             m_bReleaseMutex = false;
         }
 
+        public RAII_Mutex(Mutex mutex)
+            : this()
+        {
+            SetMutex(mutex);
+        }
+
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)

@@ -36,6 +36,25 @@ public class WKInicializadorNet : WKProfilerEmpresa, IWKInicializadorNet
     }
 
 
+    /// <summary>
+    /// Opens a new profiler for the company, user and session, then starts like the other
+    /// overloads.
+    /// </summary>
+    public virtual int Inicializa(string empresa, UInt32 usuario, UInt32 numeroSessao)
+    {
+        Finaliza();
+
+        SetProfiler(empresa, usuario, numeroSessao);
+        var ret = OnInicializa();
+        if (ret != 0)
+        {
+            Finaliza();
+            return ret;
+        }
+
+        return 0;
+    }
+
     public virtual unsafe int Inicializa(IWKProfilerEmpresa profiler)
     {
         var result = Inicializa(profiler.GetIWKDF_Profiler());

@@ -40,7 +40,7 @@ namespace Radar.API.Core.Helpers
 
         /// <summary>
         /// Matching is exact and case-sensitive on the enum member names. Any unknown or empty name
-        /// maps to Module.Nenhum.
+        /// maps to Module.Invalido.
         /// </summary>
         public static Module GetModule(string moduleName)
         {
@@ -65,7 +65,7 @@ namespace Radar.API.Core.Helpers
                 nameof(Module.Ponto) => Module.Ponto,
                 nameof(Module.Producao) => Module.Producao,
                 nameof(Module.Qualidade) => Module.Qualidade,
-                _ => Module.Nenhum
+                _ => Module.Invalido
             };
         }
 

@@ -25,7 +25,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// The DomainType value passed to the base picks which domain the factory builds, so it
         /// must match the generic types.
         /// </summary>
-        public AcompanhamentoPedidoFluxoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, DomainType.AcompanhamentoPedidoFluxo, domainFactory) { }
+        public AcompanhamentoPedidoFluxoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.AcompanhamentoPedidoFluxo, domainFactory) { }
 
         [PermissionAuthorization(6)]
         [HttpGet("{id}")]

@@ -24,7 +24,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// The DomainType here has to agree with DomainAcompanhamentoPedidoProcesso, since the base
         /// uses it to build Domain.
         /// </summary>
-        public AcompanhamentoPedidoProcessoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, DomainType.AcompanhamentoPedidoProcesso, domainFactory) { }
+        public AcompanhamentoPedidoProcessoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.AcompanhamentoPedidoProcesso, domainFactory) { }
 
         [PermissionAuthorization(5)]
         [HttpGet("{id}")]

@@ -23,7 +23,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// The DomainType must name the status domain, or the base would build a domain that does
         /// not fit the generic type.
         /// </summary>
-        public AcompanhamentoPedidoSituacaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, DomainType.AcompanhamentoPedidoSituacao, domainFactory) { }
+        public AcompanhamentoPedidoSituacaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.AcompanhamentoPedidoSituacao, domainFactory) { }
 
         [PermissionAuthorization(4)]
         [HttpGet("{id}")]

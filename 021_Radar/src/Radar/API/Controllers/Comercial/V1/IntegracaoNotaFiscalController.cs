@@ -22,7 +22,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// <summary>
         /// The DomainType chooses the integration domain that the base builds through the factory.
         /// </summary>
-        public IntegracaoNotaFiscalController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, DomainType.IntegracaoNotaFiscal, domainFactory) { }
+        public IntegracaoNotaFiscalController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.IntegracaoNotaFiscal, domainFactory) { }
 
         [PermissionAuthorization(2)]
         [HttpGet]

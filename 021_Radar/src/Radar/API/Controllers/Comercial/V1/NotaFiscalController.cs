@@ -25,7 +25,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// <summary>
         /// The DomainType must match DomainNotaFiscal, which ImportacaoNfe calls directly.
         /// </summary>
-        public NotaFiscalController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, DomainType.NotaFiscal, domainFactory) { }
+        public NotaFiscalController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.NotaFiscal, domainFactory) { }
 
         [PermissionAuthorization(1)]
         [HttpPost]

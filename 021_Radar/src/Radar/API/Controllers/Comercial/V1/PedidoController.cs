@@ -20,7 +20,7 @@ namespace Radar.API.Controllers.Comercial.V1
     [ApiVersion("1")]
     public class PedidoController : WKControllerBase<PedidoModel, DomainPedido>
     {
-        public PedidoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, DomainType.Pedido, domainFactory) { }
+        public PedidoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.Pedido, domainFactory) { }
 
         /// <summary>
         /// Order creation needs permission 7, while reading and pre-calculation only need 3.

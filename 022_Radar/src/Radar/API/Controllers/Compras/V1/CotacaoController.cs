@@ -26,7 +26,7 @@ public class CotacaoController : WKControllerBase<CotacaoModel, DomainCotacao>
     /// pick the domain that serves these endpoints; a wrong value would route quotation calls to
     /// another domain.
     /// </summary>
-    public CotacaoController( IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory ) : base( mapper, DomainType.Cotacao, domainFactory ) { }
+    public CotacaoController( IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory ) : base( mapper, Model.Compras.DomainType.Cotacao, domainFactory ) { }
 
     #region POST
     /// <summary>

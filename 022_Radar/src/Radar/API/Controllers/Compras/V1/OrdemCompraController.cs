@@ -26,7 +26,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// The domain type given here decides which domain the base resolves, and that domain is what
     /// the cancel and undo actions call directly.
     /// </summary>
-    public OrdemCompraController( IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory ) : base( mapper, DomainType.OrdemCompra, domainFactory ) { }
+    public OrdemCompraController( IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory ) : base( mapper, Model.Compras.DomainType.OrdemCompra, domainFactory ) { }
 
     #region POST
     /// <summary>

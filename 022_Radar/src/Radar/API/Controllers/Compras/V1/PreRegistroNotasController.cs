@@ -25,7 +25,7 @@ public class PreRegistroNotasController : WKControllerBase<PreRegistroNotasModel
     public PreRegistroNotasController( 
         IMapper mapper,
         IDomainFactory<WKBaseParaDados> domainFactory
-    ) : base( mapper, DomainType.PreRegistroNotas, domainFactory ) { }
+    ) : base( mapper, Model.Compras.DomainType.PreRegistroNotas, domainFactory ) { }
 
     #region GET
     /// <summary>

@@ -24,7 +24,7 @@ public class RegistroEntradaController : WKControllerBase<RegistroEntradaModel, 
     /// <summary>
     /// The domain type passed here decides which domain handles these records.
     /// </summary>
-    public RegistroEntradaController( IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory ) : base( mapper, DomainType.RegistroEntrada, domainFactory ) { }
+    public RegistroEntradaController( IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory ) : base( mapper, Model.Compras.DomainType.RegistroEntrada, domainFactory ) { }
 
     #region POST
     /// <summary>

@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
-using Radar.API.Core.AppResources;
 using Radar.API.Model.Contabil;
 using Radar.API.Model.Contabil.Dados.LancamentoContabil;
 using Radar.API.Model.Contabil.Dtos.V1.Create;
@@ -14,6 +13,7 @@ using AutoMapper;
 using Microsoft.AspNetCore.Http;
 using System.ComponentModel.DataAnnotations;
 using Radar.API.Connection.Contabil;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Contabil.V1
 {
@@ -32,11 +32,11 @@ namespace Radar.API.Controllers.Contabil.V1
         /// </summary>
         public LancamentoContabilController(IMapper mapper,
             IDomainFactory<WKBaseParaDados> domainFactory)
-            : base(mapper, DomainType.LancamentoContabil, domainFactory)
+            : base(mapper, Model.Contabil.DomainType.LancamentoContabil, domainFactory)
         {
         }
 
-        [PermissionAuthorization(PermissionsIds.Consultar)]
+        [PermissionAuthorization(WKContabilPermissions.LANCAMENTO_CONTABIL_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadLancamentoContabilDto), 200)]
         public IActionResult ReadLancamentoContabil(string id)
@@ -44,7 +44,7 @@ namespace Radar.API.Controllers.Contabil.V1
             return Read<ReadLancamentoContabilDto>(id);
         }
 
-        [PermissionAuthorization(PermissionsIds.Consultar)]
+        [PermissionAuthorization(WKContabilPermissions.LANCAMENTO_CONTABIL_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadLancamentoContabilDto[]), 200)]
         public IActionResult ReadLancamentosContabeis([FromQuery] LancamentoContabilFiltroDto filtroDto)
@@ -56,7 +56,7 @@ namespace Radar.API.Controllers.Contabil.V1
                         ReadLancamentoContabilDto>(filtroDto);
         }
 
-        [PermissionAuthorization(PermissionsIds.Inserir)]
+        [PermissionAuthorization(WKContabilPermissions.LANCAMENTO_CONTABIL_INCLUSAO)]
         [HttpPost]
         [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
         public IActionResult CreateLancamentoContabil([FromBody] CreateLancamentoContabilDto[] vecDataDto)
@@ -66,7 +66,7 @@ namespace Radar.API.Controllers.Contabil.V1
             return Create(vecDataDto);
         }
 
-        [PermissionAuthorization(PermissionsIds.Editar)]
+        [PermissionAuthorization(WKContabilPermissions.LANCAMENTO_CONTABIL_ALTERACAO)]
         [HttpPatch("{id}")]
         [ProducesResponseType(204)]
         public IActionResult UpdateLancamentoContabil(string id, [FromBody] UpdateLancamentoContabilDto dataDto)
@@ -76,7 +76,7 @@ namespace Radar.API.Controllers.Contabil.V1
             return Update(id, dataDto);
         }
 
-        [PermissionAuthorization(PermissionsIds.Excluir)]
+        [PermissionAuthorization(WKContabilPermissions.LANCAMENTO_CONTABIL_EXCLUSAO)]
         [HttpDelete("{id}")]
         [ProducesResponseType(204)]
         public IActionResult DeleteLancamentoContabil(string id)

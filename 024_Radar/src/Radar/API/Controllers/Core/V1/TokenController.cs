@@ -2,8 +2,6 @@ using Asp.Versioning;
 using Radar.API.Controllers.Core;
 using Radar.API.Core.Services;
 using Radar.API.Model.Core;
-using Radar.API.Model.Paineis;
-using Radar.API.Model.Paineis.Filters;
 using Microsoft.AspNetCore.Mvc;
 using Radar.API.Model.Dados.Token;
 using Radar.API.Model.Dtos.V1.Token;

@@ -7,6 +7,7 @@ using Radar.API.Model.Core;
 using Radar.API.Model.Estoque;
 using Radar.API.Model.Estoque.Dados.LocalArmazenagem;
 using Radar.API.Model.Estoque.Dtos.V1.LocalArmazenagem;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Estoque.V1.LocalArmazenagem
 {
@@ -20,14 +21,14 @@ namespace Radar.API.Controllers.Estoque.V1.LocalArmazenagem
         /// </summary>
         public LocalArmazenagemController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory)
             : 
-            base(mapper, DomainType.LOCAL_ARMAZENAGEM, domainFactory)
+            base(mapper, Model.Estoque.DomainType.LocalArmazenagem, domainFactory)
         {
         }
 
         /// <summary>
         /// Only reads are exposed here; storage places cannot be created through this controller.
         /// </summary>
-        [PermissionAuthorization((int)ePermissao.VISUALIZAR)]
+        [PermissionAuthorization((int)WKEstoquePermissions.LOCAL_ARMAZENAGEM_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadLocalArmazenagemDto), 200)]
         public IActionResult ReadLocalArmazenagem(string id)
@@ -35,7 +36,7 @@ namespace Radar.API.Controllers.Estoque.V1.LocalArmazenagem
             return Read<ReadLocalArmazenagemDto>(id);
         }
 
-        [PermissionAuthorization((int)ePermissao.VISUALIZAR)]
+        [PermissionAuthorization((int)WKEstoquePermissions.LOCAL_ARMAZENAGEM_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadLocalArmazenagemDto[]), 200)]
         public IActionResult ReadLocaisDeArmazenagem([FromQuery] LocalArmazenagemFiltroDto filtroDto)

@@ -1,0 +1,33 @@
+namespace Radar.API.Connection.Compras
+{
+    /// <summary>
+    /// Maps the Compras record-type codes (Radar.API.Model.Compras.DomainType, 2001-2004) to their handler
+    /// classes; WKDomainFactory reaches it by name.
+    /// </summary>
+    public class DomainFactory
+    {
+        /// <summary>
+        /// Returns a new handler on every call; the caller owns and disposes it. Any other code
+        /// returns null.
+        /// </summary>
+        public static WKDomainBase GetDomain(uint ulType)
+        {
+            WKDomainBase domainBase;
+
+            switch (ulType)
+            {
+                case 2001u: { domainBase = new DomainPreRegistroNotas(); break; }
+                case 2002u: { domainBase = new DomainOrdemCompra(); break; }
+                case 2003u: { domainBase = new DomainRegistroEntrada(); break; }
+                case 2004u: { domainBase = new DomainCotacao(); break; }
+
+                default:
+                {
+                    domainBase = null;
+                    break;
+                }
+            }
+            return domainBase;
+        }
+    }
+}

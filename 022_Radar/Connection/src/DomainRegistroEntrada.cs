@@ -1,0 +1,15 @@
+using Radar.API.Connection;
+
+namespace Radar.API.Connection.Compras
+{
+    /// <summary>
+    /// Handler for record type 2003 (RegistroEntrada). The code returned below must match its case in DomainFactory.
+    /// </summary>
+    public class DomainRegistroEntrada : WKDomainBase
+    {
+        protected override uint OnGetDomainType()
+        {
+            return 2003u;
+        }
+    }
+}
