@@ -52,7 +52,7 @@ internal partial class Module1
         return (NativeIndicadorIntermediador)0;
     }
 
-    internal static Radar.API.Model.Comercial.Dados.Pedido.TipoEstoqueLocalPedido GetTipoEstoqueLocal(sbyte cTipoEstoque)
+    internal static Radar.API.Model.Comercial.Dados.Pedido.TipoEstoqueLocalPedido GetTipoEstoqueLocalPedido(sbyte cTipoEstoque)
     {
         // Codes outside 0 to 2 fall back to 0 instead of throwing.
         return cTipoEstoque switch
@@ -70,7 +70,7 @@ internal partial class Module1
         return (byte)((tipoProducao != 0) ? 1 : 0);
     }
 
-    internal static Radar.API.Model.Comercial.Dados.Pedido.TipoMovimentoOrigemLiberacaoEstoquePedido GetTipoMovimentoOrigemLiberacao(REG_WKDMC.MOVIMENTOS_DMC modulo)
+    internal static Radar.API.Model.Comercial.Dados.Pedido.TipoMovimentoOrigemLiberacaoEstoquePedido GetTipoMovimentoOrigemLiberacaoPedido(REG_WKDMC.MOVIMENTOS_DMC modulo)
     {
         // Module 51 maps to 1 and module 75 maps to 2. Every other module maps to 0.
         if (modulo != (REG_WKDMC.MOVIMENTOS_DMC)51)

@@ -9,17 +9,11 @@ using Radar.API.Model.Financeiro.Dados.Rateio;
 
 internal partial class Module1
 {
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, SetLastError = true)]
+    [DllImport("RadarCore.Native", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ATL.ce* AssignAtlString(ATL.ce* p0, ATL.ce* p1);
-    [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, SetLastError = true)]
+    [DllImport("RadarCore.Native", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.None, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ATL.ce* AssignAtlString(ATL.ce* p0, char* p1);
@@ -644,6 +638,8 @@ internal partial class Module1
         aenl(h);
     }
 
+    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Financeiro (036)
+#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Codes 1 through 27 map one to one onto the listed charge types; 0 and every value above 27
     /// fall back to NatConta_Normal.
@@ -777,6 +773,7 @@ internal partial class Module1
                 return TipoEncargo.NatConta_Normal;
         }
     }
+#endif
 
     /// <summary>
     /// Assigns the string through the ATL assignment and returns the target, so calls can be
@@ -794,6 +791,7 @@ internal partial class Module1
         return h;
     }
 
+#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Any TipoData value not listed gets the same code as Emissao, so an unrecognised choice is
     /// treated as Emissao.
@@ -814,6 +812,7 @@ internal partial class Module1
 
         return 69;
     }
+#endif
 
     internal static unsafe void ReleaseImBuffer(hw* h)
     {

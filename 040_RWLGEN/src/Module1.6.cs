@@ -6,10 +6,13 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Threading;
 using ATL;
+// MANAGED_CLIENT_LIBS: the managed client libraries (Middleware.Core, WCF.Core, Empresarial.Helper, ManutencaoDLL) are not in the repository
+#if MANAGED_CLIENT_LIBS
 using msclr;
 using Middleware.Core.Models;
 using Middleware.Core.Repositories;
 using WCF.Core.Repositories;
+#endif
 
 internal partial class Module1
 {
@@ -348,6 +351,7 @@ internal partial class Module1
 		rkv((dnk*)pThis);
 	}
 
+#if MANAGED_CLIENT_LIBS
 	internal unsafe static dnk* AssignManutencao(dnk* pThis, ManutencaoDLL _right)
 	{
 		ReplaceManutencao(pThis, _right);
@@ -372,6 +376,7 @@ internal partial class Module1
 		GCHandle gCHandle = (GCHandle)value;
 		return (ManutencaoDLL)gCHandle.Target;
 	}
+#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
@@ -383,6 +388,7 @@ internal partial class Module1
 		*(int*)pThis = 0;
 	}
 
+#if MANAGED_CLIENT_LIBS
 	internal unsafe static dnl* AllocManutencaoHandle(dnl* pThis, ManutencaoDLL t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
@@ -410,12 +416,14 @@ internal partial class Module1
 		ReplaceManutencao(pThis, _right);
 		return pThis;
 	}
+#endif
 
 	internal unsafe static IAtlStringMgr* GetStringManager()
 	{
 		return AfxGetStringManager();
 	}
 
+#if MANAGED_CLIENT_LIBS
 	/// <summary>
 	/// Disposes the object currently held by the handle before pointing it at the new one; if the
 	/// new object is the same instance nothing happens, so it is never disposed while still in use.
@@ -454,6 +462,7 @@ internal partial class Module1
 		gCHandle.Target = t;
 		return pThis;
 	}
+#endif
 
 	internal unsafe static void* @new(uint size, void* _Where, o.__clr_placement_new_t tag)
 	{
@@ -615,6 +624,7 @@ internal partial class Module1
 		*(int*)rQtd = 0;
 	}
 
+#if MANAGED_CLIENT_LIBS
 	/// <summary>
 	/// Returns the ids of payment terms whose last update falls in the date window. Blank strings
 	/// mean an open bound; the repository reads all items and the filtering happens here.
@@ -884,6 +894,7 @@ internal partial class Module1
 		}
 		return ids;
 	}
+#endif
 
 	/// <summary>
 	/// Returns the length including the terminating zero, so "abc" gives 4. A null or empty source
@@ -906,6 +917,7 @@ internal partial class Module1
 		return result;
 	}
 
+#if MANAGED_CLIENT_LIBS
 	internal unsafe static Login GetLogin(dvw* pThis)
 	{
 		return GetLoginTarget((dvx*)pThis);
@@ -923,6 +935,7 @@ internal partial class Module1
 		*(int*)pThis = (int)intPtr.ToPointer();
 		return pThis;
 	}
+#endif
 
 	internal unsafe static void DeletePosicaoProdutoArray(_REG_RW_WEB_SERVICE_POSICAO_PRODUTOPS** pArray)
 	{
@@ -944,6 +957,7 @@ internal partial class Module1
 		*(int*)pT = 0;
 	}
 
+#if MANAGED_CLIENT_LIBS
 	[SecuritySafeCritical]
 	internal unsafe static Login GetLoginTarget(dvx* pThis)
 	{
@@ -951,6 +965,7 @@ internal partial class Module1
 		GCHandle gCHandle = (GCHandle)value;
 		return (Login)gCHandle.Target;
 	}
+#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
@@ -962,6 +977,7 @@ internal partial class Module1
 		*(int*)pThis = 0;
 	}
 
+#if MANAGED_CLIENT_LIBS
 	internal unsafe static dvx* AllocLoginHandle(dvx* pThis, Login t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
@@ -1028,6 +1044,7 @@ internal partial class Module1
 		gCHandle.Target = t;
 		return pThis;
 	}
+#endif
 
 	internal unsafe static void* @new(uint size, void* _Where, v.__clr_placement_new_t tag)
 	{

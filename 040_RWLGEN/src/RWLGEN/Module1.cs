@@ -1,6 +1,5 @@
 using System;
 
-namespace RWLGEN;
 
 internal partial class Module1
 {
