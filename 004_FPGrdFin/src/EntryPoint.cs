@@ -1,12 +1,12 @@
 using System;
 
-using ELDETEC.Objetos;
-using ELDETEC.Propriedades;
-using ELDETEC.Windows;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Radar.Windows;
+using WK.Objetos;
+using WK.Propriedades;
+using WK.Windows;
+using WK.Radar;
+using WK.Radar.Folha.Objetos;
+using WK.Radar.Objetos;
+using WK.Radar.Windows;
 
 namespace FPGrdFin
 {

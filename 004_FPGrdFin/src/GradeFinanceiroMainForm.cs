@@ -1,10 +1,10 @@
-using ELDETEC.Objetos;
-using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Windows;
-using ELDETEC.Windows;
-using ELDETEC.Radar.Folha.Windows;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Radar;
+using WK.Objetos;
+using WK.Radar.Folha.Objetos;
+using WK.Radar.Windows;
+using WK.Windows;
+using WK.Radar.Folha.Windows;
+using WK.Radar.Objetos;
+using WK.Radar;
 
 using Syncfusion.Grid;
 using System;

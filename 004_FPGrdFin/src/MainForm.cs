@@ -21,7 +21,7 @@ using WK.Radar.Objetos;
 
 namespace FPGrdFin
 {
-	internal sealed class MainForm : WK.Radar.Folha.Windows.GradeFinanceiroMainForm
+	internal sealed class MainForm : GradeFinanceiroMainForm
 	{
 		private System.Windows.Forms.MenuItem ajudaSobreMenuItem;
 		private System.Windows.Forms.MenuItem ajudaConteudoIndiceMenuItem;
@@ -127,7 +127,7 @@ namespace FPGrdFin
 		private WK.Windows.Forms.Validators.CustomValidator classificacoesCustomValidator;
 		private WK.Radar.Folha.Windows.ClassificacoesUserControl classificacoesUserControl;
 
-        internal WK.Radar.Folha.Windows.GradeFinanceiraRegistroEditor Editor
+        internal GradeFinanceiraRegistroEditor Editor
         {
             get { return base.Editor as GradeFinanceiraRegistroEditor; }
         }

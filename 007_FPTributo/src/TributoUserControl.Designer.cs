@@ -8,41 +8,41 @@ namespace FPTributo
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel panelTributo;
         private TributoRegistroEditor editor;
-        private ELDETEC.Windows.Forms.Validators.FormValidator formValidator;
+        private WK.Windows.Forms.Validators.FormValidator formValidator;
         private System.Windows.Forms.Label acaoLabel;
-        private ELDETEC.Windows.Forms.WKSplitter wkSplitter;
+        private WK.Windows.Forms.WKSplitter wkSplitter;
         public TributosGrid wkGrid;
         private System.Windows.Forms.Panel buttonsPanel;
         private System.Windows.Forms.Button cancelarButton;
         private System.Windows.Forms.Button okButton;
-        private ELDETEC.Radar.Windows.MascaraTextBox codigoTextBox;
+        private WK.Radar.Windows.MascaraTextBox codigoTextBox;
         private System.Windows.Forms.Label codigoLabel;
-        private ELDETEC.Windows.Forms.CompetenciaTextBox competenciaTextBox;
+        private WK.Windows.Forms.CompetenciaTextBox competenciaTextBox;
         private System.Windows.Forms.Label competenciaLabel;
-        private ELDETEC.Windows.Forms.Validators.CustomValidator tributoCustomValidator;
-        private ELDETEC.Windows.Forms.WKToolTipLabel matrizDescricaoLabel;
+        private WK.Windows.Forms.Validators.CustomValidator tributoCustomValidator;
+        private WK.Windows.Forms.WKToolTipLabel matrizDescricaoLabel;
         private System.Windows.Forms.Label filialLabel;
-        private ELDETEC.Radar.Windows.FilialTextBox matrizTextBox;
+        private WK.Radar.Windows.FilialTextBox matrizTextBox;
         private System.Windows.Forms.Panel panelPrincipal;
-        private ELDETEC.Windows.Forms.WKTabControl tributosTabControl;
+        private WK.Windows.Forms.WKTabControl tributosTabControl;
         private System.Windows.Forms.TabPage totalTabPage;
         private System.Windows.Forms.TabPage irrfTabPage;
         private System.Windows.Forms.TabPage pisTabPage;
         private System.Windows.Forms.CheckBox gerarRateioCentroCustoCheckBox;
         private TributosConsolidadosGrid totalTributosGrid;
-        private ELDETEC.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl filtroIRRFUserControl;
-        private ELDETEC.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl filtroPISUserControl;
-        private ELDETEC.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl filtroCPRBUserControl;
+        private WK.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl filtroIRRFUserControl;
+        private WK.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl filtroPISUserControl;
+        private WK.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl filtroCPRBUserControl;
         private System.Windows.Forms.TabPage inssTabPage;
-        private ELDETEC.Radar.Folha.Windows.Relatorios.FiltroGPSUserControl filtroINSSUserControl;
-        private ELDETEC.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl filtroFGTSUserControl;
-        private ELDETEC.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl filtroFGTSRescisaoUserControl;
+        private WK.Radar.Folha.Windows.Relatorios.FiltroGPSUserControl filtroINSSUserControl;
+        private WK.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl filtroFGTSUserControl;
+        private WK.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl filtroFGTSRescisaoUserControl;
         private System.Windows.Forms.TabPage fgtsTabPage;
         private System.Windows.Forms.TabPage cprbTabPage;
         private System.Windows.Forms.TabPage fgtsRescisorioTabPage;
         private System.Windows.Forms.Label empresaLabel;
-        private ELDETEC.Radar.Windows.EmpresaComboBox empresaComboBox;
-        private ELDETEC.Windows.Forms.WKToolTipLabel empresaDescricaoLabel;
+        private WK.Radar.Windows.EmpresaComboBox empresaComboBox;
+        private WK.Windows.Forms.WKToolTipLabel empresaDescricaoLabel;
 
         #region Código gerado pelo Windows Form Designer
 
@@ -56,34 +56,34 @@ namespace FPTributo
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TributoUserControl));
             this.panelTributo = new System.Windows.Forms.Panel();
             this.gerarRateioCentroCustoCheckBox = new System.Windows.Forms.CheckBox();
-            this.tributosTabControl = new ELDETEC.Windows.Forms.WKTabControl();
+            this.tributosTabControl = new WK.Windows.Forms.WKTabControl();
             this.totalTabPage = new System.Windows.Forms.TabPage();
             this.totalTributosGrid = new FPTributo.TributosConsolidadosGrid();
             this.inssTabPage = new System.Windows.Forms.TabPage();
-            this.filtroINSSUserControl = new ELDETEC.Radar.Folha.Windows.Relatorios.FiltroGPSUserControl();
+            this.filtroINSSUserControl = new WK.Radar.Folha.Windows.Relatorios.FiltroGPSUserControl();
             this.irrfTabPage = new System.Windows.Forms.TabPage();
             this.pisTabPage = new System.Windows.Forms.TabPage();
-            this.filtroIRRFUserControl = new ELDETEC.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl();
-            this.filtroPISUserControl = new ELDETEC.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl();
+            this.filtroIRRFUserControl = new WK.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl();
+            this.filtroPISUserControl = new WK.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl();
             this.fgtsTabPage = new System.Windows.Forms.TabPage();
-            this.filtroFGTSUserControl = new ELDETEC.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl();
-            this.filtroFGTSRescisaoUserControl = new ELDETEC.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl();
+            this.filtroFGTSUserControl = new WK.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl();
+            this.filtroFGTSRescisaoUserControl = new WK.Radar.Folha.Windows.Relatorios.FiltroFGTSUserControl();
             this.cprbTabPage = new System.Windows.Forms.TabPage();
-            this.filtroCPRBUserControl = new ELDETEC.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl();
-            this.matrizDescricaoLabel = new ELDETEC.Windows.Forms.WKToolTipLabel(this.components);
+            this.filtroCPRBUserControl = new WK.Radar.Folha.Windows.Relatorios.FiltroDARFUserControl();
+            this.matrizDescricaoLabel = new WK.Windows.Forms.WKToolTipLabel(this.components);
             this.filialLabel = new System.Windows.Forms.Label();
-            this.codigoTextBox = new ELDETEC.Radar.Windows.MascaraTextBox();
+            this.codigoTextBox = new WK.Radar.Windows.MascaraTextBox();
             this.codigoLabel = new System.Windows.Forms.Label();
             this.empresaLabel = new System.Windows.Forms.Label();
-            this.empresaComboBox = new ELDETEC.Radar.Windows.EmpresaComboBox();
-            this.empresaDescricaoLabel = new ELDETEC.Windows.Forms.WKToolTipLabel(this.components);
-            this.competenciaTextBox = new ELDETEC.Windows.Forms.CompetenciaTextBox();
+            this.empresaComboBox = new WK.Radar.Windows.EmpresaComboBox();
+            this.empresaDescricaoLabel = new WK.Windows.Forms.WKToolTipLabel(this.components);
+            this.competenciaTextBox = new WK.Windows.Forms.CompetenciaTextBox();
             this.competenciaLabel = new System.Windows.Forms.Label();
             this.acaoLabel = new System.Windows.Forms.Label();
-            this.matrizTextBox = new ELDETEC.Radar.Windows.FilialTextBox();
-            this.formValidator = new ELDETEC.Windows.Forms.Validators.FormValidator();
-            this.tributoCustomValidator = new ELDETEC.Windows.Forms.Validators.CustomValidator();
-            this.wkSplitter = new ELDETEC.Windows.Forms.WKSplitter();
+            this.matrizTextBox = new WK.Radar.Windows.FilialTextBox();
+            this.formValidator = new WK.Windows.Forms.Validators.FormValidator();
+            this.tributoCustomValidator = new WK.Windows.Forms.Validators.CustomValidator();
+            this.wkSplitter = new WK.Windows.Forms.WKSplitter();
             this.wkGrid = new FPTributo.TributosGrid();
             this.cancelarButton = new System.Windows.Forms.Button();
             this.okButton = new System.Windows.Forms.Button();
@@ -325,7 +325,7 @@ namespace FPTributo
             this.codigoTextBox.TabStop = false;
             this.codigoTextBox.Text = "-----";
             this.codigoTextBox.TextoNaoFormatado = "----";
-            this.codigoTextBox.TipoDigito = ELDETEC.Radar.Windows.TipoDigito.Inteiro;
+            this.codigoTextBox.TipoDigito = WK.Radar.Windows.TipoDigito.Inteiro;
             this.codigoTextBox.ValidaZero = true;
             // 
             // codigoLabel
@@ -411,7 +411,7 @@ namespace FPTributo
             // 
             // formValidator
             // 
-            this.formValidator.Validators.AddRange(new ELDETEC.Windows.Forms.Validators.BaseValidator[] {
+            this.formValidator.Validators.AddRange(new WK.Windows.Forms.Validators.BaseValidator[] {
             this.tributoCustomValidator});
             // 
             // tributoCustomValidator
@@ -420,7 +420,7 @@ namespace FPTributo
             this.tributoCustomValidator.CustomMessage = false;
             this.tributoCustomValidator.Enabled = true;
             this.tributoCustomValidator.ErrorMessage = null;
-            this.tributoCustomValidator.CustomValidation += new ELDETEC.Windows.Forms.Validators.CustomValidationEventHandler(this.tributoCustomValidator_CustomValidation);
+            this.tributoCustomValidator.CustomValidation += new WK.Windows.Forms.Validators.CustomValidationEventHandler(this.tributoCustomValidator_CustomValidation);
             // 
             // wkSplitter
             // 

@@ -3,19 +3,19 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ELDETEC.Radar.Objetos;
-using ELDETEC;
-using ELDETEC.Windows.Filtro.Enums;
-using ELDETEC.Windows.Filtro.Fields;
-using ELDETEC.Windows.Filtro.Objetos;
-using ELDETEC.Windows.Forms.Validators;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Folha.Windows;
-using ELDETEC.Radar.Folha.Windows.Relatorios;
-using ELDETEC.Radar.Windows;
-using ELDETEC.Windows.Filtro;
-using ELDETEC.Windows.Forms;
+using WK.Radar.Objetos;
+using WK;
+using WK.Windows.Filtro.Enums;
+using WK.Windows.Filtro.Fields;
+using WK.Windows.Filtro.Objetos;
+using WK.Windows.Forms.Validators;
+using WK.Radar;
+using WK.Radar.Folha.Objetos;
+using WK.Radar.Folha.Windows;
+using WK.Radar.Folha.Windows.Relatorios;
+using WK.Radar.Windows;
+using WK.Windows.Filtro;
+using WK.Windows.Forms;
 
 namespace FPTributo
 {
@@ -27,7 +27,7 @@ namespace FPTributo
 
             // Editor, grid binding and event wiring run only at runtime, so the form designer can
             // open this control without creating the editor or its data source.
-            if (ELDETEC.DesignModeHelper.Nao)
+            if (WK.DesignModeHelper.Nao)
             {
                 editor = new TributoRegistroEditor();
                 Editor.RegistrosGravados += OnRegistrosGravados;
@@ -104,7 +104,7 @@ namespace FPTributo
             tributo.Competencia = competenciaTextBox.Competencia;
             tributo.Empresa = empresaComboBox.NomeEmpresaSelecionada;
             tributo.IdMatriz = matrizTextBox.IdFilial;
-            tributo.Usuario = ELDETEC.Radar.RadarInstance.EmpresaAtual.GetUsuarioeSocial();
+            tributo.Usuario = WK.Radar.RadarInstance.EmpresaAtual.GetUsuarioeSocial();
             tributo.GerarRateioCC = this.gerarRateioCentroCustoCheckBox.Checked;
         }
         

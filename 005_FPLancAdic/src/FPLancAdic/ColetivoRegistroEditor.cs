@@ -3,15 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ELDETEC;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Remoting;
-using ELDETEC.Windows.Forms;
+using WK;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Objetos;
+using WK.Remoting;
+using WK.Windows.Forms;
 
-using ELDETEC.Radar.Windows;
-using ELDETEC.Radar.Folha.Configurations;
+using WK.Radar.Windows;
+using WK.Radar.Folha.Configurations;
 
 namespace FPLancAdic
 {

@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using FPLancAdic;
+using WK.Radar.Objetos;
+using WK.Radar.Windows;
+using WK.Windows.Forms;
+using Xunit;
+
+namespace WK.Tests
+{
+    /// <summary>Adicionais (005): de um empregado e coletivo, com o bloqueio de lançamentos.</summary>
+    public class AdicionaisTests
+    {
+        [Theory]
+        [InlineData(11, true)]
+        [InlineData(5, false)]
+        public void AdicionalColetivoGravaParaOsEmpregadosForaDoBloqueio(int mesInicio, bool grava)
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                amb.Ui(() =>
+                {
+                    main.SelecionaAba(main.Coletivo);
+                    var c = main.Coletivo;
+                    c.Editor.OnInclusao();
+                    Ambiente.Campo<AdicionalTextBox>(c, "adicionalTextBox").IdAdicional = 2;
+                    Ambiente.Campo<WKValorTextBox>(c, "valorTextBox").Valor = 150m;
+                    Ambiente.Campo<DataTextBox>(c, "inicioPeriodoTextBox").MesAno = new MesAno(mesInicio, 2025);
+                    Ambiente.Campo<DataTextBox>(c, "finalPeriodoTextBox").MesAno = new MesAno(12, 2025);
+                    Ambiente.Campo<SelecaoFuncionariosControl>(c, "selecaoFuncionariosControl").Selecionados = new uint[] { 2, 3 };
+                    Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+                });
+
+                var dados = amb.Dados("0001");
+                var novo = dados.AdicionaisColetivos.SingleOrDefault(a => a.IdAdicional == 2);
+                Assert.Equal(grava, novo != null);
+                if (grava)
+                {
+                    Assert.Equal(new uint[] { 2, 3 }, novo.Funcionarios.OrderBy(x => x));
+                    Assert.All(dados.Funcionarios.Where(f => f.Id == 2 || f.Id == 3), f => Assert.Contains(f.Adicionais, a => a.Codigo == novo.Codigo && a.Valor == 150m));
+                }
+                else
+                {
+                    Assert.Contains(amb.Mensagens, m => m.Contains("bloqueio de lançamentos"));
+                }
+            }
+        }
+
+        [Fact]
+        public void AdicionalColetivoSemEmpregadoAvisaCampoExigido()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                amb.Ui(() =>
+                {
+                    var c = main.Coletivo;
+                    c.Editor.OnInclusao();
+                    Ambiente.Campo<AdicionalTextBox>(c, "adicionalTextBox").IdAdicional = 2;
+                    Ambiente.Campo<WKValorTextBox>(c, "valorTextBox").Valor = 150m;
+                    Ambiente.Campo<DataTextBox>(c, "inicioPeriodoTextBox").MesAno = new MesAno(11, 2025);
+                    Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+                });
+
+                Assert.NotEmpty(amb.Mensagens);
+                Assert.DoesNotContain(amb.Dados("0001").AdicionaisColetivos, a => a.IdAdicional == 2);
+            }
+        }
+
+        [Theory]
+        [InlineData(11, true)]
+        [InlineData(3, false)]
+        public void AdicionalDoEmpregadoGravaForaDoBloqueio(int mesInicio, bool grava)
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                amb.Ui(() =>
+                {
+                    var c = main.Individual;
+                    Ambiente.Campo<FuncionarioTextBox>(c, "funcionarioTextBox").Registro = new FuncionarioSimplificado(new Funcionario { Id = 3, Codigo = 201, Nome = "CARLA MENDES ROCHA" });
+                    var adicionais = Ambiente.Campo<WK.Radar.Folha.Windows.FuncionarioUserControl.AdicionaisUserControl>(c, "adicionaisUserControl");
+                    adicionais.AdicionalTextBox.IdAdicional = 1;
+                    adicionais.ValorTextBox.Valor = 80m;
+                    adicionais.InicioTextBox.MesAno = new MesAno(mesInicio, 2025);
+                    adicionais.Inclui();
+                    Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+                });
+
+                var funcionario = amb.Dados("0001").Funcionarios.Single(f => f.Id == 3);
+                Assert.Equal(grava, funcionario.Adicionais.Any(a => a.IdAdicional == 1 && a.Valor == 80m));
+                if (!grava) Assert.Contains(amb.Mensagens, m => m.Contains("bloqueio de lançamentos"));
+            }
+        }
+    }
+}
