@@ -3,7 +3,7 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.IO;
-using ELDETEC.Radar;
+using WK.Radar;
 
 namespace RadarWebNetMVC
 {

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using ELDETEC.Radar.Remoting;
+using WK.Radar.Remoting;
 
 namespace RadarWebNetMVC
 {
@@ -78,9 +78,10 @@ namespace RadarWebNetMVC
 
         /// <summary>
         /// Built when each HttpApplication instance is created, so the DLL directory is set to the
-        /// install folder before any request is handled.
+        /// install folder before any request is handled. The install folder (registry) and kernel32's
+        /// SetDllDirectory exist only on Windows; elsewhere the native search order is left as it is.
         /// </summary>
-        private ManutencaoDLLDirectory manutencao = new ManutencaoDLLDirectory(PathInstalacaoRadar);
+        private ManutencaoDLLDirectory manutencao = Environment.OSVersion.Platform == PlatformID.Win32NT ? new ManutencaoDLLDirectory(PathInstalacaoRadar) : null;
 
         public static void RegisterGlobalFilters(GlobalFilterCollection filters)
         {

@@ -235,7 +235,7 @@ namespace WK
         }
     }
 
-    public static class StringHelper
+    public static partial class StringHelper
     {
         public static string FirstCharToUpper(string texto)
         {
@@ -249,7 +249,7 @@ namespace WK
         }
     }
 
-    public static class DateTimeHelper
+    public static partial class DateTimeHelper
     {
         public static DateTime Now => DateTime.Now;
 
@@ -263,7 +263,7 @@ namespace WK
         }
     }
 
-    public static class Conversao
+    public static partial class Conversao
     {
         public static ushort ParaUshort(object valor)
         {

@@ -2,6 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using Xunit;
+
+// Mono loads the classes of the WSDL assemblies compiled at run time; test classes running side by side
+// have crashed its class loader, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace NFSNFE.Tests
 {

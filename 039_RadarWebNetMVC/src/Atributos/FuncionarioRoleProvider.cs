@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Web.Security;
 using RadarWebNetMVC.Areas.PortalEmpregado.Helpers;
 
@@ -17,11 +18,12 @@ namespace RadarWebNetMVC.Atributos
 
         /// <summary>
         /// Also ignores username and returns the current employee's roles, so it only makes sense
-        /// within that employee's request.
+        /// within that employee's request. A role both modules grant is listed once: Mono's
+        /// RolePrincipal adds each name to a dictionary and fails on a repeat.
         /// </summary>
         public override string[] GetRolesForUser(string username)
         {
-            return PortalEmpregadoHelper.RolesDoFuncionario();
+            return PortalEmpregadoHelper.RolesDoFuncionario().Distinct().ToArray();
         }
 
         /// <summary>

@@ -9,8 +9,8 @@ namespace RadarWebNetMVC.Extensions
 		{
 			switch (operacao)
 			{
-				case TipoOperacao.Add: return value1.Add(value2);
-				case TipoOperacao.Subtract: return value1.Subtract(value2);
+				case TipoOperacao.Adicao: return value1.Add(value2);
+				case TipoOperacao.Subtracao: return value1.Subtract(value2);
 				default: return value1;
 			}
 		}
@@ -19,8 +19,8 @@ namespace RadarWebNetMVC.Extensions
 		{
 			switch (operacao)
 			{
-				case TipoOperacao.Add: return value1 + value2;
-				case TipoOperacao.Subtract: return value1 - value2;
+				case TipoOperacao.Adicao: return value1 + value2;
+				case TipoOperacao.Subtracao: return value1 - value2;
 				default: return value1;
 			}
 		}

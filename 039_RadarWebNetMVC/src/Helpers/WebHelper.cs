@@ -10,7 +10,7 @@ namespace RadarWebNetMVC.Helpers
 		/// <summary>
 		/// Set hora sem segundos
 		/// </summary>
-		public static DateTime GetHoraSemSegundos(DateTime data)
+		public static DateTime GetHoraSemSegundos(this DateTime data)
 		{
 			return new DateTime(data.Year, data.Month, data.Day, data.Hour, data.Minute, 0, data.Kind);
 		}

@@ -1,4 +1,4 @@
-using ELDETEC.Radar.Objetos;
+using WK.Radar.Objetos;
 
 namespace RadarWebNetMVC.Models
 {
@@ -96,7 +96,7 @@ namespace RadarWebNetMVC.Models
         /// <summary>
         /// Horários para utilizar nas marcações de fuso-horário.
         /// </summary>
-        public ELDETEC.Radar.Objetos.HorarioUTC[] HorariosUTC { get; set; }
+        public WK.Radar.Objetos.HorarioUTC[] HorariosUTC { get; set; }
 
         /// <summary>
         /// Defaults give an empty company and an empty, non-null HorariosUTC array, so callers can

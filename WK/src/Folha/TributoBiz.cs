@@ -13,7 +13,7 @@ using WK.Remoting;
 namespace WK.Radar.Biz
 {
     /// <summary>Base dos objetos de negócio: a empresa em que trabalham e seus dados.</summary>
-    public class BizBase : IDisposable
+    public partial class BizBase : IDisposable
     {
         private AbreEmpresaResult empresa;
 
@@ -43,7 +43,7 @@ namespace WK.Radar.Biz
         public virtual void Dispose() { }
     }
 
-    public class FilialBiz : BizBase
+    public partial class FilialBiz : BizBase
     {
         public FilialBiz(AbreEmpresaResult empresa) : base(empresa) { }
 
@@ -55,7 +55,7 @@ namespace WK.Radar.Biz
     }
 
     /// <summary>Dias úteis: fins de semana e feriados nacionais fixos não são úteis.</summary>
-    public class FeriadoBiz : BizBase
+    public partial class FeriadoBiz : BizBase
     {
         private static readonly int[][] FeriadosNacionais =
         {

@@ -19,7 +19,7 @@ namespace WK.Radar.Data
     }
 
     /// <summary>Registros de uma empresa.</summary>
-    public class DadosEmpresa
+    public partial class DadosEmpresa
     {
         [XmlAttribute] public string Empresa { get; set; } = string.Empty;
         public string RazaoSocial { get; set; } = string.Empty;

@@ -10,7 +10,7 @@ using WK.Remoting;
 
 namespace WK.Radar.Biz
 {
-    public class FuncionarioBiz : BizBase
+    public partial class FuncionarioBiz : BizBase
     {
         public FuncionarioBiz(AbreEmpresaResult empresa) : base(empresa) { }
 
@@ -160,14 +160,14 @@ namespace WK.Radar.Biz
         }
     }
 
-    public class DepartamentoBiz : BizBase
+    public partial class DepartamentoBiz : BizBase
     {
         public DepartamentoBiz(AbreEmpresaResult empresa) : base(empresa) { }
 
         public Departamento[] Busca() => Dados.Departamentos.OrderBy(d => d.Codigo).ToArray();
     }
 
-    public class CargoBiz : BizBase
+    public partial class CargoBiz : BizBase
     {
         public CargoBiz(AbreEmpresaResult empresa) : base(empresa) { }
 

@@ -58,7 +58,7 @@ namespace WK.Radar.Objetos
     }
 
     [Serializable]
-    public class Cargo
+    public partial class Cargo
     {
         public ushort Id { get; set; }
         public ushort Codigo { get; set; }
@@ -176,7 +176,7 @@ namespace WK.Radar.Objetos
 
     /// <summary>Empregado da empresa.</summary>
     [Serializable]
-    public class Funcionario : ICloneable
+    public partial class Funcionario : ICloneable
     {
         private readonly Dictionary<Modulo, object> informacoes = new Dictionary<Modulo, object>();
 
@@ -185,7 +185,6 @@ namespace WK.Radar.Objetos
 
         public uint Id { get; set; }
         public uint Codigo { get; set; }
-        public string Nome { get; set; } = string.Empty;
         public ushort IdFilial { get; set; }
         public ushort IdDepartamento { get; set; }
         public ushort IdCargo { get; set; }
@@ -234,7 +233,7 @@ namespace WK.Radar.Objetos
     }
 
     /// <summary>Informações da folha do empregado (cargo e salário).</summary>
-    public class FuncionarioFolhaInformacaoAdicional : ICloneable
+    public partial class FuncionarioFolhaInformacaoAdicional : ICloneable
     {
         public FuncionarioFolhaInformacaoAdicional(Funcionario funcionario)
         {
@@ -291,7 +290,7 @@ namespace WK.Radar.Objetos
     }
 
     /// <summary>Filtro de empregados: ids, departamentos e se inclui demitidos.</summary>
-    public class FuncionarioFiltro
+    public partial class FuncionarioFiltro
     {
         private readonly List<ushort> departamentos = new List<ushort>();
 

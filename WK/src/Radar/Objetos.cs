@@ -6,7 +6,7 @@ namespace WK.Radar.Objetos
 {
     /// <summary>Filial (estabelecimento) da empresa; a matriz tem IdMatriz igual ao próprio Id.</summary>
     [Serializable]
-    public class Filial : ICloneable
+    public partial class Filial : ICloneable
     {
         public ushort Id { get; set; }
         public ushort Codigo { get; set; }
@@ -39,12 +39,17 @@ namespace WK.Radar.Objetos
         DecimoTerceiro,
         Ferias,
         Rescisao,
-        Tributos
+        Tributos,
+        Mensal,
+        Folha13A,
+        Folha13IN
     }
 
     public enum TipoDocumento
     {
-        Responsavel
+        Responsavel,
+        COMPROVANTE_RENDIMENTO = 1,
+        DIRF = 2
     }
 
     public enum TipoFeriado

@@ -19,12 +19,23 @@ namespace WK.Radar
         Adicionais,
         Financeiro,
         PessoalProventos,
-        eSocial
+        eSocial,
+        SoftwareHouse,
+        Consultor,
+        EMP,
+        Ponto,
+        PontoEletronico,
+        RadarPonto,
+        RadarFolha,
+        RadarFolhaDePagamento,
+        RadarFolhaPonto,
+        PortalEmpregado,
+        PortalCliente
     }
 
     /// <summary>A empresa aberta: código, razão social, filiais e módulos.</summary>
     [Serializable]
-    public class AbreEmpresaResult
+    public partial class AbreEmpresaResult
     {
         private ushort[] filiaisAtivas;
 
@@ -137,7 +148,7 @@ namespace WK.Radar
     {
     }
 
-    public static class RadarInstalacao
+    public static partial class RadarInstalacao
     {
         public static string DiretorioAjuda => System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ajuda");
     }

@@ -163,7 +163,7 @@ namespace WK.Radar.Objetos
 {
     /// <summary>Responsável (pessoa) informado nos eventos.</summary>
     [Serializable]
-    public class Responsavel
+    public partial class Responsavel
     {
         public ushort Id { get; set; }
         public ushort Codigo { get; set; }
@@ -183,7 +183,7 @@ namespace WK.Radar.Objetos
 
 namespace WK.Radar.Biz
 {
-    public class ResponsavelBiz : BizBase
+    public partial class ResponsavelBiz : BizBase
     {
         public ResponsavelBiz(AbreEmpresaResult empresa) : base(empresa) { }
 

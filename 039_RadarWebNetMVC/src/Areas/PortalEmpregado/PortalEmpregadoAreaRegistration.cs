@@ -14,7 +14,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado
         public readonly string Action;
         public readonly IEnumerable<DefinicaoRecursoDisponivel> SubItens;
 
-        public DefinicaoRecursoDisponivel(string descricao, string controller, string action, IEnumerable<DefinicaoRecursoDisponivel> subItens = null)
+        public DefinicaoRecursoDisponivel(string descricao, string controller, string action = "Index", IEnumerable<DefinicaoRecursoDisponivel> subItens = null)
         {
             Descricao = descricao;
             Controller = controller;

@@ -9,7 +9,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Web.Mvc;
-using ELDETEC.Radar;
+using WK.Radar;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 {

@@ -7,9 +7,9 @@ using RadarWebNetMVC.Atributos;
 using RadarWebNetMVC.Controllers;
 using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Radar.Ponto.Biz;
+using WK.Radar;
+using WK.Radar.Objetos;
+using WK.Radar.Ponto.Biz;
 
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers

@@ -11,8 +11,8 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Web.Mvc;
-using ELDETEC;
-using ELDETEC.Radar.Objetos;
+using WK;
+using WK.Radar.Objetos;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 {

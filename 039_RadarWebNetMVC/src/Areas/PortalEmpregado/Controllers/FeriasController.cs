@@ -7,7 +7,7 @@ using RadarWebNetMVC.Atributos;
 using RadarWebNetMVC.Colecoes;
 using RadarWebNetMVC.Controllers;
 using RadarWebNetMVC.Extensions;
-using ELDETEC.Radar;
+using WK.Radar;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 {

@@ -14,11 +14,11 @@ using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
-using ELDETEC;
-using ELDETEC.Objetos;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Objetos;
+using WK;
+using WK.Objetos;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Objetos;
 
 #endregion
 

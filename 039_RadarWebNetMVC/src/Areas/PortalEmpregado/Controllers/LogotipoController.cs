@@ -4,8 +4,8 @@ using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
 using System;
 using System.Web.Mvc;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
+using WK.Radar;
+using WK.Radar.Biz;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 {

@@ -7,8 +7,8 @@ using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
 using System;
 using System.Web.Mvc;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
+using WK.Radar;
+using WK.Radar.Biz;
 #endregion
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers

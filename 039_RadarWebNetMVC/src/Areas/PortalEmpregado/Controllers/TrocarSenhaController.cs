@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using RadarWebNetMVC.Areas.PortalEmpregado.Factories;
 using RadarWebNetMVC.Atributos;
 using RadarWebNetMVC.Controllers;
 using RadarWebNetMVC.Areas.PortalEmpregado.Helpers;

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Folha.Biz;
-using ELDETEC.Radar.Ponto.Biz;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Folha.Biz;
+using WK.Radar.Ponto.Biz;
 using System.Web;
 using RadarWebNetMVC.Helpers;
 
@@ -49,7 +49,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
         /// The static fields are all null when this initializer runs, so every entry starts as null
         /// and is filled lazily by GetInstance. Only the types listed here can be served.
         /// </summary>
-        private static readonly Dictionary<Type, BaseBiz> Services = new Dictionary<Type, BaseBiz>{
+        private static readonly Dictionary<Type, BizBase> Services = new Dictionary<Type, BizBase>{
             {typeof(BuscaInfoApuracaoBiz), buscaInfoApuracaoBiz},
             {typeof(CalculoBiz), calculoBiz},
             {typeof(FolhaFuncionarioBiz), folhaFuncionarioBiz},
@@ -135,7 +135,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
         /// <summary>
         /// Resolves the company from the logged-in user's access, so it needs a current user.
         /// </summary>
-        public static T GetInstance<T>() where T : BaseBiz, new()
+        public static T GetInstance<T>() where T : BizBase, new()
         {
             return GetInstance<T>(GetAbreEmpresaResultInstance(ControleUsuarioHelper.GetUsuarioAcesso().Empresa));
         }
@@ -145,12 +145,12 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
         /// type, and it is re-pointed to the latter company whenever a different company object is
         /// requested.
         /// </summary>
-        public static T GetInstance<T>(AbreEmpresaResult empresa) where T : BaseBiz, new()
+        public static T GetInstance<T>(AbreEmpresaResult empresa) where T : BizBase, new()
         {
             if (!Services.ContainsKey(typeof(T)))
                 return null;
 
-            BaseBiz biz = Services[typeof(T)];
+            BizBase biz = Services[typeof(T)];
 
             if (biz == null)
             {
@@ -171,7 +171,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
         /// Sets the entry to null so the next GetInstance builds a fresh instance. Unregistered
         /// types are ignored.
         /// </summary>
-        public static void InvalidaCache<T>() where T : BaseBiz
+        public static void InvalidaCache<T>() where T : BizBase
         {
             if (Services.ContainsKey(typeof(T)))
                 Services[typeof(T)] = null;

@@ -4,11 +4,11 @@ using RadarWebNetMVC.Areas.PortalEmpregado.Models;
 using RadarWebNetMVC.Areas.PortalEmpregado.Servicos;
 using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Folha.Biz;
-using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Objetos;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Folha.Biz;
+using WK.Radar.Folha.Objetos;
+using WK.Radar.Objetos;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
 {

@@ -4,11 +4,11 @@ using RadarWebNetMVC.Areas.PortalEmpregado.Models;
 using RadarWebNetMVC.Areas.PortalEmpregado.Servicos;
 using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Radar.Ponto.Biz;
-using ELDETEC.Radar.Ponto.Objetos;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Objetos;
+using WK.Radar.Ponto.Biz;
+using WK.Radar.Ponto.Objetos;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
 {
@@ -112,15 +112,15 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
                     yield break;
                 // Each role maps to one web permission flag of the branch, so a branch can enable
                 // any combination.
-                if (filial.PermissoesWeb.HasFlag(ELDETEC.Radar.Objetos.PermissoesWeb.ConsultaMarcacoes))
+                if (filial.PermissoesWeb.HasFlag(WK.Radar.Objetos.PermissoesWeb.ConsultaMarcacoes))
                     yield return "CONSULTA_PONTO";
-                if (filial.PermissoesWeb.HasFlag(ELDETEC.Radar.Objetos.PermissoesWeb.AlteraDadosPessoais))
+                if (filial.PermissoesWeb.HasFlag(WK.Radar.Objetos.PermissoesWeb.AlteraDadosPessoais))
                     yield return "DADOS_PESSOAIS";
-                if (filial.PermissoesWeb.HasFlag(ELDETEC.Radar.Objetos.PermissoesWeb.AlteraDocumento))
+                if (filial.PermissoesWeb.HasFlag(WK.Radar.Objetos.PermissoesWeb.AlteraDocumento))
                     yield return "DOCUMENTOS";
-                if (filial.PermissoesWeb.HasFlag(ELDETEC.Radar.Objetos.PermissoesWeb.AlteraEndereco))
+                if (filial.PermissoesWeb.HasFlag(WK.Radar.Objetos.PermissoesWeb.AlteraEndereco))
                     yield return "ENDERECO";
-                if (filial.PermissoesWeb.HasFlag(ELDETEC.Radar.Objetos.PermissoesWeb.CartaoPonto))
+                if (filial.PermissoesWeb.HasFlag(WK.Radar.Objetos.PermissoesWeb.CartaoPonto))
                     yield return "CARTAO_PONTO";
             }
         }

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Web.Mvc;
-using ELDETEC.Radar.Objetos;
+using WK.Radar.Objetos;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Models
 {

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using ELDETEC;
+using WK;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Models
 {

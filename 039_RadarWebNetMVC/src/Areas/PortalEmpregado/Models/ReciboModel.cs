@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using ELDETEC;
-using ELDETEC.Radar.Objetos;
+using WK;
+using WK.Radar.Objetos;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Models
 {

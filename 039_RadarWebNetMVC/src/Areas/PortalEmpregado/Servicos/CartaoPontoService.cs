@@ -5,15 +5,15 @@ using RadarWebNetMVC.Areas.PortalEmpregado.Helpers;
 using RadarWebNetMVC.Areas.PortalEmpregado.Models;
 using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
-using ELDETEC.Core.Helper;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Interop;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Radar.Ponto.Biz;
-using ELDETEC.Radar.Ponto.Biz.Relatorios;
-using ELDETEC.Radar.Ponto.Objetos;
-using ELDETEC.Radar.Relatorio.Leiaute;
+using WK.Core.Helper;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Interop;
+using WK.Radar.Objetos;
+using WK.Radar.Ponto.Biz;
+using WK.Radar.Ponto.Biz.Relatorios;
+using WK.Radar.Ponto.Objetos;
+using WK.Radar.Relatorio.Leiaute;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
 {
@@ -23,9 +23,9 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
     /// </summary>
     public class CartaoPontoService
     {
-        private ELDETEC.Radar.Ponto.Biz.BuscaInfoApuracaoBiz GetBuscaInfoApuracaoBiz()
+        private WK.Radar.Ponto.Biz.BuscaInfoApuracaoBiz GetBuscaInfoApuracaoBiz()
         {
-            return DependencyHelper.GetInstance<ELDETEC.Radar.Ponto.Biz.BuscaInfoApuracaoBiz>();
+            return DependencyHelper.GetInstance<WK.Radar.Ponto.Biz.BuscaInfoApuracaoBiz>();
         }
 
         private CalculoBiz GetCalculoBiz()
@@ -61,7 +61,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
             if (!usuario.ContribuinteIndividual)
             {
                 // The branch setting limits how many periods are listed.
-                int qtdCartoesFilial = ELDETEC.Radar.Helper.PeriodoHelper.DefineQuantidadePeriodos(PontoHelper.ObterDadosFilialPonto(usuario.IdFilial).QuantidadePeriodoCartoes);
+                int qtdCartoesFilial = WK.Radar.Helper.PeriodoHelper.DefineQuantidadePeriodos(PontoHelper.ObterDadosFilialPonto(usuario.IdFilial).QuantidadePeriodoCartoes);
                 var calculoFiltro = new CalculoFiltro();
 
                 // Calculations with no ponto start or end are dropped. The rest are sorted newest

@@ -6,12 +6,12 @@ using RadarWebNetMVC.Areas.PortalEmpregado.Models;
 using RadarWebNetMVC.Extensions;
 using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
-using ELDETEC;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Objetos;
-using ELDETEC.Radar.Ponto.Biz;
-using ELDETEC.Radar.Ponto.Objetos;
+using WK;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Objetos;
+using WK.Radar.Ponto.Biz;
+using WK.Radar.Ponto.Objetos;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
 {
@@ -22,9 +22,9 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
     /// </summary>
     public class ConsultaPontoService
     {
-        private ELDETEC.Radar.Ponto.Biz.BuscaInfoApuracaoBiz GetBuscaInfoApuracaoBiz()
+        private WK.Radar.Ponto.Biz.BuscaInfoApuracaoBiz GetBuscaInfoApuracaoBiz()
         {
-            return DependencyHelper.GetInstance<ELDETEC.Radar.Ponto.Biz.BuscaInfoApuracaoBiz>();
+            return DependencyHelper.GetInstance<WK.Radar.Ponto.Biz.BuscaInfoApuracaoBiz>();
         }
 
         private CalculoBiz GetCalculoBiz()

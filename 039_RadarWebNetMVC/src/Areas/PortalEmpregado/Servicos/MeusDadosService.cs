@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using ELDETEC;
-using ELDETEC.Cache;
-using ELDETEC.Objetos;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Folha.Objetos;
-using ELDETEC.Radar.Objetos;
+using WK;
+using WK.Objetos;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Folha.Objetos;
+using WK.Radar.Objetos;
 using RadarWebNetMVC.Areas.PortalEmpregado.Helpers;
 using RadarWebNetMVC.Areas.PortalEmpregado.Models;
 using RadarWebNetMVC.Extensions;
@@ -132,9 +131,9 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                 municipioCertidao = GetMunicipioBiz().Le(certidao.IdMunicipio) ?? new Municipio();
                 ric = funcionario.DocumentosColaborador.RIC ?? new RIC();
                 passaporte = funcionario.DocumentosColaborador.Passaporte ?? new Passaporte();
-                // The RIC municipality lookup goes through Handler.ExceptionSafe instead of a ??
-                // fallback, unlike the certificate and passport lookups.
-                municipioRic = Handler.ExceptionSafe(() => GetMunicipioBiz().Le(ric.IdMunicipio));
+                // The RIC municipality lookup goes through Handler.ExceptionSafe, and an unset
+                // municipality (no record) falls back to an empty Municipio like the others.
+                municipioRic = Handler.ExceptionSafe(() => GetMunicipioBiz().Le(ric.IdMunicipio)) ?? new Municipio();
                 estadoPassaporte = GetMunicipioBiz().LeEstado(passaporte.UF) ?? new Estado();
                 pisPasep = funcionario.DocumentosColaborador.PisPasep;
                 cpf = funcionario.DocumentosColaborador.CPF;
@@ -179,7 +178,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                     // default municipality id and normally falls back to an empty Municipio.
                     municipioCertidao = GetMunicipioBiz().Le(certidao.IdMunicipio) ?? new Municipio();
                     passaporte = new Passaporte();
-                    municipioRic = Handler.ExceptionSafe(() => GetMunicipioBiz().Le(ric.IdMunicipio));
+                    municipioRic = Handler.ExceptionSafe(() => GetMunicipioBiz().Le(ric.IdMunicipio)) ?? new Municipio();
                     estadoPassaporte = GetMunicipioBiz().LeEstado(passaporte.UF) ?? new Estado();
                     // The contractor's registration number is shown as CPF only when it is a CPF.
                     // Any other registration type, such as a company number, leaves CPF empty.

@@ -9,7 +9,6 @@ using WK.Radar.Folha.Objetos.Comparers;
 using WK.Core.Helper;
 using WK.Radar.Folha.Relatorio.Leiaute;
 using WK.Radar.Objetos.Enums;
-using WK.Radar.Mensagens;
 using WK.Radar.Relatorio.Leiaute;
 using WK.Radar.Helper;
 

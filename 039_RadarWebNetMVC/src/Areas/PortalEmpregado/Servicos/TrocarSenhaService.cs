@@ -1,11 +1,11 @@
 using RadarWebNetMVC.Helpers;
 using RadarWebNetMVC.Models;
-using ELDETEC;
-using ELDETEC.Radar;
-using ELDETEC.Radar.Biz;
-using ELDETEC.Radar.Objetos;
+using WK;
+using WK.Radar;
+using WK.Radar.Biz;
+using WK.Radar.Objetos;
 using RadarWebNetMVC.Areas.PortalEmpregado.Helpers;
-using ELDETEC.Core.Helper;
+using WK.Core.Helper;
 
 namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
 {
