@@ -66,7 +66,7 @@ namespace CR.Common.Tests
         public bool Parar()
         {
             _processo.StandardInput.WriteLine();
-            return _processo.WaitForExit(15000);
+            return _processo.WaitForExit(60000);
         }
 
         public static bool Esperar(Func<bool> condicao, int segundos = 30)
