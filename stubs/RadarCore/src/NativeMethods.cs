@@ -25,14 +25,14 @@ public static unsafe class NativeMethods
 
     public static VALTANODadosDF_Erro* VALTANODadosDF_Erro_New()
     {
-        return Module1.@new<VALTANODadosDF_Erro>();
+        return NucleoRadar.@new<VALTANODadosDF_Erro>();
     }
 
     public static void VALTANODadosDF_Erro_Release(VALTANODadosDF_Erro* erro)
     {
         if (erro == null)
             return;
-        Module1.ddto(erro);
+        NucleoRadar.ddto(erro);
         NativeMemory.Free(erro);
     }
 
@@ -42,7 +42,7 @@ public static unsafe class NativeMethods
     /// </summary>
     public static void VALTANODadosDF_Erro_SetMensagem(VALTANODadosDF_Erro* erro, string mensagem)
     {
-        Module1.ddto(erro);
+        NucleoRadar.ddto(erro);
         if (string.IsNullOrEmpty(mensagem))
             return;
         erro->m_hMensagem = Marshal.StringToHGlobalUni(mensagem);
@@ -62,7 +62,7 @@ public static unsafe class NativeMethods
     /// </summary>
     public static VALTANOProfilerEmpresa* VALTANOProfilerEmpresa_New(string empresa, ulong usuario, ulong numeroSessao)
     {
-        var profiler = Module1.@new<VALTANOProfilerEmpresa>();
+        var profiler = NucleoRadar.@new<VALTANOProfilerEmpresa>();
         profiler->m_Base.m_nReferencias = 1;
         profiler->m_ullUsuario = usuario;
         profiler->m_ullNumeroSessao = numeroSessao;
@@ -107,7 +107,7 @@ public static unsafe class NativeMethods
     /// <summary>Opens a routine base on a profiler (it holds one reference to it).</summary>
     public static VALTANOBaseParaRotinas* VALTANOBaseParaRotinas_New(IWKDF_Profiler* profiler)
     {
-        var rotinas = Module1.@new<VALTANOBaseParaRotinas>();
+        var rotinas = NucleoRadar.@new<VALTANOBaseParaRotinas>();
         IWKDF_Profiler_AddRef(profiler);
         rotinas->m_pProfiler = profiler;
         return rotinas;
@@ -168,4 +168,13 @@ public static unsafe class NativeMethods
     public static VALTANOAcessoINBuffer* VALTANOBaseParaRotinas_GetAcessoIN(VALTANOBaseParaRotinas* r) => Acesso<VALTANOAcessoINBuffer>(r, 20);
     public static VALTANOAcessoFolhaBuffer* VALTANOBaseParaRotinas_GetAcessoFolha(VALTANOBaseParaRotinas* r) => Acesso<VALTANOAcessoFolhaBuffer>(r, 21);
     public static VALTANOAcessoPontoBuffer* VALTANOBaseParaRotinas_GetAcessoPonto(VALTANOBaseParaRotinas* r) => Acesso<VALTANOAcessoPontoBuffer>(r, 22);
+
+    // ATL.NativeBlock
+    /// <summary>ATL.NativeBlock's Reset: frees the block that the handle holds and clears the handle.</summary>
+    public static void NativeBlock_Reset(void* handle)
+    {
+        var bloco = (void**)handle;
+        NativeMemory.Free(*bloco);
+        *bloco = null;
+    }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the native ERP core's entry points that the connection layer's managed classes
-// (WKDMC, WKDadosErro) call through the C++/CLI module class Module1. Only the members those
+// (WKDMC, WKDadosErro) call through the C++/CLI module class Module1 (013 hands them on here). Only the members those
 // callers use, working on the stand-in's own layouts (NativeLayouts.cs).
 using System.Runtime.InteropServices;
 
-public static unsafe class Module1
+public static unsafe class NucleoRadar
 {
     private const ulong MascaraPonteiro = 0xFFFFFFFFUL;
     private const ulong MascaraChave = 0x00FFFFFFUL;
