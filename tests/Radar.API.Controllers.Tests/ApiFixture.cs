@@ -41,11 +41,7 @@ public sealed class ApiFixture : IAsyncLifetime
         }));
         Environment.SetEnvironmentVariable(RadarCore.Acesso.VariavelConfiguracao, _configuracao);
 
-        // The DTOs' unannotated reference members are optional (their comments say so), but the
-        // model assemblies carry nullable annotations, which MVC turns into implicit [Required]:
-        // the host does not switch that off yet (reported), so this run does.
-        Factory = new WebApplicationFactory<Program>().WithWebHostBuilder(b => b.ConfigureServices(s =>
-            s.Configure<Microsoft.AspNetCore.Mvc.MvcOptions>(o => o.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true)));
+        Factory = new WebApplicationFactory<Program>();
         Client = Factory.CreateClient();
         var login = await Client.PostAsJsonAsync("/api/v1/token", new { Empresa, NomeUsuario = "teste", Senha = "segredo", IdIntegrador = "" });
         login.EnsureSuccessStatusCode();
