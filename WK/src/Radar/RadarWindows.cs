@@ -620,20 +620,23 @@ namespace WK.Radar.Windows
             ControlBox = false;
         }
 
-        private bool finalizado;
+        private bool finalizado, mostrado;
 
         public bool FormPodeAbortar { get; set; } = true;
 
         /// <summary>
-        /// Manipulador que mostra o progresso (pode ser chamado de outra thread); o fim do
-        /// processo fecha a janela, mesmo quando chega antes de ela aparecer.
+        /// Manipulador que mostra o progresso (pode ser chamado de outra thread: o aviso passa
+        /// à thread da janela, mesmo antes de ela ter handle); o fim do processo fecha a janela,
+        /// mesmo quando chega antes de ela aparecer.
         /// </summary>
         public RemoteEventHandler GetRemoteEventHandler()
         {
+            var thread = System.Threading.Thread.CurrentThread;
+            var contexto = System.Threading.SynchronizationContext.Current;
             return (s, e) =>
             {
                 if (IsDisposed) return;
-                if (IsHandleCreated && InvokeRequired) BeginInvoke(new Action(() => Trata(e)));
+                if (contexto != null && System.Threading.Thread.CurrentThread != thread) contexto.Post(_ => Trata(e), null);
                 else Trata(e);
             };
         }
@@ -644,7 +647,7 @@ namespace WK.Radar.Windows
             if (e.Finalizado)
             {
                 finalizado = true;
-                if (Visible)
+                if (mostrado)
                 {
                     DialogResult = DialogResult.OK;
                     Close();
@@ -662,6 +665,7 @@ namespace WK.Radar.Windows
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
+            mostrado = true;
             if (finalizado)
             {
                 DialogResult = DialogResult.OK;
