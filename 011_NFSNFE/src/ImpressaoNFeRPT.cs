@@ -513,9 +513,6 @@ internal class WKMDFeDocument
 		return xmlDocument;
 	}
 
-#if MODULE1_OUA
-	// Monta_eventoProc needs Module1.oua(), a native function that only returns a hidden string
-	// constant: it stays missing, so these two overloads stay out of the build (see README.md).
 	/// <summary>
 	/// Builds procEventoMDFe from the submitted event and its reply of type iTipoEvento.
 	/// iSequencial 0 picks the latest sequence number; otherwise that exact number is used.
@@ -626,7 +623,6 @@ internal class WKMDFeDocument
 	{
 		return Monta_eventoProc(iTipoEvento, 0);
 	}
-#endif
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 64)]

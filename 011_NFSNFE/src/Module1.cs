@@ -8,9 +8,9 @@ using System.Xml;
 
 /// <summary>
 /// Module-level functions of the mixed assembly that the managed classes call. Module1.oua(), which
-/// only returns a hidden string constant, is not here: see README.md.
+/// only returns a hidden string constant, is declared in Module1.Native.cs and stays missing.
 /// </summary>
-internal static class Module1
+internal static partial class Module1
 {
     /// <summary>
     /// Installed as ServicePointManager.ServerCertificateValidationCallback only when the caller asked

@@ -1,11 +1,5 @@
 using System;
 using System.Windows.Forms;
-// MANAGED_CLIENT_LIBS: the ELDETEC framework namespaces named here are not in the repository (nothing below uses them)
-#if MANAGED_CLIENT_LIBS
-using ELDETEC.Core;
-using ELDETEC.Core.Excecao;
-using ELDETEC.RadarWebDotNet.Core;
-#endif
 
 internal partial class Module1
 {

@@ -6,13 +6,10 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Threading;
 using ATL;
-// MANAGED_CLIENT_LIBS: the managed client libraries (Middleware.Core, WCF.Core, Empresarial.Helper, ManutencaoDLL) are not in the repository
-#if MANAGED_CLIENT_LIBS
 using msclr;
 using Middleware.Core.Models;
 using Middleware.Core.Repositories;
 using WCF.Core.Repositories;
-#endif
 
 internal partial class Module1
 {
@@ -351,7 +348,6 @@ internal partial class Module1
 		rkv((dnk*)pThis);
 	}
 
-#if MANAGED_CLIENT_LIBS
 	internal unsafe static dnk* AssignManutencao(dnk* pThis, ManutencaoDLL _right)
 	{
 		ReplaceManutencao(pThis, _right);
@@ -376,7 +372,6 @@ internal partial class Module1
 		GCHandle gCHandle = (GCHandle)value;
 		return (ManutencaoDLL)gCHandle.Target;
 	}
-#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
@@ -388,7 +383,6 @@ internal partial class Module1
 		*(int*)pThis = 0;
 	}
 
-#if MANAGED_CLIENT_LIBS
 	internal unsafe static dnl* AllocManutencaoHandle(dnl* pThis, ManutencaoDLL t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
@@ -416,14 +410,12 @@ internal partial class Module1
 		ReplaceManutencao(pThis, _right);
 		return pThis;
 	}
-#endif
 
 	internal unsafe static IAtlStringMgr* GetStringManager()
 	{
 		return AfxGetStringManager();
 	}
 
-#if MANAGED_CLIENT_LIBS
 	/// <summary>
 	/// Disposes the object currently held by the handle before pointing it at the new one; if the
 	/// new object is the same instance nothing happens, so it is never disposed while still in use.
@@ -462,7 +454,6 @@ internal partial class Module1
 		gCHandle.Target = t;
 		return pThis;
 	}
-#endif
 
 	internal unsafe static void* @new(uint size, void* _Where, o.__clr_placement_new_t tag)
 	{
@@ -624,7 +615,6 @@ internal partial class Module1
 		*(int*)rQtd = 0;
 	}
 
-#if MANAGED_CLIENT_LIBS
 	/// <summary>
 	/// Returns the ids of payment terms whose last update falls in the date window. Blank strings
 	/// mean an open bound; the repository reads all items and the filtering happens here.
@@ -894,7 +884,6 @@ internal partial class Module1
 		}
 		return ids;
 	}
-#endif
 
 	/// <summary>
 	/// Returns the length including the terminating zero, so "abc" gives 4. A null or empty source
@@ -917,7 +906,6 @@ internal partial class Module1
 		return result;
 	}
 
-#if MANAGED_CLIENT_LIBS
 	internal unsafe static Login GetLogin(dvw* pThis)
 	{
 		return GetLoginTarget((dvx*)pThis);
@@ -935,7 +923,6 @@ internal partial class Module1
 		*(int*)pThis = (int)intPtr.ToPointer();
 		return pThis;
 	}
-#endif
 
 	internal unsafe static void DeletePosicaoProdutoArray(_REG_RW_WEB_SERVICE_POSICAO_PRODUTOPS** pArray)
 	{
@@ -957,7 +944,6 @@ internal partial class Module1
 		*(int*)pT = 0;
 	}
 
-#if MANAGED_CLIENT_LIBS
 	[SecuritySafeCritical]
 	internal unsafe static Login GetLoginTarget(dvx* pThis)
 	{
@@ -965,7 +951,6 @@ internal partial class Module1
 		GCHandle gCHandle = (GCHandle)value;
 		return (Login)gCHandle.Target;
 	}
-#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
@@ -977,7 +962,6 @@ internal partial class Module1
 		*(int*)pThis = 0;
 	}
 
-#if MANAGED_CLIENT_LIBS
 	internal unsafe static dvx* AllocLoginHandle(dvx* pThis, Login t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
@@ -1044,7 +1028,6 @@ internal partial class Module1
 		gCHandle.Target = t;
 		return pThis;
 	}
-#endif
 
 	internal unsafe static void* @new(uint size, void* _Where, v.__clr_placement_new_t tag)
 	{
