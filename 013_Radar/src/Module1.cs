@@ -643,8 +643,6 @@ internal unsafe partial class Module1 {
         return self;
     }
 
-    // MODEL_ENUM_MEMBERS: Radar.API.Model.Core.Module (030) has the ERP modules, not the members these conversions name
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Values not listed, including ones added to Module later, map to MODULO_NENHUM, the same
     /// result as None.
@@ -695,7 +693,6 @@ internal unsafe partial class Module1 {
                 return _WKModulo.MODULO_NENHUM;
         }
     }
-#endif
 
     internal static ulong GetJcMaxSize(NativeLayouts.SbyteAllocator* allocator) {
         return 18446744073709551615ul;

@@ -1,3 +1,4 @@
+using ATL;
 using msclr.interop;
 
 public class WKConvert

@@ -272,7 +272,93 @@ public struct DocumentRecordRef { }
 public struct DriftRecord { }
 public struct DuneRecord { }
 public struct DynamoRecord { }
-public struct EDF_RALVIRIA_CAMPO { }
+public enum EDF_RALVIRIA_CAMPO
+{
+    eNenhum,
+    eCampo1,
+    eCampo2,
+    eCampo3,
+    eCampo4,
+    eCampo5,
+    eCampo6,
+    eCampo7,
+    eCampo8,
+    eCampo9,
+    eCampo10,
+}
+public enum EDF_RALVIRIA_PROCESSO
+{
+    eNenhum,
+    eProcesso1,
+    eProcesso2,
+    eProcesso3,
+    eProcesso4,
+    eProcesso5,
+    eProcesso6,
+    eProcesso7,
+    eProcesso8,
+    eProcesso9,
+    eProcesso10,
+    eProcesso11,
+    eProcesso12,
+    eProcesso13,
+    eProcesso14,
+    eProcesso15,
+    eProcesso16,
+    eProcesso17,
+    eProcesso18,
+    eProcesso19,
+    eProcesso20,
+    eProcesso21,
+    eProcesso22,
+    eProcesso23,
+    eProcesso24,
+    eProcesso25,
+    eProcesso26,
+    eProcesso27,
+    eProcesso28,
+    eProcesso29,
+    eProcesso30,
+    eProcesso31,
+    eProcesso32,
+    eProcesso33,
+    eProcesso34,
+    eProcesso35,
+    eProcesso36,
+    eProcesso37,
+    eProcesso38,
+    eProcesso39,
+    eProcesso40,
+    eProcesso41,
+    eProcesso42,
+    eProcesso43,
+    eProcesso44,
+    eProcesso45,
+    eProcesso46,
+    eProcesso47,
+    eProcesso48,
+    eProcesso49,
+    eProcesso50,
+    eProcesso51,
+    eProcesso52,
+    eProcesso53,
+    eProcesso54,
+    eProcesso55,
+    eProcesso56,
+    eProcesso57,
+    eProcesso58,
+    eProcesso59,
+    eProcesso60,
+    eProcesso61,
+    eProcesso62,
+    eProcesso63,
+    eProcesso64,
+    eProcesso65,
+    eProcesso66,
+    eProcesso67,
+    eProcesso68,
+    eProcesso69,
+}
 public struct EddyRecord { }
 public struct EmberRecord { }
 public struct EmblemRecord { }
@@ -1948,6 +2034,49 @@ public struct XenonRecord { }
 public struct YarrowRecord { }
 public struct ZephyrRecord { }
 public struct ZincRecord { }
+public enum _BDD_E_ATIVIDADE
+{
+    eNenhum,
+    eAtividade1,
+    eAtividade2,
+    eAtividade3,
+    eAtividade4,
+    eAtividade5,
+    eAtividade6,
+    eAtividade7,
+    eAtividade8,
+    eAtividade9,
+    eAtividade10,
+}
+public enum _BDD_E_CAMPO
+{
+    eNenhum,
+    eCampo1,
+    eCampo2,
+    eCampo3,
+    eCampo4,
+    eCampo5,
+    eCampo6,
+    eCampo7,
+    eCampo8,
+    eCampo9,
+    eCampo10,
+    eCampo11,
+    eCampo12,
+    eCampo13,
+    eCampo14,
+    eCampo15,
+    eCampo16,
+    eCampo17,
+    eCampo18,
+    eCampo19,
+    eCampo20,
+    eCampo21,
+    eCampo22,
+    eCampo23,
+    eCampo24,
+    eCampo25,
+}
 public struct _Container_base0 { }
 public struct _Fake_allocator { }
 public struct _Fake_proxy_ptr_impl { }
@@ -1958,7 +2087,29 @@ public struct _REG_POSICAO_PRODUTOPS { }
 public struct _REG_RW_WEB_SERVICE_LISTA_POSICAO_PRODUTOPS { }
 public struct _REG_RW_WEB_SERVICE_POSICAO_PRODUTOPS { }
 public struct _RTL_CRITICAL_SECTION { }
-public struct _WKModulo { }
+public enum _WKModulo
+{
+    MODULO_NENHUM,
+    MODULO_ACESSOS,
+    MODULO_ADMINISTRATIVO,
+    MODULO_CADASTRAL,
+    MODULO_CAIXA,
+    MODULO_DISPOSITIVO,
+    MODULO_ENTRADA,
+    MODULO_CADASTRO,
+    MODULO_CHECKPOINT,
+    MODULO_ESTACIONAMENTO,
+    MODULO_VISITANTE,
+    MODULO_DOCUMENTO,
+    MODULO_FORCA,
+    MODULO_PATRIMONIO,
+    MODULO_ELEVADOR,
+    MODULO_LOCAIS,
+    MODULO_TEMPO,
+    MODULO_RELATORIO,
+    MODULO_INTEGRACAO,
+    MODULO_ALARME,
+}
 public struct _Zero_then_variadic_args_t { }
 public struct __MIDL___MIDL_itf_CNSFil_0000_0000_0006 { }
 public struct __MIDL___MIDL_itf_DALDADEXAcao_0000_0000_0001 { }
@@ -2278,6 +2429,8 @@ public struct ta { }
 public enum tagCLSCTX
 {
 }
+[StructLayout(LayoutKind.Sequential, Size = 8)] // read as *(long*)
+public struct tagCY { }
 public struct tagREG_RW_WEB_SERVICE_FILTRO_GENERICOPS { }
 public struct tagREG_RW_WEB_SERVICE_LISTA_PONTEIROS_GENERICOSPS { }
 public struct tagVARIANT { }
@@ -3489,6 +3642,7 @@ namespace NativeLayouts
     public struct NativeRecordA20 { }
     public struct NativeRecordA21 { }
     public struct NativeRecordA22 { }
+    public struct NativeString { }
     public struct NativeStringBuffer { }
     public struct NfCorrectionLetterAllocator { }
     public struct NfOriginAllocator { }

@@ -177,4 +177,8 @@ public static unsafe class NativeMethods
         NativeMemory.Free(*bloco);
         *bloco = null;
     }
+
+    // VALTANOString
+    /// <summary>VALTANOString's Release: frees the text the string holds and clears it, as a block's Reset does.</summary>
+    public static void VALTANOString_Release(void* value) => NativeBlock_Reset(value);
 }

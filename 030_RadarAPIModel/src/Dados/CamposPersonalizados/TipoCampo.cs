@@ -19,4 +19,22 @@ public enum TipoCampo : byte
 	Numero8Decimais = 13,
 	NumeroInteiro = 14,
 	Texto = 15,
+
+	// the names the connection layer's conversions (013 HelperCamposPersonalizados) use
+	Campo1 = 16,
+	Campo2 = 17,
+	Campo3 = 18,
+	Campo4 = 19,
+	Campo5 = 20,
+	Campo6 = 21,
+	Campo7 = 22,
+	Campo8 = 23,
+	Campo9 = 24,
+	Campo10 = 25,
+	Campo11 = 26,
+	Campo12 = 27,
+	Campo13 = 28,
+	Campo14 = 29,
+	Campo15 = 30,
+	Nenhum = 31,
 }

@@ -17,4 +17,20 @@ public enum TipoOperacao : uint
 	Comercial_Orcamento = 12,
 	Empresarial_Especificacao = 13,
 	Manutencao_ApontamentoTarefa = 14,
+
+	// the names the connection layer's conversions (013 HelperCamposPersonalizados) use
+	Operacao1 = 15,
+	Operacao2 = 16,
+	Operacao3 = 17,
+	Operacao4 = 18,
+	Operacao5 = 19,
+	Operacao6 = 20,
+	Operacao7 = 21,
+	Operacao8 = 22,
+	Operacao9 = 23,
+	Operacao10 = 24,
+	Operacao11 = 25,
+	Operacao12 = 26,
+	Operacao13 = 27,
+	Operacao14 = 28,
 }
