@@ -334,8 +334,6 @@ internal partial class Module1
         bpsn((NativeLayouts.NativeElc*)h, (NativeLayouts.NativeElc*)A_0);
         return h;
     }
-    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Comercial (031)
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Unknown recording modes write as 0x0002, the same as GravarSemDua.
     /// </summary>
@@ -361,9 +359,7 @@ internal partial class Module1
                 }
         }
     }
-#endif
     internal static Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoNf GetTipoNf(byte tipoNF) => EhNFEntrada(tipoNF) ? Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoNf.Entrada : Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoNf.Saida;
-#if MODEL_ENUM_MEMBERS
     internal static  Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoFinalidadeNf GetFinalidadeNf(byte tipoNF)
     {
         // Native kind codes fold into a managed purpose here. The complement details come from
@@ -575,14 +571,12 @@ internal partial class Module1
             }
         }
     }
-#endif
     /// <summary>
     /// Only the character '1' (49) means final consumer. Any other value, including '0' or an unset
     /// byte, reads as Normal and writes back as '0'.
     /// </summary>
     internal static  Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoIndicadorConsumidorFinalNf GetIndicadorConsumidorFinal(sbyte IndConsumidorFinal) => (IndConsumidorFinal == 49) ? Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoIndicadorConsumidorFinalNf.ConsumidorFinal : Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoIndicadorConsumidorFinalNf.Normal;
     internal static  sbyte GetIndicadorConsumidorFinal(Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoIndicadorConsumidorFinalNf IndConsumidorFinal) => (sbyte)((IndConsumidorFinal == Radar.API.Model.Comercial.Dados.NotaFiscal.Enums.TipoIndicadorConsumidorFinalNf.ConsumidorFinal) ? 49 : 48);
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// The native field holds a small number, not a digit character as the presence indicator does.
     /// Values outside 1 to 7 read as Normal.
@@ -809,7 +803,6 @@ internal partial class Module1
             }
         }
     }
-#endif
     /// <summary>
     /// The PIS object is created only when the native count is above zero. Otherwise tributos.Pis
     /// keeps whatever value it had before. The local copy is passed by ref so the filler works on

@@ -1301,8 +1301,6 @@ internal partial class Module1
         bytm((gmz*)self);
     }
 
-    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Comercial (031)
-#if MODEL_ENUM_MEMBERS
     internal static unsafe Radar.API.Model.Comercial.Dados.Pedido.TipoSituacaoPedido GetTipoSituacaoPedido(VALTANODadosFT_Pedido* dataCpp)
     {
         Radar.API.Model.Comercial.Dados.Pedido.TipoSituacaoPedido result;
@@ -1350,7 +1348,6 @@ internal partial class Module1
         }
         return result;
     }
-#endif
 
     /// <summary>
     /// Maps the managed production status onto the native filter code: 1 becomes 2, 2 becomes 1, 4

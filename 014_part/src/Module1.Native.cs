@@ -273,7 +273,15 @@ internal partial class Module1
     [DllImport(NativeCore)] internal static extern unsafe VALTANODadosFT_NFItemProdServPisCofins* cnef(VALTANODadosFT_NFItemProduto* p0);
     [DllImport(NativeCore)] internal static extern unsafe VALTANODadosFT_NFItemProdServPisCofins* cneg(VALTANODadosFT_NFItemProduto* p0);
     [DllImport(NativeCore)] internal static extern unsafe uint cnel(VALTANODadosFT_NFItemProdServPisCofins* p0);
+    [DllImport(NativeCore)] internal static extern unsafe int cntj(VALTANODadosFT_NF* p0, long p1, long p2);
     [DllImport(NativeCore)] internal static extern unsafe void cntl(ATL.bt* p0, ATL.bt* p1);
+    [DllImport(NativeCore)] internal static extern unsafe byte cooo(VALTANODadosFT_Pedido* p0);
+    [DllImport(NativeCore)] internal static extern unsafe byte coop(VALTANODadosFT_Pedido* p0);
+    [DllImport(NativeCore)] internal static extern unsafe byte cooq(VALTANODadosFT_Pedido* p0);
+    [DllImport(NativeCore)] internal static extern unsafe byte coor(VALTANODadosFT_Pedido* p0);
+    [DllImport(NativeCore)] internal static extern unsafe byte coos(VALTANODadosFT_Pedido* p0);
+    [DllImport(NativeCore)] internal static extern unsafe byte coot(VALTANODadosFT_Pedido* p0);
+    [DllImport(NativeCore)] internal static extern unsafe byte coou(VALTANODadosFT_Pedido* p0);
 
     // Not native: overloads of glue functions that the decompiled files call with these types but
     // hold only for others (their bodies are lost). Declared so that the glue compiles; nothing calls it.

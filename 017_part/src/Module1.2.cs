@@ -11,8 +11,6 @@ internal partial class Module1
 {
     #region Tesouraria
 
-    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Financeiro (036)
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Returns the ASCII code of the date-kind letter; unknown kinds fall back to 'E', the same as
     /// Pagamento.
@@ -31,7 +29,6 @@ internal partial class Module1
                 return 69;//E
         }
     }
-#endif
 
     internal static ushort ConvertTipoTransacao(Radar.API.Model.Financeiro.Dados.Tesouraria.TipoTransacao usTipoTransacao)
     {
@@ -45,7 +42,6 @@ internal partial class Module1
         return 0;
     }
 
-#if MODEL_ENUM_MEMBERS
     internal static Radar.API.Model.Financeiro.Dados.Tesouraria.TipoTransacao ConvertTipoTransacao(ushort usTipoTransacao)
     {
         // Same accepted range as the opposite direction, so a round trip keeps 2 to 42 and 44 and
@@ -69,7 +65,6 @@ internal partial class Module1
                 return FNSTES_NFeEmitida.FNSTES_NFeEmitida_Nenhum;
         }
     }
-#endif
 
 
 
@@ -135,7 +130,6 @@ internal partial class Module1
 
     #region NotaFiscal
 
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Returns true only for codes 4, 7, 8, 10, 16 and 22 (after folding 21 and 23); any other code
     /// leaves outTipo at TipoValor_IrdfRetidoFonte and returns false.
@@ -196,14 +190,12 @@ internal partial class Module1
         }
         return false;
     }
-#endif
 
 #endregion NotaFiscal
 
 
     #region ContasPagar
 
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Here Digitacao maps to 'E', unlike the treasury overload where it maps to 'D'; unknown kinds
     /// also give 'E'.
@@ -255,7 +247,6 @@ internal partial class Module1
                 return Radar.API.Model.Financeiro.Dados.TipoCodigoBarras.TipoCodigoBarras_Formatado;
         }
     }
-#endif
 
 
     #endregion

@@ -82,8 +82,6 @@ internal partial class Module1
         return _Where;
     }
 
-    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Financeiro (036)
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Maps the date-type choice to the ASCII initial the native layer expects: 'E' (69), 'V' (86),
     /// 'S' (83), 'B' (66) and 'O' (79).
@@ -116,7 +114,6 @@ internal partial class Module1
         // Any value outside the five named members falls back to the Emissao code.
         return 69;
     }
-#endif
 
     /// <summary>
     /// The comparison is case-insensitive: both 's' and 'S' (83) mean yes, and every other

@@ -638,8 +638,6 @@ internal partial class Module1
         aenl(h);
     }
 
-    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Financeiro (036)
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Codes 1 through 27 map one to one onto the listed charge types; 0 and every value above 27
     /// fall back to NatConta_Normal.
@@ -773,7 +771,6 @@ internal partial class Module1
                 return TipoEncargo.NatConta_Normal;
         }
     }
-#endif
 
     /// <summary>
     /// Assigns the string through the ATL assignment and returns the target, so calls can be
@@ -791,7 +788,6 @@ internal partial class Module1
         return h;
     }
 
-#if MODEL_ENUM_MEMBERS
     /// <summary>
     /// Any TipoData value not listed gets the same code as Emissao, so an unrecognised choice is
     /// treated as Emissao.
@@ -812,7 +808,6 @@ internal partial class Module1
 
         return 69;
     }
-#endif
 
     internal static unsafe void ReleaseImBuffer(hw* h)
     {

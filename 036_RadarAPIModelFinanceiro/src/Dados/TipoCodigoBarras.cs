@@ -6,5 +6,7 @@ public enum TipoCodigoBarras : ushort
 {
     Invalido = 0,
     Boleto = 1,
-    Concessionaria = 2
+    Concessionaria = 2,
+    TipoCodigoBarras_Formatado = 3,
+    TipoCodigoBarras_Numerico = 4,
 }

@@ -277,6 +277,12 @@ public struct EddyRecord { }
 public struct EmberRecord { }
 public struct EmblemRecord { }
 public struct EstuaryRecord { }
+public enum FNSTES_NFeEmitida
+{
+    FNSTES_NFeEmitida_Nenhum,
+    FNSTES_NFeEmitida_Cancelada,
+    FNSTES_NFeEmitida_Desabilitada,
+}
 public struct FalconRecord { }
 public struct FathomRecord { }
 public struct FazApontamentosDeleter { }
@@ -1056,6 +1062,14 @@ public struct QualityRuleRecordNoteRef { }
 public struct QuarryRecord { }
 public struct QuartzRecord { }
 public struct QuillRecord { }
+public struct REG_CODBARRAS
+{
+    public enum eTipoCodigoBarras
+    {
+        CodigoBarras_Codigo,
+        CodigoBarras_Numerico,
+    }
+}
 #if NETFRAMEWORK
 public struct REG_WKDMA { }
 #endif
@@ -1966,6 +1980,9 @@ public struct __MIDL___MIDL_itf_DALDADEXMiddleware_0000_0000_0008 { }
 public struct __MIDL___MIDL_itf_DALDADEXMiddleware_0000_0000_0010 { }
 public struct __MIDL___MIDL_itf_DALDADEXMiddleware_0000_0000_0011 { }
 public struct __MIDL___MIDL_itf_DALDADEXPersonaliza_0000_0000_0012 { }
+public enum __MIDL___MIDL_itf_DFSInteg_0000_0000_0009
+{
+}
 public struct _variant_t { }
 public struct azd { }
 public struct bdm { }

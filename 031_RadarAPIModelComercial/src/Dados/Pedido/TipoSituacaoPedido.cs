@@ -15,6 +15,11 @@ namespace Radar.API.Model.Comercial.Dados.Pedido
         ParcialmenteFaturado = 16,
         Faturado = 32,
         ParcialmenteAtendido = 64,
-        Atendido = 128
+        Atendido = 128,
+        LiberadoFaturamento = 256,
+        Liberado = 512,
+        LiberadoCredito = 1024,
+        LiberadoEstoque = 2048,
+        LiberadoReservaVenda = 4096,
     }
 }

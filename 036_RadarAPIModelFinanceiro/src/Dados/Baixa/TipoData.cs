@@ -8,5 +8,6 @@ public enum TipoData : ushort
     Emissao = 0,
     Vencimento = 1,
     Baixa = 2,
-    Disponibilidade = 3
+    Disponibilidade = 3,
+    Movimento = 4,
 }

@@ -13,5 +13,6 @@ public enum TipoValorDemaisRetencoes
     IPI = 13,
     Caucao = 17,
     Outros1 = 18,
-    Outros2 = 19
+    Outros2 = 19,
+    TipoValor_OutrasDeducoes = 20,
 }

@@ -10,5 +10,6 @@ public enum TipoValorRetencoes
     COFINS = 8,
     CSLL = 10,
     PCC = 16,
-    IRRF_PF = 22
+    IRRF_PF = 22,
+    TipoValor_IrdfRetidoFonte = 23,
 }

@@ -7,4 +7,6 @@ public enum NFeEmitida : ushort
     Nenhum,
     Emitida,
     NaoEmitida,
+    NFeEmitida_Cancelada,
+    NFeEmitida_Desabilitada,
 }

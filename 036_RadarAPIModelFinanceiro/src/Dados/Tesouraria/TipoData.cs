@@ -6,5 +6,8 @@ public enum TipoData : ushort
 {
     Emissao = 0,
     Vencimento = 1,
-    Disponibilidade = 2
+    Disponibilidade = 2,
+    Pagamento = 3,
+    VencimentoOriginal = 4,
+    Digitacao = 5,
 }

@@ -52,5 +52,6 @@ public enum TipoTransacao : ushort
     /// Fixed at 44. Inserting a member above it shifts the implicit values, and two insertions push
     /// TransferenciaDeAdiantamentoAFornecedor onto 44.
     /// </summary>
-    TransferenciaDeDebitosPorDevolucao = 44
+    TransferenciaDeDebitosPorDevolucao = 44,
+    TipoTransacao_Nenhum,
 }

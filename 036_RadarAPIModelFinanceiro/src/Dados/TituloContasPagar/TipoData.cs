@@ -8,5 +8,8 @@ public enum TipoData : ushort
     Emissao,
     Vencimento,
     Entrada,
-    Baixa
+    Baixa,
+    Digitacao,
+    VencimentoOriginal,
+    VencimentoAtualizado,
 }

@@ -8,5 +8,6 @@ public enum TipoData : ushort
     Vencimento = 1,
     Saida = 2,
     Baixa = 3,
-    VencimentoOriginal = 4
+    VencimentoOriginal = 4,
+    Ocorrencia = 5,
 }

@@ -14,6 +14,12 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         ContingenciaEpec = 8,
         ContingenciaFsDa = 16,
         ContingenciaSvcAn = 32,
-        ContingenciaSvcRs = 64
+        ContingenciaSvcRs = 64,
+        Contingencia = 128,
+        SCAN = 256,
+        DPEC = 512,
+        FS_DA = 1024,
+        SVCAN = 2048,
+        SVCRS = 4096,
     }
 }

@@ -8,5 +8,8 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         Proprio = 0,
         EmPoderDeTerceiros = 1,
         DeTerceirosEmPoderDaEmpresa = 2,
+        PROPRIO_EM_NOSSO_PODER = 3,
+        PROPRIO_EM_PODER_DE_TERCEIROS = 4,
+        DE_TERCEIROS_EM_NOSSO_PODER = 5,
     }
 }

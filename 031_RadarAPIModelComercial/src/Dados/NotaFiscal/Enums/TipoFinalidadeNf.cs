@@ -10,5 +10,6 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// Outros jumps to 99, leaving 5 to 98 unused.
         /// </summary>
         Outros = 99,
+        ManifestacaoDestinatario = 100,
     }
 }

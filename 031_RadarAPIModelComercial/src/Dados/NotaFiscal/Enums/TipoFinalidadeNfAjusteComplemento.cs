@@ -8,5 +8,7 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         Nenhum = 0,
         AjusteTransferenciaCredito = 1,
         AjusteAtivoImobilizado = 2,
+        Complemento = 3,
+        Estorno = 4,
     }
 }

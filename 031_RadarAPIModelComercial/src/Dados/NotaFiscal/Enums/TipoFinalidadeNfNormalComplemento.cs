@@ -6,6 +6,7 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// Nenhum is 0, the default when no subtype is given.
         /// </summary>
         Nenhum = 0,
-        NormalOutras = 1
+        NormalOutras = 1,
+        Complemento = 2,
     }
 }

@@ -7,6 +7,9 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// </summary>
         Gravar = 0,
         Emitir = 1,
-        Registrar = 2
+        Registrar = 2,
+        GravarSemDua = 3,
+        GravarComDuaScp = 4,
+        GravarComDuaCRP = 5,
     }
 }

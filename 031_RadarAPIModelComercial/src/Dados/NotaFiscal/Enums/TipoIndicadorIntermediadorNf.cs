@@ -7,5 +7,7 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// </summary>
         SemIntermediador = 0,
         SiteOuPlataformaTerceiros = 1,
+        Sim = 2,
+        Nao = 3,
     }
 }

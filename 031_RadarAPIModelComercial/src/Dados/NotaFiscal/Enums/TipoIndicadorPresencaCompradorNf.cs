@@ -12,5 +12,11 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// OperacaoNaoPresencialOutros is 9, leaving 6 to 8 unused.
         /// </summary>
         OperacaoNaoPresencialOutros = 9,
+        Presencial = 10,
+        Internet = 11,
+        Teleatendimento = 12,
+        EntregaDomicilio = 13,
+        PresencialForaEstabelecimento = 14,
+        Outros = 15,
     }
 }

@@ -7,6 +7,8 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// </summary>
         Nenhum = 0,
         OrdemDeProducao = 1,
-        Pesagem = 2
+        Pesagem = 2,
+        Pedido = 3,
+        LiberacaoManualEstoqueNf = 4,
     }
 }

@@ -6,6 +6,7 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// Externa is 0 and is what an unset field holds.
         /// </summary>
         Externa = 0,
-        Interna = 1
+        Interna = 1,
+        Propria = 2,
     }
 }

@@ -9,5 +9,8 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         /// </summary>
         RateioPorItem = 1,
         RateioPeloTotalDaNf = 2,
+        SemRateio = 3,
+        ValorSFD = 4,
+        ValorSFC = 5,
     }
 }

@@ -14,6 +14,10 @@ namespace Radar.API.Model.Comercial.Dados.NotaFiscal.Enums
         Denegada = 8,
         Rejeitada = 16,
         Cancelada = 32,
-        Inutilizada = 64
+        Inutilizada = 64,
+        Digitada = 128,
+        Faturada = 256,
+        Transferida = 512,
+        Indefinida = 1024,
     }
 }
