@@ -7,5 +7,7 @@ namespace Radar.API.Model.Estoque.Dados.LocalArmazenagem
     {
         Armazenagem = 1,
         Estocagem = 2,
+        Proprio = 3,
+        Terceiros = 4,
     }
 }

@@ -14,6 +14,12 @@ namespace Radar.API.Model.Estoque.Dados.MovimentoEstoque
 
         EmPoderDeTerceiros = 2,
 
-        DeTerceirosEmPoderDaEmpresa = 4
+        DeTerceirosEmPoderDaEmpresa = 4,
+
+        Disponivel = 8,
+
+        Bloqueado = 16,
+
+        Avaria = 32
     }
 }
