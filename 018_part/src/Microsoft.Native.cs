@@ -195,8 +195,6 @@ internal partial class Module1
         return (VALTANODadosGE_ItemIncidencia*)p;
     }
 
-    // MODEL_ENUM_MEMBERS: the enum members these conversions name are not (yet) in Radar.API.Model.Gerenciador (037)
-#if MODEL_ENUM_MEMBERS
     internal static Radar.API.Model.Gerenciador.Dados.Faixa.FaixaOrigem ConvertOrigem(
       __MIDL___MIDL_itf_GESFaixa_0000_0000_0001 origem)
     {
@@ -220,7 +218,6 @@ internal partial class Module1
                 return Radar.API.Model.Gerenciador.Dados.Faixa.FaixaOrigem.Indefinido;
         }
     }
-#endif
 
     /// <summary>
     /// The proxy block is reinterpreted as a FaixaVector and released through the same axxv call as

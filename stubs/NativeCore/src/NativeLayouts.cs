@@ -1775,7 +1775,13 @@ public struct VALTANODadosFT_PedidoItemLiberacao { }
 public struct VALTANODadosFT_ValoresTotaisProporcional { }
 public struct VALTANODadosGE_Classificacao { }
 public struct VALTANODadosGE_ComissaoContrato { }
-public struct VALTANODadosGE_Contrato { }
+public struct VALTANODadosGE_Contrato
+{
+    public byte cContratoFatura;
+    public byte cContratoFornecedor;
+    public byte cContratoLocacao;
+    public byte cContratoNFServico;
+}
 public struct VALTANODadosGE_DeducoesBcInss { }
 public struct VALTANODadosGE_DescontoProgramado { }
 public struct VALTANODadosGE_EquipamentoContrato { }
@@ -1966,6 +1972,7 @@ public struct __MIDL___MIDL_itf_DALDADEXMiddleware_0000_0000_0008 { }
 public struct __MIDL___MIDL_itf_DALDADEXMiddleware_0000_0000_0010 { }
 public struct __MIDL___MIDL_itf_DALDADEXMiddleware_0000_0000_0011 { }
 public struct __MIDL___MIDL_itf_DALDADEXPersonaliza_0000_0000_0012 { }
+public enum __MIDL___MIDL_itf_GESFaixa_0000_0000_0001 { }
 public struct _variant_t { }
 public struct azd { }
 public struct bdm { }

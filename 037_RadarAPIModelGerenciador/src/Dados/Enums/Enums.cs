@@ -132,6 +132,9 @@ public enum SituacaoAdicional : ulong
     Vigente = 0,
     Concluido = 1,
     Cancelado = 2,
+    SimSemFaturamento = 3,
+    SimComFaturamento = 4,
+    Nao = 5,
 }
 
 /// <summary>
@@ -143,6 +146,8 @@ public enum SituacaoServicosContrato : ulong
     Vigente = 0,
     Cancelado = 1,
     Suspenso = 2,
+    Ativo = 3,
+    Inativo = 4,
 }
 
 public enum TipoAno : ulong
@@ -150,6 +155,8 @@ public enum TipoAno : ulong
     Nenhum = 0,
     AnoCivil = 1,
     AnoComercial = 2,
+    Civil = 3,
+    Comercial = 4,
 }
 
 public enum TipoCSTCOFINS : ulong
@@ -166,6 +173,17 @@ public enum TipoCSTCOFINS : ulong
     OperacaoComSuspensaoDaContribuicao = 9,
     OutrasOperacoesDeSaida = 10,
     OutrasOperacoes = 11,
+    CSTOperacaoTributavelCCD = 12,
+    CSTOperacaoTributavelCCID = 13,
+    CSTOperacaoTributavelCAD = 14,
+    CSTOperacaoTributavelCAID = 15,
+    CSTOperacaoTributavelTD = 16,
+    CSTOperacaoTributavelTID = 17,
+    CSTOperacaoTributavelTDTrib = 18,
+    CSTOperacaoTributavelTIDTrib = 19,
+    CSTOperacaoTributavelAlqP = 20,
+    CSTOperacaoTributavelAlqV = 21,
+    Outras = 22,
 }
 
 public enum TipoClassificacao : ulong
@@ -182,7 +200,12 @@ public enum TipoContrato : ulong
     Faixa = 2,
     Medicao = 3,
     FaixaEMedicao = 4,
-    Parcelamento = 5
+    Parcelamento = 5,
+    Faturamento = 6,
+    Compra = 7,
+    Locacao = 8,
+    NotaServico = 9,
+    Venda = 10,
 }
 
 public enum TipoDeducaoBaseINSS : ulong
@@ -191,6 +214,9 @@ public enum TipoDeducaoBaseINSS : ulong
     AlimentacaoFornecida = 1,
     MaterialUtilizado = 2,
     TransporteFornecido = 3,
+    SimplificadoSemMinimo = 4,
+    Manual = 5,
+    SimplificadoComMinimo = 6,
 }
 
 public enum TipoDesconto : ulong
@@ -198,6 +224,9 @@ public enum TipoDesconto : ulong
     Invalido = 0,
     Valor = 1,
     Percentual = 2,
+    CredPeriodo = 3,
+    CredFixo = 4,
+    Nenhum = 5,
 }
 
 public enum TipoEquipamento : ulong
@@ -224,6 +253,17 @@ public enum TipoFaturamento : ulong
     Quadrimestral = 8,
     Semestral = 9,
     Anual = 10,
+    EmSerie = 11,
+    UmaVezPort = 12,
+    UmaVezSim = 13,
+    UmaVezServico = 14,
+    EspecificoMensal = 15,
+    AdicionalUmaVezPort = 16,
+    AdicionalUmaVezServico = 17,
+    AdicionalUmaVezSim = 18,
+    Parcelado = 19,
+    VariavelMensal = 20,
+    VariavelPeriodo = 21,
 }
 
 public enum TipoFiltroRenovacao : ulong
@@ -231,6 +271,8 @@ public enum TipoFiltroRenovacao : ulong
     Todos = 0,
     Renovacao = 1,
     SemRenovacao = 2,
+    NUtilizados = 3,
+    NUtilizadosInativo = 4,
 }
 
 public enum TipoIndexador : ulong
@@ -239,6 +281,9 @@ public enum TipoIndexador : ulong
     Indice = 1,
     Valor = 2,
     Percentual = 3,
+    PorValor = 4,
+    PorPorcentagem = 5,
+    ISS = 6,
 }
 
 /// <summary>
@@ -257,6 +302,10 @@ public enum TipoReajuste : ulong
     Suspenso = 7,
     Faturamento = 8,
     Quinquimestral = 9,
+    Individual = 10,
+    Nimestral = 11,
+    SemReajustes = 12,
+    Reajuste = 13,
 }
 
 /// <summary>
@@ -276,6 +325,9 @@ public enum TipoRepeticao : ulong
     Semestral = 8,
     Anual = 9,
     Nenhum = 10,
+    Diaria = 11,
+    Nimestral = 12,
+    Dezimestral = 13,
 }
 
 public enum TipoSituacao : ulong
@@ -287,6 +339,9 @@ public enum TipoSituacao : ulong
     Cancelado = 4,
     Negociacao = 5,
     Previsao = 6,
+    Ativo = 7,
+    Renovado = 8,
+    Suspenso = 9,
 }
 
 /// <summary>
@@ -297,6 +352,9 @@ public enum TipoValor : ulong
     Reais = 0,
     PorcentagemDesteContrato = 1,
     PorcentagemValorAtualContrato = 2,
+    ValorCheio = 3,
+    Percentual = 4,
+    ValorPro = 5,
 }
 
 /// <summary>
@@ -309,4 +367,8 @@ public enum TipoVencimento : ulong
     DiasAposFaturamento = 2,
     DiasUteisAposFaturamento = 3,
     DiasUteisAntesDoUltimoDiaUtilDoMesDeFaturamento = 4, 
+    Anterior = 5,
+    Posterior = 6,
+    DiasCorridos = 7,
+    Nenhum = 8,
 }

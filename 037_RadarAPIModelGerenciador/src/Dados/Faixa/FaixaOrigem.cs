@@ -12,4 +12,11 @@ public enum FaixaOrigem : ulong
     FolhaAdmissoes = 4,
     FolhaDemissoes = 5,
     Medicoes = 6,
+    Sistema = 7,
+    Transmissao = 8,
+    Alteracao = 9,
+    Interno = 10,
+    CGL = 11,
+    CIG = 12,
+    Indefinido = 13,
 }
