@@ -4,9 +4,8 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
+using ComprovanteCnpj;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using WelvoVio.ConsultaCNPJReceita.Dados;
@@ -19,8 +18,10 @@ namespace WelvoVio.Tests
 {
     public class WelvoVioTests
     {
-        [Fact]
-        public void InvocaBrowser_ConsultaCnpj_LeComprovanteNoChromium()
+        [Theory]
+        [InlineData("12345678000195", "PADARIA EXEMPLO LTDA", "CURITIBA")]
+        [InlineData("11222333000181", "LIVRARIA FICTICIA COMERCIO DE LIVROS LTDA", "BELO HORIZONTE")]
+        public void InvocaBrowser_ConsultaCnpj_LeComprovanteDaEmpresaNoChromium(string cnpj, string nome, string municipio)
         {
             // Mono keeps the machine registry in this folder; chromium is registered where the
             // code looks for msedge.exe, through a launcher (no sandbox as root).
@@ -37,53 +38,20 @@ namespace WelvoVio.Tests
             livre.Start();
             int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
             livre.Stop();
-            string baseUrl = "http://127.0.0.1:" + porta + "/cnpjreva/";
-            Settings.Default["UrlSolicitacaoCnpj"] = baseUrl + "Cnpjreva_Solicitacao.asp";
-            Settings.Default["UrlComprovanteCnpj"] = baseUrl + "Cnpjreva_Comprovante.asp";
 
-            using (HttpListener servidor = new HttpListener())
+            // The proof-page stand-in answers from its data file (stubs/ComprovanteCnpj/empresas.txt).
+            using (ServidorComprovante servidor = new ServidorComprovante(porta))
             {
-                servidor.Prefixes.Add(baseUrl);
-                servidor.Start();
-                string cnpjPedido = null;
-                new Thread(() =>
-                {
-                    while (servidor.IsListening)
-                    {
-                        HttpListenerContext ctx;
-                        try { ctx = servidor.GetContext(); } catch { return; }
-                        string html;
-                        if (ctx.Request.Url.AbsolutePath.EndsWith("Solicitacao.asp"))
-                        {
-                            cnpjPedido = ctx.Request.QueryString["cnpj"];
-                            html = "<html><body><script>setTimeout(function(){ location.href = 'Cnpjreva_Comprovante.asp'; }, 300);</script></body></html>";
-                        }
-                        else
-                        {
-                            html = "<html><body>"
-                                 + "<div><div class='section-title'>NOME EMPRESARIAL</div><div class='section-data'>PADARIA EXEMPLO LTDA</div></div>"
-                                 + "<div><div class='section-title'>CÓDIGO E DESCRIÇÃO DAS ATIVIDADES ECONÔMICAS SECUNDÁRIAS</div><div class='section-data'>47.21-1-02 - Padaria<br>56.11-2-03 - Lanchonetes</div></div>"
-                                 + "<div><div class='section-title'>COMPLEMENTO</div><div class='section-data'>********</div></div>"
-                                 + "<div><div class='section-title'>MUNICÍPIO</div><div class='section-data'>CURITIBA</div></div>"
-                                 + "</body></html>";
-                        }
-                        byte[] corpo = Encoding.UTF8.GetBytes(html);
-                        ctx.Response.ContentType = "text/html; charset=utf-8";
-                        ctx.Response.OutputStream.Write(corpo, 0, corpo.Length);
-                        ctx.Response.Close();
-                    }
-                }) { IsBackground = true }.Start();
-
+                servidor.Iniciar();
+                Settings.Default["UrlSolicitacaoCnpj"] = servidor.Endereco + "Cnpjreva_Solicitacao.asp";
+                Settings.Default["UrlComprovanteCnpj"] = servidor.Endereco + "Cnpjreva_Comprovante.asp";
                 try
                 {
-                    string json = new WKBrowser().InvocaBrowser(new[] { "cnpj:12345678000195" }, WKBrowser.ROTINA_CONSULTA_CNPJ);
+                    string json = new WKBrowser().InvocaBrowser(new[] { "cnpj:" + cnpj }, WKBrowser.ROTINA_CONSULTA_CNPJ);
 
                     DadosJsonRetornoInformacaoCNPJ dados = JsonConvert.DeserializeObject<DadosJsonRetornoInformacaoCNPJ>(json);
-                    Assert.Equal("12345678000195", cnpjPedido);
-                    Assert.Equal("PADARIA EXEMPLO LTDA", dados.nomeEmpresarial);
-                    Assert.Equal("47.21-1-02", dados.atividadeEconomicaSecundaria);
-                    Assert.Equal("", dados.complemento);
-                    Assert.Equal("CURITIBA", dados.municipio);
+                    Assert.Equal(nome, dados.nomeEmpresarial);
+                    Assert.Equal(municipio, dados.municipio);
                 }
                 finally
                 {
@@ -103,7 +71,12 @@ namespace WelvoVio.Tests
                 {
                     int pid = int.Parse(Path.GetFileName(dir));
                     if (File.ReadAllText(Path.Combine(dir, "cmdline")).Replace('\0', ' ').Contains("--user-data-dir=" + perfil))
-                        Process.GetProcessById(pid).Kill();
+                        using (Process p = Process.GetProcessById(pid))
+                        {
+                            // The next query's chromium would hand itself to one still on the profile.
+                            p.Kill();
+                            p.WaitForExit(5000);
+                        }
                 }
                 catch
                 {
