@@ -1,3 +1,7 @@
+using Radar.API.Model.Core;
+using Radar.API.Model.Producao;
+using Radar.API.Model.Producao.Dados.Apontamento;
+using Radar.API.Model.Producao.Dados.ApontamentoEfetuado;
 using Apontamento = Radar.API.Model.Producao.Dados.Apontamento;
 
 namespace Radar.API.Connection.Producao
@@ -21,6 +25,33 @@ namespace Radar.API.Connection.Producao
 
         private void ExecuteFinalizer()
         {
+        }
+
+        /// <summary>
+        /// Records the apontamento, of the kind set with SetTipoApontamento, and keeps it as the core
+        /// does: an apontamento efetuado of the same order, operation, process, dates and quantity,
+        /// whose type is the kind converted by name (ProcessoIntermediario is 0 here, 1 there).
+        /// </summary>
+        protected override WKDadosErro OnWrite(WKBaseParaDados data)
+        {
+            var apontamento = (ApontamentoModel)data;
+            apontamento.TipoApontamento = m_eTipoApontamento;
+            var erro = base.OnWrite(apontamento);
+            if (erro.TemErro())
+                return erro;
+
+            WKBaseParaDados efetuado = new ApontamentoEfetuadoModel
+            {
+                IdOrdemProducao = apontamento.IdOrdemProducao,
+                IdOperacao = apontamento.IdOperacao,
+                IdProcesso = apontamento.IdProcesso,
+                DataInicio = apontamento.DataInicio,
+                DataFim = apontamento.DataFim,
+                Quantidade = apontamento.Quantidade,
+                Tipo = Enum.Parse<TipoApontamentoEfetuado>(m_eTipoApontamento.ToString()),
+            };
+            GetDomain((uint)DomainType.ApontamentoEfetuado, Module.Producao).Write(ref efetuado);
+            return erro;
         }
     }
 

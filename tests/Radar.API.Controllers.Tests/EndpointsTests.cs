@@ -143,6 +143,26 @@ public class EndpointsTests : IClassFixture<ApiFixture>
         Assert.Equal(HttpStatusCode.BadRequest, (await _api.Envia(HttpMethod.Patch, rota, """{"ApontamentosItens":[{"NumeroAcompanhamento":9,"IdProcesso":"3","IdSituacao":"4"}]}""")).Status);
     }
 
+    /// <summary>
+    /// A filter by range (XInicial/XFinal), by list of values or by a field under another name
+    /// keeps the first record and leaves out the second.
+    /// </summary>
+    [Theory]
+    [InlineData("comercial/v1/pedido", """{"IdFilial":"1","IdCliente":"7","DataEmissao":"2030/02/01","Itens":[{"QuantidadeVenda":1}]}""", """{"IdFilial":"1","IdCliente":"7","DataEmissao":"2026/01/10","Itens":[{"QuantidadeVenda":1}]}""", "DataPedidoInicial=2030-01-01")]
+    [InlineData("comercial/v1/pedido", """{"IdFilial":"1","IdCliente":"901","Itens":[{"QuantidadeVenda":1}]}""", """{"IdFilial":"1","IdCliente":"902","Itens":[{"QuantidadeVenda":1}]}""", "IdClientes=901&IdClientes=903")]
+    [InlineData("contabil/v1/lancamento-contabil", """{"IdFilial":"1","Documento":101,"Valor":1,"Historico":{"Id":"3"}}""", """{"IdFilial":"1","Documento":102,"Valor":1,"Historico":{"Id":"3"}}""", "DocumentoInicial=101&DocumentoFinal=101")]
+    [InlineData("compras/v1/cotacao", """{"IdFilial":"1","CodigoCotacao":"COT-A"}""", """{"IdFilial":"1","CodigoCotacao":"COT-B"}""", "Codigo=COT-A")]
+    public async Task BuscaPorFaixaOuListaDeValores(string controller, string registro, string outro, string filtro)
+    {
+        var rota = $"/api/{controller}";
+        var id = await _api.Cria(rota, registro);
+        var idOutro = await _api.Cria(rota, outro);
+
+        var achados = (await Get($"{rota}?{filtro}&Fields=Id")).Corpo!.AsArray().Select(a => a!["Id"]!.GetValue<string>()).ToList();
+        Assert.Contains(id, achados);
+        Assert.DoesNotContain(idOutro, achados);
+    }
+
     private static string Nfe(string chave, bool autorizada) => $"""
         <nfeProc xmlns="http://www.portalfiscal.inf.br/nfe" versao="4.00"><NFe><infNFe Id="NFe{chave}" versao="4.00">
         <ide><serie>1</serie><nNF>123</nNF><dhEmi>2024-01-10T10:00:00-03:00</dhEmi><tpNF>0</tpNF></ide>
@@ -231,6 +251,14 @@ public class EndpointsTests : IClassFixture<ApiFixture>
     }
 
     [Fact]
+    public async Task MedicaoGuardaOMesAno()
+    {
+        var id = await _api.Cria("/api/gerenciador/v1/medicao", """{"MesAno":"11/2026","IdContrato":"1","Itens":[]}""");
+
+        Assert.Equal("11/2026", (await Get($"/api/gerenciador/v1/medicao/{id}")).Corpo!["mesAno"]!.GetValue<string>());
+    }
+
+    [Fact]
     public async Task MovimentosDeEstoqueEAjusteDeInventario()
     {
         const string rota = "/api/estoque/v1/movimento-estoque";
@@ -264,5 +292,19 @@ public class EndpointsTests : IClassFixture<ApiFixture>
 
         Assert.Equal(HttpStatusCode.Created, status);
         Assert.False(string.IsNullOrEmpty(criados![0]!["id"]!.GetValue<string>()));
+    }
+
+    [Fact]
+    public async Task ApontamentosFicamComoApontamentosEfetuadosDaOrdem()
+    {
+        var ordem = Random.Shared.Next(100_000, 1_000_000).ToString();
+        await _api.Cria("/api/producao/v1/apontamento/produto/processo-intermediario", $$"""{"IdOrdemProducao":"{{ordem}}","IdProcesso":"2","IdOperacao":"3","Quantidade":4}""");
+        await _api.Cria("/api/producao/v1/apontamento/produto/processo-final", $$"""{"IdOrdemProducao":"{{ordem}}","IdOperacao":"3","Quantidade":6}""");
+
+        // the filter of apontamentos efetuados has no order: the order's are picked from the list
+        var efetuados = (await Get("/api/producao/v1/apontamento-efetuado/produto")).Corpo!.AsArray()
+            .Where(a => a!["idOrdemProducao"]?.GetValue<string>() == ordem)
+            .Select(a => (a!["tipo"]!.ToString(), a["quantidade"]!.GetValue<double>()));
+        Assert.Equal(new[] { ("ProcessoIntermediario", 4d), ("ProcessoFinal", 6d) }, efetuados);
     }
 }

@@ -1,5 +1,6 @@
 using Module = Radar.API.Model.Core.Module;
 using System.Text.Json;
+using Radar.API.Core.JsonConverters;
 using Radar.API.Model.Core;
 
 namespace Radar.API.Connection;
@@ -28,7 +29,11 @@ public abstract class WKDomainBase : WKBaseParaRotinas, IWKDomain<WKBaseParaDado
     /// </summary>
     private static readonly Mutex _MutexNucleo = new();
 
-    private static readonly JsonSerializerOptions _JsonOptions = new();
+    /// <summary>
+    /// Records are kept as JSON with the converters of the models' own types (MonthYear is a
+    /// readonly struct that the serializer can't rebuild by itself), so each field reads back as written.
+    /// </summary>
+    private static readonly JsonSerializerOptions _JsonOptions = new() { Converters = { new MonthYearJsonConverter(), new NullableMonthYearJsonConverter() } };
 
     private int m_nCurrentReadLevel;
 
