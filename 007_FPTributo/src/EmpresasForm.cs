@@ -27,7 +27,7 @@ namespace FPTributo
             MaximizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
 
-            var botoesPanel = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+            var botoesPanel = new Panel { Dock = DockStyle.Bottom, Height = 36, Width = ClientSize.Width };
             okButton.SetBounds(250, 6, 75, 23);
             cancelarButton.SetBounds(335, 6, 75, 23);
             botoesPanel.Controls.Add(okButton);

@@ -68,6 +68,19 @@ namespace WK.Tests
             }
         }
 
+        /// <summary>Na aba Individual: escolhe o empregado, inclui um adicional e dá OK.</summary>
+        private static void IncluiAdicionalDoEmpregado(MainForm main, Funcionario funcionario, ushort idAdicional, decimal valor, MesAno inicio)
+        {
+            var c = main.Individual;
+            Ambiente.Campo<FuncionarioTextBox>(c, "funcionarioTextBox").Registro = new FuncionarioSimplificado(funcionario);
+            var adicionais = Ambiente.Campo<WK.Radar.Folha.Windows.FuncionarioUserControl.AdicionaisUserControl>(c, "adicionaisUserControl");
+            adicionais.AdicionalTextBox.IdAdicional = idAdicional;
+            adicionais.ValorTextBox.Valor = valor;
+            adicionais.InicioTextBox.MesAno = inicio;
+            adicionais.Inclui();
+            Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+        }
+
         [Theory]
         [InlineData(11, true)]
         [InlineData(3, false)]
@@ -76,21 +89,40 @@ namespace WK.Tests
             using (var amb = new Ambiente())
             {
                 var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
-                amb.Ui(() =>
-                {
-                    var c = main.Individual;
-                    Ambiente.Campo<FuncionarioTextBox>(c, "funcionarioTextBox").Registro = new FuncionarioSimplificado(new Funcionario { Id = 3, Codigo = 201, Nome = "CARLA MENDES ROCHA" });
-                    var adicionais = Ambiente.Campo<WK.Radar.Folha.Windows.FuncionarioUserControl.AdicionaisUserControl>(c, "adicionaisUserControl");
-                    adicionais.AdicionalTextBox.IdAdicional = 1;
-                    adicionais.ValorTextBox.Valor = 80m;
-                    adicionais.InicioTextBox.MesAno = new MesAno(mesInicio, 2025);
-                    adicionais.Inclui();
-                    Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
-                });
+                amb.Ui(() => IncluiAdicionalDoEmpregado(main, new Funcionario { Id = 3, Codigo = 201, Nome = "CARLA MENDES ROCHA" }, 1, 80m, new MesAno(mesInicio, 2025)));
 
                 var funcionario = amb.Dados("0001").Funcionarios.Single(f => f.Id == 3);
                 Assert.Equal(grava, funcionario.Adicionais.Any(a => a.IdAdicional == 1 && a.Valor == 80m));
                 if (!grava) Assert.Contains(amb.Mensagens, m => m.Contains("bloqueio de lançamentos"));
+            }
+        }
+
+        [Fact]
+        public void AdicionalDoEmpregadoMantemOsAdicionaisColetivosDele()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                amb.Ui(() => IncluiAdicionalDoEmpregado(main, new Funcionario { Id = 1, Codigo = 101, Nome = "ANA PAULA SOUZA" }, 3, 50m, new MesAno(11, 2025)));
+
+                var dados = amb.Dados("0001");
+                var codigo = new ChaveComposta(2025, 1);
+                Assert.Contains(dados.Funcionarios.Single(f => f.Id == 1).Adicionais, a => a.IdAdicional == 3);
+                Assert.Contains(dados.Funcionarios.Single(f => f.Id == 1).Adicionais, a => a.Codigo == codigo && a.Valor == 250m);
+                Assert.Contains(1u, dados.AdicionaisColetivos.Single(a => a.Codigo == codigo).Funcionarios);
+            }
+        }
+
+        [Fact]
+        public void AbaIndividualMostraOkECancelar()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                bool visiveis = false;
+                amb.Ui(() => visiveis = Ambiente.Visivel(main.Individual.AcceptButton) && Ambiente.Visivel(main.Individual.CancelButton));
+
+                Assert.True(visiveis);
             }
         }
     }

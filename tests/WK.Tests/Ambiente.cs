@@ -135,6 +135,14 @@ namespace WK.Tests
             throw new MissingFieldException(obj.GetType().Name, nome);
         }
 
+        /// <summary>O controle está visível e cabe, inteiro, em cada controle que o contém até a janela.</summary>
+        public static bool Visivel(Control c)
+        {
+            for (; c.Parent != null; c = c.Parent)
+                if (!c.Visible || !c.Parent.ClientRectangle.Contains(c.Bounds)) return false;
+            return true;
+        }
+
         public static void Chama(object obj, string metodo, params object[] args)
         {
             for (var t = obj.GetType(); t != null; t = t.BaseType)

@@ -16,7 +16,7 @@ namespace WK.Tests
 
         private static RegistroEditor Editor(Form main) => ((RadarMainForm)main).Editor;
 
-        private static void Preenche(Form main, ushort idHistorico)
+        private static void Preenche(Form main, ushort idHistorico, Action<ClassificacoesUserControl> classifica = null)
         {
             Editor(main).OnInclusao();
             Ambiente.Campo<TipoMovimentoComboBox>(main, "tipoMovimentoComboBox").TipoMovimentoSelecionado = TipoMovimento.Salario;
@@ -25,8 +25,8 @@ namespace WK.Tests
             Ambiente.Campo<PlanoContabilTextBox>(main, "cedenteTextBox").IdConta = 1;
             Ambiente.Campo<DocumentoTextBox>(main, "documentoTextBox").IdDocumento = 1;
             Ambiente.Campo<HistoricoTextBox>(main, "historicoLctoTextBox").IdHistorico = idHistorico;
-            Ambiente.Campo<ClassificacoesUserControl>(main, "classificacoesUserControl").AdicionaClassificacao(
-                new ClassificacaoFN { Conta = new ContaLancamentoGradeContabil { Id = 1 }, IdsFiliais = { 1 } });
+            (classifica ?? (c => c.AdicionaClassificacao(new ClassificacaoFN { Conta = new ContaLancamentoGradeContabil { Id = 1 }, IdsFiliais = { 1 } })))(
+                Ambiente.Campo<ClassificacoesUserControl>(main, "classificacoesUserControl"));
             Ambiente.Chama(main, "okButton_Click", main, EventArgs.Empty);
         }
 
@@ -103,6 +103,69 @@ namespace WK.Tests
 
                 Assert.Contains("2 registro(s) importado(s).", amb.Mensagens);
                 Assert.Equal(new ushort[] { 1, 2 }, amb.Dados("0002").LancamentosFN.Select(l => l.Codigo).OrderBy(c => c));
+            }
+        }
+
+        [Fact]
+        public void AlteracaoGravadaApareceNaListaEUmSegundoOkNaoADesfaz()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo(MainFormType, "0001", "Grade Financeira");
+                LancamentoFNConfig mostrada = null;
+                amb.Ui(() =>
+                {
+                    var grid = Ambiente.Campo<WKGrid>(main, "wkGrid");
+                    grid.Seleciona(grid.Itens.Cast<LancamentoFNConfig>().Single(l => l.Codigo == 1));
+                    Ambiente.Campo<DocumentoTextBox>(main, "documentoTextBox").IdDocumento = 2;
+                    Ambiente.Chama(main, "okButton_Click", main, EventArgs.Empty);
+                    mostrada = grid.Itens.Cast<LancamentoFNConfig>().Single(l => l.Codigo == 1);
+                    grid.Seleciona(mostrada);
+                    Ambiente.Chama(main, "okButton_Click", main, EventArgs.Empty);
+                });
+
+                Assert.Equal(2, mostrada.IdDocumento);
+                Assert.Equal(2, amb.Dados("0001").LancamentosFN.Single(l => l.Codigo == 1).IdDocumento);
+            }
+        }
+
+        [Fact]
+        public void ClassificacaoIncluidaNaTelaDeixaGravarGradeNova()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo(MainFormType, "0001", "Grade Financeira");
+                amb.Ui(() => Preenche(main, 2, c =>
+                {
+                    Ambiente.Campo<PlanoContabilTextBox>(c, "contaTextBox").IdConta = 1;
+                    c.Inclui();
+                }));
+
+                Assert.Empty(amb.Mensagens);
+                var nova = amb.Dados("0001").LancamentosFN.Single(l => l.Codigo == 3);
+                Assert.Equal(1u, nova.GetClassificacao().Single().Conta.Id);
+            }
+        }
+
+        [Fact]
+        public void JanelaDeOcorrenciasMostraOBotaoOk()
+        {
+            using (var amb = new Ambiente())
+            {
+                amb.AbreModulo(MainFormType, "0001", "Grade Financeira");
+                bool visivel = false;
+                amb.Ui(() =>
+                {
+                    var colunas = new WKGridColumnCollection(new WKGridColumn("Mensagem", 400, "Message"));
+                    using (var form = (Form)Activator.CreateInstance(typeof(OcorrenciaForm), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null,
+                        new object[] { new OcorrenciaCollection { new OcorrenciaException("Conta inativa.") }, colunas, "" }, null))
+                    {
+                        form.Show();
+                        visivel = Ambiente.Visivel((Control)form.AcceptButton);
+                    }
+                });
+
+                Assert.True(visivel);
             }
         }
 

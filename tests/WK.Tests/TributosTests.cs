@@ -51,6 +51,26 @@ namespace WK.Tests
         }
 
         [Fact]
+        public void EscolhaDeEmpresasMostraOkECancelar()
+        {
+            using (var amb = new Ambiente())
+            {
+                amb.AbreModulo<MainForm>("0001", "Apuração de Tributos");
+                bool visiveis = false;
+                amb.Ui(() =>
+                {
+                    using (var form = new EmpresasForm())
+                    {
+                        form.Show();
+                        visiveis = Ambiente.Visivel((Control)form.AcceptButton) && Ambiente.Visivel((Control)form.CancelButton);
+                    }
+                });
+
+                Assert.True(visiveis);
+            }
+        }
+
+        [Fact]
         public void GerarSemCompetenciaAvisaCampoExigido()
         {
             using (var amb = new Ambiente())

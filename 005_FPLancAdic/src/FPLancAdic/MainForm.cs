@@ -89,10 +89,6 @@ namespace FPLancAdic
 			radarToolBar.LocalizarToolBarButton.Visible = false;
 			radarToolBar.ImprimirToolBarButton.Visible = false;
 
-			individualUserControl.Dock = DockStyle.Fill;
-			coletivoUserControl.Dock = DockStyle.Fill;
-			individualTabPage.Controls.Add(individualUserControl);
-			coletivoTabPage.Controls.Add(coletivoUserControl);
 			tabControl.Dock = DockStyle.Fill;
 			tabControl.DrawMode = TabDrawMode.OwnerDrawFixed;
 			tabControl.TabPages.Add(individualTabPage);
@@ -101,6 +97,36 @@ namespace FPLancAdic
 			Controls.Add(tabControl);
 			Controls.Add(radarStatusBar);
 			Controls.Add(radarToolBar);
+
+			// The tabs get their controls once they have their final size: a control docked into
+			// a tab page still at its default size has its bottom-anchored OK/Cancelar misplaced.
+			individualUserControl.Dock = DockStyle.Fill;
+			coletivoUserControl.Dock = DockStyle.Fill;
+			individualTabPage.Controls.Add(individualUserControl);
+			coletivoTabPage.Controls.Add(coletivoUserControl);
+			PoeBotoesNoRodape(individualUserControl);
+		}
+
+		/// <summary>
+		/// Keeps a tab's OK/Cancelar at the foot of their panel after each layout: under Mono the
+		/// individual panel's bottom anchors leave them (and the box above them) lower than its
+		/// visible part, so the bottom-anchored controls are moved up by that much.
+		/// </summary>
+		private static void PoeBotoesNoRodape(AdicionaisBaseUserControl controle)
+		{
+			var painel = (ScrollableControl)controle.AcceptButton.Parent;
+			painel.Layout += (s, e) =>
+			{
+				// Smaller than its scroll area, the panel scrolls to them.
+				int desvio = controle.AcceptButton.Bottom + 7 - painel.ClientSize.Height;
+				if (desvio <= 0 || painel.ClientSize.Height < painel.AutoScrollMinSize.Height) return;
+				foreach (Control c in painel.Controls)
+				{
+					if ((c.Anchor & AnchorStyles.Bottom) == 0 || c.AutoSize) continue;
+					if ((c.Anchor & AnchorStyles.Top) != 0) c.Height -= desvio;
+					else c.Top -= desvio;
+				}
+			};
 		}
 
 		/// <summary>The control on the selected tab.</summary>

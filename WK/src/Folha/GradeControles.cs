@@ -170,6 +170,8 @@ namespace WK.Radar.Windows
 
 namespace WK.Radar.Folha.Windows
 {
+    using WK.Radar.Windows;
+
     public class TipoMovimentoComboBox : BaseEnumComboBox<TipoMovimento>
     {
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -222,10 +224,22 @@ namespace WK.Radar.Folha.Windows
         }
     }
 
-    /// <summary>Classificações de uma regra da grade: a quem, em que filiais, com que conta.</summary>
+    /// <summary>
+    /// Classificações de uma regra da grade: a quem, em que filiais, com que conta. Com
+    /// PodeIncluirRegistros, o painel de baixo inclui e exclui classificações.
+    /// </summary>
     public class ClassificacoesUserControl : UserControl
     {
         private readonly WKGrid grid = new WKGrid { Dock = DockStyle.Fill };
+        private readonly Panel painel = new Panel { Dock = DockStyle.Bottom, Height = 58 };
+        private readonly Label classificarLabel = new Label { Text = "Classificar:", Left = 4, Top = 8, AutoSize = true };
+        private readonly FilialTextBoxSelecaoMultipla filiaisTextBox = new FilialTextBoxSelecaoMultipla { Left = 310, Top = 5, Width = 140 };
+        private readonly PlanoContabilTextBox contaTextBox = new PlanoContabilTextBox { Left = 75, Top = 32, Width = 100 };
+        private readonly ComboBox valorContabilComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Descricao", Left = 290, Top = 32, Width = 160 };
+        private readonly Button incluirButton = new Button { Text = "Incluir", Left = 460, Top = 4, Width = 70 };
+        private readonly Button excluirButton = new Button { Text = "Excluir", Left = 460, Top = 31, Width = 70 };
+        private RadarF4TextBoxSelecaoMultipla classificarTextBox;
+        private TipoGradeFinanceiro tipoGradeSelecionada;
         private List<ClassificacaoFN> itens = new List<ClassificacaoFN>();
         private bool habilitaValorContabil = true;
 
@@ -244,11 +258,56 @@ namespace WK.Radar.Folha.Windows
                 if (e.Column == grid.Columns[0]) e.Style.Text = string.Join(", ", c.IdsClassificar);
                 if (e.Column == grid.Columns[1] && c.Conta != null && RadarInstance.TemEmpresaAberta) e.Style.Text = PlanoContabilBiz.Le(c.Conta.Id)?.ToString() ?? string.Empty;
             };
+            painel.Controls.AddRange(new Control[]
+            {
+                classificarLabel, new Label { Text = "Filiais:", Left = 260, Top = 8, AutoSize = true }, filiaisTextBox,
+                new Label { Text = "Conta:", Left = 4, Top = 35, AutoSize = true }, contaTextBox,
+                new Label { Text = "Valor contábil:", Left = 190, Top = 35, AutoSize = true }, valorContabilComboBox, incluirButton, excluirButton
+            });
             Controls.Add(grid);
+            Controls.Add(painel);
+            valorContabilComboBox.DropDown += (s, e) => CarregaValoresContabeis();
+            incluirButton.Click += (s, e) => Inclui();
+            excluirButton.Click += (s, e) => ExcluiSelecionada();
         }
 
-        public bool PodeIncluirRegistros { get; set; }
-        public TipoGradeFinanceiro TipoGradeSelecionada { get; set; }
+        /// <summary>O painel de inclusão e exclusão de classificações fica habilitado.</summary>
+        public bool PodeIncluirRegistros
+        {
+            get => painel.Enabled;
+            set => painel.Enabled = value;
+        }
+
+        /// <summary>O que as classificações classificam; Empresa (ou Terceiro): a empresa toda.</summary>
+        public TipoGradeFinanceiro TipoGradeSelecionada
+        {
+            get => tipoGradeSelecionada;
+            set
+            {
+                tipoGradeSelecionada = value;
+                if (classificarTextBox != null) painel.Controls.Remove(classificarTextBox);
+                classificarTextBox = CriaClassificarTextBox(value);
+                if (classificarTextBox != null)
+                {
+                    classificarTextBox.SetBounds(75, 5, 175, 20);
+                    painel.Controls.Add(classificarTextBox);
+                }
+                classificarLabel.Visible = classificarTextBox != null;
+            }
+        }
+
+        private static RadarF4TextBoxSelecaoMultipla CriaClassificarTextBox(TipoGradeFinanceiro tipo)
+        {
+            switch (tipo)
+            {
+                case TipoGradeFinanceiro.Departamento: return new DepartamentoTextBoxSelecaoMultipla();
+                case TipoGradeFinanceiro.CentroCusto: return new CentroCustoTextBoxSelecaoMultipla();
+                case TipoGradeFinanceiro.Funcionario: return new FuncionarioTextBoxSelecaoMultipla();
+                case TipoGradeFinanceiro.Sindicato: return new SindicatoTextBoxSelecaoMultipla();
+                default: return null;
+            }
+        }
+
         public PlanoContabilBiz PlanoContabilBiz => new PlanoContabilBiz(RadarInstance.EmpresaAtual);
         public PercentualRateioBiz PercentualRateioBiz => new PercentualRateioBiz(RadarInstance.EmpresaAtual);
 
@@ -262,7 +321,7 @@ namespace WK.Radar.Folha.Windows
             Recarrega();
         }
 
-        /// <summary>Inclui uma classificação (para quem monta a regra).</summary>
+        /// <summary>Inclui uma classificação na lista.</summary>
         public void AdicionaClassificacao(ClassificacaoFN c)
         {
             if (!habilitaValorContabil) c.IdValorContabil = 0;
@@ -270,7 +329,46 @@ namespace WK.Radar.Folha.Windows
             Recarrega();
         }
 
-        public void HabilitaValorContabil(bool habilita) => habilitaValorContabil = habilita;
+        public void HabilitaValorContabil(bool habilita)
+        {
+            habilitaValorContabil = habilita;
+            valorContabilComboBox.Enabled = habilita;
+        }
+
+        private void CarregaValoresContabeis()
+        {
+            if (!RadarInstance.TemEmpresaAberta) return;
+            var selecionado = valorContabilComboBox.SelectedItem as ValorContabil;
+            valorContabilComboBox.Items.Clear();
+            valorContabilComboBox.Items.AddRange(new ValorContabilBiz(RadarInstance.EmpresaAtual).Busca().Where(v => !v.Inativo).ToArray<object>());
+            valorContabilComboBox.SelectedItem = valorContabilComboBox.Items.Cast<ValorContabil>().FirstOrDefault(v => v.Id == selecionado?.Id);
+        }
+
+        /// <summary>Inclui a classificação dos campos do painel; recusa sem conta.</summary>
+        public bool Inclui()
+        {
+            if (contaTextBox.ContaSelecionada == null)
+            {
+                MessageBox.Show(FindForm(), "A conta da classificação deve ser informada.", "Radar Folha", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            var c = new ClassificacaoFN
+            {
+                Conta = new ContaLancamentoGradeContabil { Id = contaTextBox.IdConta },
+                IdValorContabil = (valorContabilComboBox.SelectedItem as ValorContabil)?.Id ?? 0
+            };
+            c.IdsFiliais.AddRange(filiaisTextBox.GetRegistrosSelecionados().Cast<Filial>().Select(f => f.Id));
+            if (classificarTextBox != null)
+                c.IdsClassificar.AddRange(classificarTextBox.GetRegistrosSelecionados().Select(r => Convert.ToUInt32(r.GetType().GetProperty("Id").GetValue(r, null))));
+            AdicionaClassificacao(c);
+            contaTextBox.ContaSelecionada = null;
+            return true;
+        }
+
+        private void ExcluiSelecionada()
+        {
+            if (grid.GetSelectedItem<ClassificacaoFN>() is ClassificacaoFN c && itens.Remove(c)) Recarrega();
+        }
 
         private void Recarrega()
         {

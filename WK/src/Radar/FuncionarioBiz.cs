@@ -44,13 +44,16 @@ namespace WK.Radar.Biz
             var dados = Dados;
             var id = movimento.IdFuncionario;
             var f = dados.Funcionarios.FirstOrDefault(x => x.Id == id) ?? throw new WKConsistenciaException("Empregado não encontrado.");
-            uint proximo = dados.Funcionarios.SelectMany(x => x.Adicionais).Select(a => a.Id).DefaultIfEmpty(0u).Max();
+            uint proximo = UltimoIdAdicional(dados);
             var adicionais = movimento.GetAdicionais().Select(a => (AdicionalEmpregado)a.Clone()).ToList();
             foreach (var a in adicionais.Where(a => a.Id == 0 && a.Codigo == ChaveComposta.MinValue)) a.Id = ++proximo;
             f.Adicionais = adicionais;
             movimento.Id = (uint)(dados.Logs.Count + 1);
             ArmazemRadar.Grava();
         }
+
+        /// <summary>Maior id dos itens de adicional dos empregados (individuais e de coletivos).</summary>
+        internal static uint UltimoIdAdicional(DadosEmpresa dados) => dados.Funcionarios.SelectMany(x => x.Adicionais).Select(a => a.Id).DefaultIfEmpty(0u).Max();
     }
 
     public class AdicionalBiz : BizBase
@@ -106,16 +109,20 @@ namespace WK.Radar.Biz
             var progresso = new RemoteEventBroadcaster();
             if (parametros?.Progresso != null) progresso.RemoteEvent += parametros.Progresso;
             var aceitos = new List<uint>();
+            uint proximo = FuncionarioBiz.UltimoIdAdicional(dados);
             int n = 0;
             foreach (var id in a.Funcionarios)
             {
                 var f = dados.Funcionarios.FirstOrDefault(x => x.Id == id);
                 progresso.Envia(new RemoteEventArgs { Mensagem = $"Gravando adicional de {f?.Nome}...", Atual = ++n, Total = a.Funcionarios.Count });
                 if (f == null) continue;
+                // O item do empregado mantém o id (um novo recebe o próximo): item de coletivo sem
+                // id seria lido, na gravação do próprio empregado, como retirado do coletivo.
+                var idItem = f.Adicionais.FirstOrDefault(x => x.Codigo == a.Codigo)?.Id ?? 0;
                 f.Adicionais.RemoveAll(x => x.Codigo == a.Codigo);
                 try
                 {
-                    f.AdicionaAdicional(f.Adicionais.Count, new[] { new AdicionalEmpregado(a) }, true, out _);
+                    f.AdicionaAdicional(f.Adicionais.Count, new[] { new AdicionalEmpregado(a) { Id = idItem != 0 ? idItem : ++proximo } }, true, out _);
                     aceitos.Add(id);
                 }
                 catch (FuncionarioConsistenciaException ex)

@@ -687,7 +687,7 @@ namespace WK.Radar.Windows
             ClientSize = new Size(Math.Max(400, colunas.Sum(c => c.DefaultWidth) + 40), 300);
             StartPosition = FormStartPosition.CenterParent;
             ShowInTaskbar = false;
-            var painel = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+            var painel = new Panel { Dock = DockStyle.Bottom, Height = 36, Width = ClientSize.Width };
             var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Top, Top = 6, Left = ClientSize.Width - 85 };
             painel.Controls.Add(ok);
             Controls.Add(grid);

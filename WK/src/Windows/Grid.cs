@@ -187,7 +187,12 @@ namespace WK.Windows.Forms
         public RegistroEditor Editor
         {
             get => editor;
-            set => editor = value;
+            set
+            {
+                if (editor != null) editor.ListaAlterada -= OnListaAlterada;
+                editor = value;
+                if (editor != null) editor.ListaAlterada += OnListaAlterada;
+            }
         }
 
         [Browsable(false)]
@@ -302,6 +307,24 @@ namespace WK.Windows.Forms
                 int i = Array.IndexOf(itens, r);
                 if (i >= 0) gridControl.Rows[i].Selected = true;
             }
+        }
+
+        /// <summary>
+        /// O editor gravou ou excluiu: mostra a lista como está (na thread da grade), com os
+        /// registros em edição selecionados.
+        /// </summary>
+        private void OnListaAlterada(object sender, EventArgs e)
+        {
+            if (IsDisposed) return;
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler(OnListaAlterada), sender, e);
+                return;
+            }
+            Reload();
+            carregando = true;
+            try { Seleciona(editor.Selecionados.GetIniciais()); }
+            finally { carregando = false; }
         }
 
         /// <summary>O registro que o editor recebe para uma linha (a lista pode ter resumos).</summary>

@@ -97,6 +97,9 @@ namespace WK.Windows.Forms
         public event RegistroEventHandler ExcluiRegistros;
         public event RegistroEventHandler RegistrosExcluidos;
 
+        /// <summary>Depois de gravar ou excluir, com a lista do editor já atualizada (a grade a relê).</summary>
+        internal event EventHandler ListaAlterada;
+
         /// <summary>Põe a tela em inclusão com um registro novo do tipo do editor.</summary>
         public virtual void OnInclusao()
         {
@@ -145,6 +148,7 @@ namespace WK.Windows.Forms
             RegistrosGravados?.Invoke(this, e);
             if (e.Registros.Count > 0)
                 Selecionados = new RegistroCollection(e.Registros.Select(r => new Registro(r.Editado, Registro.Copia(r.Editado))));
+            ListaAlterada?.Invoke(this, EventArgs.Empty);
             return true;
         }
 
@@ -154,6 +158,7 @@ namespace WK.Windows.Forms
             ExcluiRegistros?.Invoke(this, e);
             RegistrosExcluidos?.Invoke(this, e);
             OnInclusao();
+            ListaAlterada?.Invoke(this, EventArgs.Empty);
             return true;
         }
     }
