@@ -19,9 +19,9 @@ namespace WelvoVio.Tests
     public class WelvoVioTests
     {
         [Theory]
-        [InlineData("12345678000195", "PADARIA EXEMPLO LTDA", "CURITIBA")]
-        [InlineData("11222333000181", "LIVRARIA FICTICIA COMERCIO DE LIVROS LTDA", "BELO HORIZONTE")]
-        public void InvocaBrowser_ConsultaCnpj_LeComprovanteDaEmpresaNoChromium(string cnpj, string nome, string municipio)
+        [InlineData("12345678000195", "PADARIA EXEMPLO LTDA", "47.21-1-02", "", "CURITIBA")]
+        [InlineData("11222333000181", "LIVRARIA FICTICIA COMERCIO DE LIVROS LTDA", "47.61-0-03", "LOJA 3", "BELO HORIZONTE")]
+        public void InvocaBrowser_ConsultaCnpj_LeComprovanteDaEmpresaNoChromium(string cnpj, string nome, string secundaria, string complemento, string municipio)
         {
             // Mono keeps the machine registry in this folder; chromium is registered where the
             // code looks for msedge.exe, through a launcher (no sandbox as root).
@@ -51,6 +51,8 @@ namespace WelvoVio.Tests
 
                     DadosJsonRetornoInformacaoCNPJ dados = JsonConvert.DeserializeObject<DadosJsonRetornoInformacaoCNPJ>(json);
                     Assert.Equal(nome, dados.nomeEmpresarial);
+                    Assert.Equal(secundaria, dados.atividadeEconomicaSecundaria);
+                    Assert.Equal(complemento, dados.complemento);
                     Assert.Equal(municipio, dados.municipio);
                 }
                 finally
