@@ -297,14 +297,17 @@ public class EndpointsTests : IClassFixture<ApiFixture>
     [Fact]
     public async Task ApontamentosFicamComoApontamentosEfetuadosDaOrdem()
     {
-        var ordem = Random.Shared.Next(100_000, 1_000_000).ToString();
-        await _api.Cria("/api/producao/v1/apontamento/produto/processo-intermediario", $$"""{"IdOrdemProducao":"{{ordem}}","IdProcesso":"2","IdOperacao":"3","Quantidade":4}""");
-        await _api.Cria("/api/producao/v1/apontamento/produto/processo-final", $$"""{"IdOrdemProducao":"{{ordem}}","IdOperacao":"3","Quantidade":6}""");
+        var ordem = await _api.Cria("/api/producao/v1/ordem-producao/produto", $$"""{"IdFilial":"1","Item":{{Item}},"Atendimentos":[]}""");
+        var comentario = Guid.NewGuid().ToString();
+        var comum = $$"""{"IdOrdemProducao":"{{ordem}}","IdOperacao":"3","IdHorario":"7","Comentarios":"{{comentario}}","InformacoesSuplementares":{"IdInformacaoSuplementar1":"11","IdInformacaoSuplementar2":"12","IdInformacaoSuplementar3":"13"}""";
+        await _api.Cria("/api/producao/v1/apontamento/produto/processo-intermediario", comum + ""","IdProcesso":"2","Quantidade":4}""");
+        await _api.Cria("/api/producao/v1/apontamento/produto/processo-final", comum + ""","Quantidade":6}""");
 
-        // the filter of apontamentos efetuados has no order: the order's are picked from the list
-        var efetuados = (await Get("/api/producao/v1/apontamento-efetuado/produto")).Corpo!.AsArray()
-            .Where(a => a!["idOrdemProducao"]?.GetValue<string>() == ordem)
-            .Select(a => (a!["tipo"]!.ToString(), a["quantidade"]!.GetValue<double>()));
-        Assert.Equal(new[] { ("ProcessoIntermediario", 4d), ("ProcessoFinal", 6d) }, efetuados);
+        // the filter of apontamentos efetuados has no order: the order's are picked, by their comment, from the branch's list
+        var efetuados = (await Get("/api/producao/v1/apontamento-efetuado/produto?IdsFilial=1")).Corpo!.AsArray()
+            .Where(a => a!["comentario"]?.GetValue<string>() == comentario)
+            .Select(a => (a!["tipo"]!.ToString(), a["quantidade"]!.GetValue<double>(), a["idOrdemProducao"]!.GetValue<string>(), a["idHorario"]!.GetValue<string>(),
+                $"{a["idInfoSuplementar1"]} {a["idInfoSuplementar2"]} {a["idInfoSuplementar3"]}"));
+        Assert.Equal(new[] { ("ProcessoIntermediario", 4d, ordem, "7", "11 12 13"), ("ProcessoFinal", 6d, ordem, "7", "11 12 13") }, efetuados);
     }
 }
