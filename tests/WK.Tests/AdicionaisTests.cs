@@ -68,11 +68,12 @@ namespace WK.Tests
             }
         }
 
-        /// <summary>Na aba Individual: escolhe o empregado, inclui um adicional e dá OK.</summary>
-        private static void IncluiAdicionalDoEmpregado(MainForm main, Funcionario funcionario, ushort idAdicional, decimal valor, MesAno inicio)
+        /// <summary>Na aba Individual: escolhe o empregado (no campo ou na lista), inclui um adicional e dá OK.</summary>
+        private static void IncluiAdicionalDoEmpregado(MainForm main, Funcionario funcionario, ushort idAdicional, decimal valor, MesAno inicio, bool pelaLista = false)
         {
             var c = main.Individual;
-            Ambiente.Campo<FuncionarioTextBox>(c, "funcionarioTextBox").Registro = new FuncionarioSimplificado(funcionario);
+            if (pelaLista) c.Grid.Seleciona(c.Grid.Itens.Cast<FuncionarioSimplificado>().Single(f => f.Id == funcionario.Id));
+            else Ambiente.Campo<FuncionarioTextBox>(c, "funcionarioTextBox").Registro = new FuncionarioSimplificado(funcionario);
             var adicionais = Ambiente.Campo<WK.Radar.Folha.Windows.FuncionarioUserControl.AdicionaisUserControl>(c, "adicionaisUserControl");
             adicionais.AdicionalTextBox.IdAdicional = idAdicional;
             adicionais.ValorTextBox.Valor = valor;
@@ -97,13 +98,15 @@ namespace WK.Tests
             }
         }
 
-        [Fact]
-        public void AdicionalDoEmpregadoMantemOsAdicionaisColetivosDele()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AdicionalDoEmpregadoMantemOsAdicionaisColetivosDele(bool pelaLista)
         {
             using (var amb = new Ambiente())
             {
                 var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
-                amb.Ui(() => IncluiAdicionalDoEmpregado(main, new Funcionario { Id = 1, Codigo = 101, Nome = "ANA PAULA SOUZA" }, 3, 50m, new MesAno(11, 2025)));
+                amb.Ui(() => IncluiAdicionalDoEmpregado(main, new Funcionario { Id = 1, Codigo = 101, Nome = "ANA PAULA SOUZA" }, 3, 50m, new MesAno(11, 2025), pelaLista));
 
                 var dados = amb.Dados("0001");
                 var codigo = new ChaveComposta(2025, 1);

@@ -563,6 +563,8 @@ namespace FPLancAdic
 				// Outside inclusion this expects at least one record whose Inicial is a
 				// Funcionario; otherwise the next calls throw.
 				Funcionario funcionario = e.Registros[0].Inicial as Funcionario;
+				// The employee shown is the one loaded, so showing it in the Empregado box does not load it again.
+				this.registroAtual = funcionario.Codigo;
 				this.adicionaisUserControl.Enabled = true;
 				this.formDataBinderIndividual.Mostra(e.Registros);
 				this.adicionaisUserControl.HabilitaCamposFuncionario(funcionario.EstaDemitido(), true);

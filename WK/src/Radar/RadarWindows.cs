@@ -698,7 +698,7 @@ namespace WK.Radar.Windows
             Controls.Add(painel);
             AcceptButton = ok;
             grid.Columns = colunas;
-            grid.DataSource = ocorrencias.Select(o => new LinhaOcorrencia(o)).ToArray();
+            grid.DataSource = ocorrencias.ToArray();
             grid.Reload();
         }
 
@@ -716,21 +716,6 @@ namespace WK.Radar.Windows
             if (ocorrencias == null || ocorrencias.Count == 0) return;
             using (var form = new OcorrenciaForm(ocorrencias, colunas, titulo))
                 form.ShowDialog(owner);
-        }
-
-        /// <summary>Uma linha da lista: empresa, mensagem e detalhe da ocorrência.</summary>
-        private sealed class LinhaOcorrencia
-        {
-            public LinhaOcorrencia(OcorrenciaException o)
-            {
-                Empresa = (o as WK.Radar.Biz.Ocorrencias.OcorrenciaEmpresaException)?.Empresa ?? string.Empty;
-                Message = o.Message;
-                DetalheMessage = o.DetalheMessage;
-            }
-
-            public string Empresa { get; }
-            public string Message { get; }
-            public string DetalheMessage { get; }
         }
     }
 }

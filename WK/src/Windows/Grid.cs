@@ -189,9 +189,9 @@ namespace WK.Windows.Forms
             get => editor;
             set
             {
-                if (editor != null) editor.ListaAlterada -= OnListaAlterada;
+                if (editor != null) { editor.ListaAlterada -= OnListaAlterada; editor.MostraRegistros -= OnMostraRegistros; }
                 editor = value;
-                if (editor != null) editor.ListaAlterada += OnListaAlterada;
+                if (editor != null) { editor.ListaAlterada += OnListaAlterada; editor.MostraRegistros += OnMostraRegistros; }
             }
         }
 
@@ -311,7 +311,7 @@ namespace WK.Windows.Forms
 
         /// <summary>
         /// O editor gravou ou excluiu: mostra a lista como está (na thread da grade), com os
-        /// registros em edição selecionados.
+        /// registros em edição selecionados (nenhum quando o editor está em inclusão).
         /// </summary>
         private void OnListaAlterada(object sender, EventArgs e)
         {
@@ -323,8 +323,14 @@ namespace WK.Windows.Forms
             }
             Reload();
             carregando = true;
-            try { Seleciona(editor.Selecionados.GetIniciais()); }
+            try { if (!editor.EmInclusao) Seleciona(editor.Selecionados.GetIniciais()); }
             finally { carregando = false; }
+        }
+
+        /// <summary>O editor entrou em inclusão: nenhuma linha fica selecionada, e um clique em qualquer uma a abre.</summary>
+        private void OnMostraRegistros(object sender, RegistroEventArgs e)
+        {
+            if (editor.EmInclusao) gridControl.ClearSelection();
         }
 
         /// <summary>O registro que o editor recebe para uma linha (a lista pode ter resumos).</summary>
