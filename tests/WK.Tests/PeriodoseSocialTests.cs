@@ -63,6 +63,28 @@ namespace WK.Tests
         }
 
         [Fact]
+        public void PeriodoAlteradoPelaListaFicaNumaLinha()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Períodos eSocial");
+                int linhas = 0;
+                amb.Ui(() =>
+                {
+                    var c = Controle(main);
+                    main.AnoSelecionado = 2025;
+                    c.wkGrid.Seleciona(c.wkGrid.Itens.OfType<PeriodoeSocial>().Single(p => p.Id == 3));
+                    Ambiente.Campo<System.Windows.Forms.CheckBox>(c, "gerarRetificacaoCheckBox").Checked = true;
+                    Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+                    linhas = ((System.Collections.IEnumerable)c.Editor.DataSource).OfType<PeriodoeSocial>().Count(p => p.Id == 3);
+                });
+
+                Assert.Equal(1, linhas);
+                Assert.Contains(amb.Dados("0001").PeriodoseSocial, p => p.Id == 3 && p.GerarRetificacao);
+            }
+        }
+
+        [Fact]
         public void GravarSemCompetenciaAvisaCampoExigido()
         {
             using (var amb = new Ambiente())

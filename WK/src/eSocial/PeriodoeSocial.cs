@@ -85,6 +85,10 @@ namespace WK.Radar.eSocial.Objetos
             c.TiposGeracao = new List<TipoRegistroeSocial>(TiposGeracao);
             return c;
         }
+
+        /// <summary>O mesmo período: mesmo Id na mesma empresa (os ids são por empresa); um novo (Id 0) só é igual a si mesmo.</summary>
+        public override bool Equals(object obj) => obj is PeriodoeSocial p && (ReferenceEquals(this, p) || Id != 0 && p.Id == Id && p.Empresa == Empresa);
+        public override int GetHashCode() => (int)Id;
     }
 
     public class PeriodoeSocialFiltro
