@@ -11,6 +11,20 @@ namespace WK.Tests
     /// <summary>Adicionais (005): de um empregado e coletivo, com o bloqueio de lançamentos.</summary>
     public class AdicionaisTests
     {
+        /// <summary>Na aba Coletivo: inclui o adicional 2 (150,00 de mesInicio/2025 a 12/2025) para os empregados dados e dá OK.</summary>
+        private static void IncluiAdicionalColetivo(MainForm main, int mesInicio, params uint[] funcionarios)
+        {
+            main.SelecionaAba(main.Coletivo);
+            var c = main.Coletivo;
+            c.Editor.OnInclusao();
+            Ambiente.Campo<AdicionalTextBox>(c, "adicionalTextBox").IdAdicional = 2;
+            Ambiente.Campo<WKValorTextBox>(c, "valorTextBox").Valor = 150m;
+            Ambiente.Campo<DataTextBox>(c, "inicioPeriodoTextBox").MesAno = new MesAno(mesInicio, 2025);
+            Ambiente.Campo<DataTextBox>(c, "finalPeriodoTextBox").MesAno = new MesAno(12, 2025);
+            Ambiente.Campo<SelecaoFuncionariosControl>(c, "selecaoFuncionariosControl").Selecionados = funcionarios;
+            Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+        }
+
         [Theory]
         [InlineData(11, true)]
         [InlineData(5, false)]
@@ -19,18 +33,7 @@ namespace WK.Tests
             using (var amb = new Ambiente())
             {
                 var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
-                amb.Ui(() =>
-                {
-                    main.SelecionaAba(main.Coletivo);
-                    var c = main.Coletivo;
-                    c.Editor.OnInclusao();
-                    Ambiente.Campo<AdicionalTextBox>(c, "adicionalTextBox").IdAdicional = 2;
-                    Ambiente.Campo<WKValorTextBox>(c, "valorTextBox").Valor = 150m;
-                    Ambiente.Campo<DataTextBox>(c, "inicioPeriodoTextBox").MesAno = new MesAno(mesInicio, 2025);
-                    Ambiente.Campo<DataTextBox>(c, "finalPeriodoTextBox").MesAno = new MesAno(12, 2025);
-                    Ambiente.Campo<SelecaoFuncionariosControl>(c, "selecaoFuncionariosControl").Selecionados = new uint[] { 2, 3 };
-                    Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
-                });
+                amb.Ui(() => IncluiAdicionalColetivo(main, mesInicio, 2, 3));
 
                 var dados = amb.Dados("0001");
                 var novo = dados.AdicionaisColetivos.SingleOrDefault(a => a.IdAdicional == 2);
@@ -44,6 +47,25 @@ namespace WK.Tests
                 {
                     Assert.Contains(amb.Mensagens, m => m.Contains("bloqueio de lançamentos"));
                 }
+            }
+        }
+
+        [Fact]
+        public void AdicionalColetivoRecusaEmpregadoForaDaGestaoDoUsuario()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                amb.Ui(() =>
+                {
+                    WK.Radar.Data.ArmazemRadar.Dados("0001").FuncionariosSemPermissaoGestor.Add(3);
+                    IncluiAdicionalColetivo(main, 11, 2, 3);
+                });
+
+                Assert.Contains(amb.Mensagens, m => m.Contains("sem permissão de gestor") && m.Contains("CARLA MENDES ROCHA"));
+                var dados = amb.Dados("0001");
+                Assert.DoesNotContain(dados.AdicionaisColetivos, a => a.IdAdicional == 2);
+                Assert.DoesNotContain(dados.Funcionarios.Single(f => f.Id == 3).Adicionais, a => a.IdAdicional == 2);
             }
         }
 

@@ -889,13 +889,11 @@ namespace FPLancAdic
 				{
 					this.Editor.Recupera();
 
-					AdicionalColetivo adicionalInicial = (AdicionalColetivo)this.Editor.Selecionados[0].Inicial;
 					AdicionalColetivo adicionalEditado = (AdicionalColetivo)this.Editor.Selecionados[0].Editado;
 
-					// Permission is checked against the employees of the record as loaded
-					// (Inicial). The employees just selected, which Recupera copied into Editado,
-					// are not the ones checked.
-					if (!editor.VerificaPermissaoGestor(adicionalInicial.GetFuncionarios()))
+					// Permission is checked against the employees just selected, which Recupera
+					// copied into Editado.
+					if (!editor.VerificaPermissaoGestor(adicionalEditado.GetFuncionarios()))
 						return;
 
 					// A trial copy of the addition is applied to each selected employee to collect
