@@ -251,6 +251,8 @@ namespace FPTributo
             personalizacaoFolhaInfo = null;
             Empresas.Clear();
             EmpresasSelecionadas.Clear();
+            usuarioTributoBiz?.Dispose();
+            usuarioTributoBiz = null;
         }
 
         private void exibirConfigurarListaMenuItem_Select(object sender, System.EventArgs e)

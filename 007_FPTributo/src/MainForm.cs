@@ -75,15 +75,19 @@ namespace FPTributo
 
         private void OnInicializouEmpresa(object? sender, EmpresaEventArgs e)
         {
-            // Lock and visibility periods are reloaded for each company, before the list is
-            // cleared.
-            Periodos = TributoBiz.LePeriodoMovimentacaoBloqueio();
             // Only an existing TributoBiz is retargeted; one created lazily later already uses the
             // current company.
             if (tributoBiz != null)
             {
                 tributoBiz.Empresa = e.Empresa;
             }
+            if (filialBiz != null)
+            {
+                filialBiz.Empresa = e.Empresa;
+            }
+            // Lock and visibility periods are reloaded for each company, before the list is
+            // cleared.
+            Periodos = TributoBiz.LePeriodoMovimentacaoBloqueio();
             MostraTributos(new Tributo[] { });
         }
 

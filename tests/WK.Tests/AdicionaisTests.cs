@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using FPLancAdic;
+using WK.Radar;
 using WK.Radar.Objetos;
 using WK.Radar.Windows;
 using WK.Windows.Forms;
@@ -135,6 +136,37 @@ namespace WK.Tests
                 Assert.Contains(dados.Funcionarios.Single(f => f.Id == 1).Adicionais, a => a.IdAdicional == 3);
                 Assert.Contains(dados.Funcionarios.Single(f => f.Id == 1).Adicionais, a => a.Codigo == codigo && a.Valor == 250m);
                 Assert.Contains(1u, dados.AdicionaisColetivos.Single(a => a.Codigo == codigo).Funcionarios);
+            }
+        }
+
+        /// <summary>Na aba Individual: escolhe o empregado, tira dele o item do adicional coletivo e dá OK.</summary>
+        private static void TiraDoColetivo(MainForm main, Funcionario funcionario, ChaveComposta codigo)
+        {
+            var c = main.Individual;
+            Ambiente.Campo<FuncionarioTextBox>(c, "funcionarioTextBox").Registro = new FuncionarioSimplificado(funcionario);
+            ((Funcionario)c.Editor.Selecionados[0].Editado).Adicionais.RemoveAll(a => a.Codigo == codigo);
+            Ambiente.Chama(c, "okButton_Click", c, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void EmpregadoTiradoDoColetivoDepoisDeTrocarDeEmpresaSaiDoColetivoDela()
+        {
+            using (var amb = new Ambiente())
+            {
+                var main = amb.AbreModulo<MainForm>("0001", "Adicionais");
+                var codigo = new ChaveComposta(2025, 1);
+                amb.Ui(() =>
+                {
+                    TiraDoColetivo(main, WK.Radar.Data.ArmazemRadar.Dados("0001").Funcionarios.Single(f => f.Id == 2), codigo);
+                    var outra = WK.Radar.Data.ArmazemRadar.Dados("0002");
+                    outra.AdicionaisColetivos.Add(new AdicionalColetivo { Id = 1, Codigo = codigo, IdAdicional = 1, Valor = 90m, InicioPeriodo = new MesAno(11, 2025), Funcionarios = { 11 } });
+                    outra.Funcionarios.Single(f => f.Id == 11).Adicionais.Add(new AdicionalEmpregado(outra.AdicionaisColetivos[0]) { Id = 1 });
+                    RadarInstance.AbreEmpresa("0002");
+                    TiraDoColetivo(main, outra.Funcionarios.Single(f => f.Id == 11), codigo);
+                });
+
+                Assert.DoesNotContain(amb.Dados("0002").AdicionaisColetivos, a => a.Codigo == codigo);
+                Assert.Equal(new uint[] { 1 }, amb.Dados("0001").AdicionaisColetivos.Single(a => a.Codigo == codigo).Funcionarios);
             }
         }
 

@@ -801,6 +801,15 @@ namespace FPLancAdic
 
 		private void OnInicializouEmpresa(object sender, EmpresaEventArgs e)
 		{
+			// Business objects already created, and the histories read through them, follow the
+			// company just opened.
+			if (adicionalColetivoBiz != null) adicionalColetivoBiz.Empresa = e.Empresa;
+			if (filialBiz != null) filialBiz.Empresa = e.Empresa;
+			if (historicoBiz != null) historicoBiz.Empresa = e.Empresa;
+			if (adicionalBiz != null) adicionalBiz.Empresa = e.Empresa;
+			if (funcionarioBiz != null) funcionarioBiz.Empresa = e.Empresa;
+			historicos = null;
+
 			this.PreencheTree();
 
 			this.AtualizaGridAdicionais(FiltroHelper);

@@ -84,6 +84,11 @@ namespace FPLancAdic
             {
                 funcionarioBiz.Empresa = e.Empresa;
             }
+            if (adicionalBiz != null)
+            {
+                adicionalBiz.Dispose();
+                adicionalBiz = null;
+            }
         }
 #region Data Source
 
@@ -187,7 +192,7 @@ namespace FPLancAdic
             foreach (Registro registro in e.Registros)
             {
                 Funcionario funcionario = (Funcionario)registro.Inicial;
-                int index = arr.IndexOf(funcionario);
+                int index = arr.IndexOf(new FuncionarioSimplificado(funcionario));
                 if (index != -1)
                 {
                     arr.RemoveAt(index);
