@@ -161,6 +161,7 @@ namespace FPPeriodo
             // One collection gathers problems from all edited periods. It is shown once, after the
             // loop.
             OcorrenciaCollection ocorrencias = new OcorrenciaCollection();
+            RegistrosGerados.Clear();
             for (int i = 0; i < editados.Length; i++)
             {
                 PeriodoeSocial p = (PeriodoeSocial)editados[i];
@@ -193,9 +194,8 @@ namespace FPPeriodo
                         }
                         try
                         {
-                            // Cleared before each collective save, so RegistrosGerados only holds
-                            // what the last edited period produced.
-                            RegistrosGerados.Clear();
+                            // Cleared once before the loop, so RegistrosGerados holds what every
+                            // edited period in this save produced.
 
                             foreach (PeriodoeSocial periodo in inter.FazGravacaoColetiva(tag.Empresas,
                                     this.PeriodoeSocialBiz.TipoAmbiente,
@@ -229,9 +229,8 @@ namespace FPPeriodo
                 }
 
                 // Single-period path: runs when no selected company has an active branch. It uses
-                // the field directly, so it relies on PeriodoeSocialBiz having been created
-                // earlier, for example by the constructor's initial search.
-                this.periodoeSocialBiz.GravaSimplificado(ref p);
+                // the property, so PeriodoeSocialBiz is created on first use if needed.
+                this.PeriodoeSocialBiz.GravaSimplificado(ref p);
                 registros.Add(new Registro(iniciais[i], p));
             }
 
