@@ -189,6 +189,7 @@ namespace FPTributo
                 if (this.filtroIRRFUserControl.DeveAtualizar ||
                     this.filtroINSSUserControl.DeveAtualizar ||
                     this.filtroFGTSUserControl.DeveAtualizar ||
+                    this.filtroFGTSRescisaoUserControl.DeveAtualizar ||
                     this.filtroCPRBUserControl.DeveAtualizar ||
                     this.filtroPISUserControl.DeveAtualizar)
                 {
