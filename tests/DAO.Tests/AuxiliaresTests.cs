@@ -59,6 +59,13 @@ namespace DAO.Tests {
         }
 
         [Fact]
+        public void RelatorioDeRejeicoes_PastaAusenteChegaAoChamador() {
+            string arquivo = Path.Combine(Path.GetTempPath(), "dao-sem-pasta-" + Guid.NewGuid().ToString("N"), "logRejeicao.txt");
+            Assert.ThrowsAny<IOException>(() => new BussinessController().CreateNFeXmlArchive("rejeições", arquivo));
+            Assert.ThrowsAny<IOException>(() => new BussinessCTe().CreateCTeXmlArchive("rejeições", arquivo));
+        }
+
+        [Fact]
         public void ArquivosBaixados_ReconheceChavesSalvasNaPastaDaEmpresa() {
             string pasta = Path.Combine(Path.GetTempPath(), "dao-baixados-" + Guid.NewGuid().ToString("N"));
             string chave = "35261211222333000181550010000000000000000001";

@@ -344,8 +344,8 @@ namespace DAO.Bussiness
         }
 
         /// <summary>
-        /// Overwrites the target file using the ANSI code page. Errors are only written to the
-        /// console.
+        /// Overwrites the target file using the ANSI code page. Errors are written to the console
+        /// and passed on to the caller.
         /// </summary>
         public void CreateCTeXmlArchive(string archiveContent, string archiveCreateLocale)
         {
@@ -360,10 +360,12 @@ namespace DAO.Bussiness
             catch (System.IO.IOException e)
             {
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
         }
         /// <summary>

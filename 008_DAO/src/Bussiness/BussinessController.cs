@@ -353,7 +353,7 @@ namespace DAO.Bussiness
 
         /// <summary>
         /// Overwrites any existing file. It writes with the system ANSI code page rather than
-        /// UTF-8, and failures are only printed to the console, not reported to the caller.
+        /// UTF-8, and failures are printed to the console and passed on to the caller.
         /// </summary>
         public void CreateNFeXmlArchive(string archiveContent, string archiveCreateLocale)
         {
@@ -368,10 +368,12 @@ namespace DAO.Bussiness
             catch (IOException e)
             {
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.StackTrace);
+                throw;
             }
         }
 
