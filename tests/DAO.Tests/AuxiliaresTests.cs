@@ -6,6 +6,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
+using System.Xml;
 using Xunit;
 
 namespace DAO.Tests {
@@ -55,6 +56,18 @@ namespace DAO.Tests {
                 Assert.Throws<FormatException>(() => new GZip(pasta).SalvarArquivo(Path.Combine(pasta, "x.xml"), "não é base64"));
             } finally {
                 Directory.Delete(pasta, true);
+            }
+        }
+
+        [Fact]
+        public void OperacaoNaoRealizada_JustificativaComEComercialFormaXmlValido() {
+            string justificativa = "Mercadoria devolvida & nota recusada";
+            foreach (string xml in new[] {
+                new BussinessController().GetXmlManifestacaoOperacaoNaoRealizada("1", "K", "91", "1", "12345678000195", "", "2026-12-01T10:00:00-03:00", justificativa),
+                new BussinessCTe().GetXmlManifestacaoOperacaoNaoRealizada("1", "K", "91", "1", "12345678000195", "", "2026-12-01T10:00:00-03:00", justificativa) }) {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(xml);
+                Assert.Equal(justificativa, doc.GetElementsByTagName("xJust")[0].InnerText);
             }
         }
 

@@ -216,7 +216,7 @@ namespace DAO.Bussiness
             xml.Append("<verEvento>1.00</verEvento>");
             xml.Append("<detEvento versao=\"1.00\">");
             xml.Append("<descEvento>Operacao nao Realizada</descEvento>");
-            xml.Append("<xJust>").Append(justificativa).Append("</xJust>");
+            xml.Append("<xJust>").Append(System.Security.SecurityElement.Escape(justificativa)).Append("</xJust>");
             xml.Append("</detEvento>");
             xml.Append("</infEvento>");
             xml.Append("</evento>");

@@ -315,8 +315,8 @@ namespace DAO.Bussiness
         }
 
         /// <summary>
-        /// Same layout plus xJust. Values are appended without XML escaping, so a justification
-        /// containing "&lt;" or "&amp;" produces malformed XML.
+        /// Same layout plus xJust. The justification is XML-escaped before it is appended, so
+        /// characters such as "&lt;" or "&amp;" keep the XML well formed.
         /// </summary>
         public string GetXmlManifestacaoOperacaoNaoRealizada(string idLote, string chave, string cOrgao, string tpAmbiente, string cnpj, string cpf, string dhEvento, string justificativa)
         {
@@ -342,7 +342,7 @@ namespace DAO.Bussiness
             xml.Append("<verEvento>1.00</verEvento>");
             xml.Append("<detEvento versao='1.00'>");
             xml.Append("<descEvento>Operacao nao Realizada</descEvento>");
-            xml.Append("<xJust>").Append(justificativa).Append("</xJust>");
+            xml.Append("<xJust>").Append(System.Security.SecurityElement.Escape(justificativa)).Append("</xJust>");
             xml.Append("</detEvento>");
             xml.Append("</infEvento>");
             xml.Append("</evento>");
