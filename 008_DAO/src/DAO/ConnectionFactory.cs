@@ -12,7 +12,10 @@ namespace DAO.DAO {
             SqlConnection connection = null;
             try {
                 connection = new SqlConnection {
-                    ConnectionString = localDatabasePath + "\\baseNFe" + cnpj + ".mdf"
+                    ConnectionString = new SqlConnectionStringBuilder {
+                        AttachDBFilename = localDatabasePath + "\\baseNFe" + cnpj + ".mdf",
+                        IntegratedSecurity = true
+                    }.ConnectionString
                 };
                 connection.Open();
             } catch (SqlException e) {
