@@ -53,6 +53,21 @@ namespace DAO.Tests {
         }
 
         [Fact]
+        public void Abortar_DuranteAConsultaNaoPedeAsPaginasSeguintes() {
+            using (Ambiente ambiente = new Ambiente()) {
+                for (int i = 1; i <= 51; i++)
+                    ambiente.Servidor.AdicionarDocumento(Ambiente.NFe(Ambiente.Chave(i), Ambiente.Cnpj, "2026-11-20T10:00:00-03:00"));
+                ConsultaNFeDestinatario consulta = new ConsultaNFeDestinatario(ambiente.Cadastro(), ambiente.Pasta);
+                int pedidos = 0;
+                ambiente.Servidor.Registro = linha => { pedidos++; consulta.Abortar(); };
+
+                consulta.GetConsulta(true).Wait();
+
+                Assert.Equal(1, pedidos);
+            }
+        }
+
+        [Fact]
         public void FireDownloadNFe_AssinaCadaManifestacaoBaixaAsLiberadasERegistraRejeicoes() {
             using (Ambiente ambiente = new Ambiente()) {
                 string[] opcoes = { "Ciência da Operação", "Confirmação de Operação", "Desconhecimento de Operação", "Operação não Realizada" };

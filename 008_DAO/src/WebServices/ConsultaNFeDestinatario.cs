@@ -37,8 +37,7 @@ namespace DAO.WebServices
         }
 
         /// <summary>
-        /// Only checked between documents of a page; the outer loop keeps requesting pages until
-        /// the NSU range is exhausted.
+        /// Checked between documents of a page and before each new page request.
         /// </summary>
         public void Abortar()
         {
@@ -59,9 +58,10 @@ namespace DAO.WebServices
             GZip zip = new GZip(tempPath);
             BussinessController bussiness = new BussinessController();
             DAOConsultaNFe bancoDados = new DAOConsultaNFe(this.sLocal, this.cadastro);
+            StreamWriter arqLog = null;
             try
             {
-                StreamWriter arqLog = new StreamWriter(tempPath + "\\logNFeDistribuicaoDFe.txt", true);
+                arqLog = new StreamWriter(tempPath + "\\logNFeDistribuicaoDFe.txt", true);
                 int num = 50;
                 string maxNSU = "0";
                 string processos = "";
@@ -72,7 +72,7 @@ namespace DAO.WebServices
                 this.ultimoNSU = bancoDados.GetUltimoNSU(this.cadastro);
                 // maxNSU "0" forces at least one request; after that the loop stops once the
                 // returned ultNSU reaches maxNSU. Both must parse as Int32 or Convert throws.
-                while (Convert.ToInt32(this.ultimoNSU) < Convert.ToInt32(maxNSU) || maxNSU == "0")
+                while ((Convert.ToInt32(this.ultimoNSU) < Convert.ToInt32(maxNSU) || maxNSU == "0") && this.continuaExecutando)
                 {
                     // Manual runs pause a second between pages; automatic runs do not.
                     if (!bAuto)
@@ -147,7 +147,7 @@ namespace DAO.WebServices
                                     {
                                         // Same path rule as ArquivosBaixados, so saved names end
                                         // as "CFe" + key + ".xml".
-                                        fileInfo.MoveTo(Path.Combine(this.cadastro.GetDownload(), string.IsNullOrEmpty(this.cadastro.GetCpf()) ? this.cadastro.GetCnpjSemMascara() : this.cadastro.GetCpfSemMascara(), this.cadastro.IsCTe() ? "CTe" : "NFe") + "\\CFe" + xmlNode2.Value + ".xml");
+                                        fileInfo.CopyTo(Path.Combine(this.cadastro.GetDownload(), string.IsNullOrEmpty(this.cadastro.GetCpf()) ? this.cadastro.GetCnpjSemMascara() : this.cadastro.GetCpfSemMascara(), this.cadastro.IsCTe() ? "CTe" : "NFe") + "\\CFe" + xmlNode2.Value + ".xml");
                                         fileInfo.Delete();
                                     }
                                 }
@@ -485,7 +485,7 @@ namespace DAO.WebServices
                         break;
                     }
                 }
-                // On an exception the log is not closed and records already saved stay saved.
+                // On an exception records already saved stay saved.
                 arqLog.Close();
             }
             catch (NullReferenceException ex)
@@ -495,6 +495,11 @@ namespace DAO.WebServices
             catch (IOException ex)
             {
                 Console.WriteLine(ex.StackTrace);
+            }
+            finally
+            {
+                if (arqLog != null)
+                    arqLog.Close();
             }
             return this.listaRetConsultaDest;
         }

@@ -68,95 +68,97 @@ namespace DAO.WebServices {
             StreamWriter arqLogDownload = new StreamWriter(Path.Combine(temp, "logDownload.txt"), true);
             int i = 0;
 
-            while (i < listaChave.Count && continuaExecutando) {
-                try {
-                    // In manual mode a one-second pause separates requests; automatic runs skip
-                    // it.
-                    if(!bAuto) {
-                        await Task.Delay(1000);
-                    }
-                    string xml = null;
-                    // Only these four exact option texts produce an event; any other text,
-                    // including an empty one, skips the manifestation and still tries the
-                    // download.
-                    if(listaChave[i].GetOpcaoManifestacao().Equals("Ciência da Operação")) {
-                        xml = bussiness.GetXmlManifestacaoCienciaDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
-                    } else if(listaChave[i].GetOpcaoManifestacao().Equals("Confirmação de Operação")) {
-                        xml = bussiness.GetXmlManifestacaoConfirmacaoDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
-                    } else if(listaChave[i].GetOpcaoManifestacao().Equals("Desconhecimento de Operação")) {
-                        xml = bussiness.GetXmlManifestacaoDesconhecimentoDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
-                    } else if(listaChave[i].GetOpcaoManifestacao().Equals("Operação não Realizada")) {
-                        xml = bussiness.GetXmlManifestacaoOperacaoNaoRealizada(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento, "");
-                    }
-                    if(xml != null) {
-                        arqLog.WriteLine(bussiness.GetDateTemporalType() + ";" + xml);
-                        arqLog.Flush();
-                        string xmlAss = assinar.AssinaEnv(xml, cadastro.GetCertificado(), cadastro.GetSenha(), cadastro.GetFilial());
-                        bussiness.BuildManifestacaoNFe(xmlAss, assinar.cert, RequestUFCode.GetUFCode(cadastro.GetUF()));
-                    }
-                } catch (Exception ex) {
-                    MessageBox.Show(ex.Message);
-                }
-
-                string xmlDownload = bussiness.GetXmlEnvioDownloadPorChave(tpAmb, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), listaChave[i].GetNota().GetChave(), RequestUFCode.GetUFCode(cadastro.GetUF()), cadastro.IsCTe());
-                // When a CPF is present the log records the CNPJ, otherwise it records the CPF.
-                if(!String.IsNullOrEmpty(cadastro.GetCpf())) {
-                    arqLogDownload.WriteLine(bussiness.GetDateTemporalType() + ";1;" + cadastro.GetCnpjSemMascara() + ";" + listaChave[i].GetNota().GetChave() + ";" + cadastro.GetUF() + ";");
-                } else {
-                    arqLogDownload.WriteLine(bussiness.GetDateTemporalType() + ";1;" + cadastro.GetCpfSemMascara() + ";" + listaChave[i].GetNota().GetChave() + ";" + cadastro.GetUF() + ";");
-                }
-                arqLogDownload.Flush();
-                string retornoDownloadNFe = bussiness.GetDownloadNfe(xmlDownload, Util.EnderecoServico.Url("https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx"), assinar.cert);
-                // A null reply ends the whole batch at once; later keys are not attempted and no
-                // rejection report is produced.
-                if(retornoDownloadNFe == null) {
-                    arqLog.Close();
-                    arqLogDownload.Close();
-                    return false;
-                }
-                if(TeveRejeicao(retornoDownloadNFe)) {
-                    teveRejeicao = true;
-                    GravaLogErro(retornoDownloadNFe, listaChave[i].GetNota().GetChave());
-                } else {
-                    XmlDocument doc = bussiness.GetXmlReturnToDoc(retornoDownloadNFe);
+            try {
+                while (i < listaChave.Count && continuaExecutando) {
                     try {
-                        XmlNodeList loteNfe = doc.DocumentElement.GetElementsByTagName("docZip");
-                        string docZip = "";
-                        // With no docZip element, docZip stays empty and SalvarArquivo is still
-                        // called with it.
-                        if (loteNfe.Count > 0)
-                        {
-                            docZip = loteNfe[0].FirstChild.Value;
+                        // In manual mode a one-second pause separates requests; automatic runs skip
+                        // it.
+                        if(!bAuto) {
+                            await Task.Delay(1000);
                         }
-                        // Folder layout: download root / CNPJ or CPF / NFe / yyyy-MM from the
-                        // issue date, e.g. emission 15/03/2024 goes to "2024-03".
-                        string pasta = Path.Combine(cadastro.GetDownload(), String.IsNullOrEmpty(cadastro.GetCpf()) ? cadastro.GetCnpjSemMascara() : cadastro.GetCpfSemMascara(), "NFe", bussiness.GetDateType("dd/MM/yyyy",
-                            "yyyy-MM", listaChave[i].GetNota().GetDataEmissao()));
-                        if (!Directory.Exists(pasta))
-                        {
-                            Directory.CreateDirectory(pasta);
+                        string xml = null;
+                        // Only these four exact option texts produce an event; any other text,
+                        // including an empty one, skips the manifestation and still tries the
+                        // download.
+                        if(listaChave[i].GetOpcaoManifestacao().Equals("Ciência da Operação")) {
+                            xml = bussiness.GetXmlManifestacaoCienciaDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
+                        } else if(listaChave[i].GetOpcaoManifestacao().Equals("Confirmação de Operação")) {
+                            xml = bussiness.GetXmlManifestacaoConfirmacaoDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
+                        } else if(listaChave[i].GetOpcaoManifestacao().Equals("Desconhecimento de Operação")) {
+                            xml = bussiness.GetXmlManifestacaoDesconhecimentoDaOperacao(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento);
+                        } else if(listaChave[i].GetOpcaoManifestacao().Equals("Operação não Realizada")) {
+                            xml = bussiness.GetXmlManifestacaoOperacaoNaoRealizada(tpAmb, listaChave[i].GetNota().GetChave(), orgao, idLote, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), dhEvento, "");
                         }
-
-                        // listaChave[i] formats through ParametrosDownload.ToString, so the file
-                        // name is "NFe" plus the access key.
-                        zip.SalvarArquivo(pasta + "\\NFe" + listaChave[i] + ".xml", docZip);
-                    } catch (IOException ioex)
-                    {
-                        MessageBox.Show(ioex.Message);
-                        Console.WriteLine(ioex.StackTrace);
-                    } catch (Exception ex)
-                    {
+                        if(xml != null) {
+                            arqLog.WriteLine(bussiness.GetDateTemporalType() + ";" + xml);
+                            arqLog.Flush();
+                            string xmlAss = assinar.AssinaEnv(xml, cadastro.GetCertificado(), cadastro.GetSenha(), cadastro.GetFilial());
+                            bussiness.BuildManifestacaoNFe(xmlAss, assinar.cert, RequestUFCode.GetUFCode(cadastro.GetUF()));
+                        }
+                    } catch (Exception ex) {
                         MessageBox.Show(ex.Message);
-                        Console.WriteLine(ex.StackTrace);
                     }
-                    // The key is recorded as downloaded even when saving threw above.
-                    arquivosBaixados.AddChave(listaChave[i].GetNota().GetChave());
-                }
-                i++;
-            }
 
-            arqLog.Close();
-            arqLogDownload.Close();
+                    string xmlDownload = bussiness.GetXmlEnvioDownloadPorChave(tpAmb, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), listaChave[i].GetNota().GetChave(), RequestUFCode.GetUFCode(cadastro.GetUF()), cadastro.IsCTe());
+                    // When a CPF is present the log records the CNPJ, otherwise it records the CPF.
+                    if(!String.IsNullOrEmpty(cadastro.GetCpf())) {
+                        arqLogDownload.WriteLine(bussiness.GetDateTemporalType() + ";1;" + cadastro.GetCnpjSemMascara() + ";" + listaChave[i].GetNota().GetChave() + ";" + cadastro.GetUF() + ";");
+                    } else {
+                        arqLogDownload.WriteLine(bussiness.GetDateTemporalType() + ";1;" + cadastro.GetCpfSemMascara() + ";" + listaChave[i].GetNota().GetChave() + ";" + cadastro.GetUF() + ";");
+                    }
+                    arqLogDownload.Flush();
+                    string retornoDownloadNFe = bussiness.GetDownloadNfe(xmlDownload, Util.EnderecoServico.Url("https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx"), assinar.cert);
+                    // A null reply ends the whole batch at once; later keys are not attempted and no
+                    // rejection report is produced.
+                    if(retornoDownloadNFe == null) {
+                        arqLog.Close();
+                        arqLogDownload.Close();
+                        return false;
+                    }
+                    if(TeveRejeicao(retornoDownloadNFe)) {
+                        teveRejeicao = true;
+                        GravaLogErro(retornoDownloadNFe, listaChave[i].GetNota().GetChave());
+                    } else {
+                        XmlDocument doc = bussiness.GetXmlReturnToDoc(retornoDownloadNFe);
+                        try {
+                            XmlNodeList loteNfe = doc.DocumentElement.GetElementsByTagName("docZip");
+                            string docZip = "";
+                            // With no docZip element, docZip stays empty and SalvarArquivo is still
+                            // called with it.
+                            if (loteNfe.Count > 0)
+                            {
+                                docZip = loteNfe[0].FirstChild.Value;
+                            }
+                            // Folder layout: download root / CNPJ or CPF / NFe / yyyy-MM from the
+                            // issue date, e.g. emission 15/03/2024 goes to "2024-03".
+                            string pasta = Path.Combine(cadastro.GetDownload(), String.IsNullOrEmpty(cadastro.GetCpf()) ? cadastro.GetCnpjSemMascara() : cadastro.GetCpfSemMascara(), "NFe", bussiness.GetDateType("dd/MM/yyyy",
+                                "yyyy-MM", listaChave[i].GetNota().GetDataEmissao()));
+                            if (!Directory.Exists(pasta))
+                            {
+                                Directory.CreateDirectory(pasta);
+                            }
+
+                            // listaChave[i] formats through ParametrosDownload.ToString, so the file
+                            // name is "NFe" plus the access key.
+                            zip.SalvarArquivo(pasta + "\\NFe" + listaChave[i] + ".xml", docZip);
+                        } catch (IOException ioex)
+                        {
+                            MessageBox.Show(ioex.Message);
+                            Console.WriteLine(ioex.StackTrace);
+                        } catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                            Console.WriteLine(ex.StackTrace);
+                        }
+                        // The key is recorded as downloaded even when saving threw above.
+                        arquivosBaixados.AddChave(listaChave[i].GetNota().GetChave());
+                    }
+                    i++;
+                }
+            } finally {
+                arqLog.Close();
+                arqLogDownload.Close();
+            }
             if (teveRejeicao) {
                 bussiness.CreateNFeXmlArchive(logRejeicao, cadastro.GetDownload() + "\\logRejeicao.txt");
                 AbrirArquivo(cadastro.GetDownload() + "\\logRejeicao.txt");
@@ -186,70 +188,72 @@ namespace DAO.WebServices {
             assinar.PegaCertificates(cadastro.GetCertificado(), cadastro.GetSenha(), cadastro.GetFilial());
             // maxNSU "0" forces the first request; if the service keeps replying maxNSU 0 without
             // rejecting, the loop never ends on this condition.
-            while (Convert.ToInt32(ultimoNSU) < Convert.ToInt32(maxNSU) || maxNSU == "0") {
-                string xmlDownload = bussiness.GetXmlEnvioConsultaDestFactory(tpAmb, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), ultimoNSU, RequestUFCode.GetUFCode(cadastro.GetUF()), cadastro.IsCTe());
-                arqLogDownload.WriteLine();
-                arqLogDownload.Flush();
-                string retornoDownloadCTe = bussinesscte.GetDownloadCte(xmlDownload, Util.EnderecoServico.Url("https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx"), assinar.cert);
-                // maxNSU is read by splitting on its tags before the status is checked, so a reply
-                // without maxNSU throws an IndexOutOfRangeException.
-                maxNSU = retornoDownloadCTe.Split(new string[] { "<maxNSU>", "</maxNSU>" }, StringSplitOptions.None)[1];
+            try {
+                while ((Convert.ToInt32(ultimoNSU) < Convert.ToInt32(maxNSU) || maxNSU == "0") && continuaExecutando) {
+                    string xmlDownload = bussiness.GetXmlEnvioConsultaDestFactory(tpAmb, cadastro.GetCnpjSemMascara(), cadastro.GetCpfSemMascara(), ultimoNSU, RequestUFCode.GetUFCode(cadastro.GetUF()), cadastro.IsCTe());
+                    arqLogDownload.WriteLine();
+                    arqLogDownload.Flush();
+                    string retornoDownloadCTe = bussinesscte.GetDownloadCte(xmlDownload, Util.EnderecoServico.Url("https://www1.cte.fazenda.gov.br/CTeDistribuicaoDFe/CTeDistribuicaoDFe.asmx"), assinar.cert);
+                    // maxNSU is read by splitting on its tags before the status is checked, so a reply
+                    // without maxNSU throws an IndexOutOfRangeException.
+                    maxNSU = retornoDownloadCTe.Split(new string[] { "<maxNSU>", "</maxNSU>" }, StringSplitOptions.None)[1];
                 
-                if (TeveRejeicao(retornoDownloadCTe))
-                {
-                    teveRejeicao = true;
-                    GravaLogErro(retornoDownloadCTe, "");
-                    // Any rejection stops the NSU walk; the log entry has an empty key because
-                    // this query is not per key.
-                    break;
-                }
-                else
-                {
-                    // The next request continues after the last NSU this reply covered.
-                    ultimoNSU = retornoDownloadCTe.Split(new string[] { "<ultNSU>", "</ultNSU>" }, StringSplitOptions.None)[1];
-                    XmlDocument doc = bussiness.GetXmlReturnToDoc(retornoDownloadCTe);
-                    XmlNodeList loteNfe = doc.DocumentElement.GetElementsByTagName("docZip");
-                    int indice = 0;
-                    while (indice < loteNfe.Count && continuaExecutando)
+                    if (TeveRejeicao(retornoDownloadCTe))
                     {
-                        if(!bAuto) {
-                            await Task.Delay(100);
-                        }
-                        XmlNode doczip = loteNfe.Item(indice);
-                        string schema = doczip.Attributes.GetNamedItem("schema").Value;
-                        // Only full CT-e process documents (v3.00 or v4.00) are unpacked;
-                        // summaries and other schemas are skipped.
-                        if (schema.Equals("resNFe_v1.00.xsd") || schema.Equals("procCTe_v3.00.xsd") || schema.Equals("procCTe_v4.00.xsd"))
+                        teveRejeicao = true;
+                        GravaLogErro(retornoDownloadCTe, "");
+                        // Any rejection stops the NSU walk; the log entry has an empty key because
+                        // this query is not per key.
+                        break;
+                    }
+                    else
+                    {
+                        // The next request continues after the last NSU this reply covered.
+                        ultimoNSU = retornoDownloadCTe.Split(new string[] { "<ultNSU>", "</ultNSU>" }, StringSplitOptions.None)[1];
+                        XmlDocument doc = bussiness.GetXmlReturnToDoc(retornoDownloadCTe);
+                        XmlNodeList loteNfe = doc.DocumentElement.GetElementsByTagName("docZip");
+                        int indice = 0;
+                        while (indice < loteNfe.Count && continuaExecutando)
                         {
-                            if (schema.Equals("procCTe_v3.00.xsd") || schema.Equals("procCTe_v4.00.xsd"))
+                            if(!bAuto) {
+                                await Task.Delay(100);
+                            }
+                            XmlNode doczip = loteNfe.Item(indice);
+                            string schema = doczip.Attributes.GetNamedItem("schema").Value;
+                            // Only full CT-e process documents (v3.00 or v4.00) are unpacked;
+                            // summaries and other schemas are skipped.
+                            if (schema.Equals("resNFe_v1.00.xsd") || schema.Equals("procCTe_v3.00.xsd") || schema.Equals("procCTe_v4.00.xsd"))
                             {
-                                XmlDocument xmlNFeBuscado = zip.GetConteudoDescompactado(doczip.FirstChild.Value, false);
-                                for (int i = 0; i < listaChave.Count && continuaExecutando; i++)
+                                if (schema.Equals("procCTe_v3.00.xsd") || schema.Equals("procCTe_v4.00.xsd"))
                                 {
-                                    // Matches the unpacked document's key against the requested
-                                    // keys; the first match saves it and stops searching.
-                                    if (xmlNFeBuscado.DocumentElement.GetElementsByTagName(cadastro.IsCTe() ? "chCTe" : "chNFe").Item(0).FirstChild.Value.Equals(listaChave[i].GetNota().GetChave()))
+                                    XmlDocument xmlNFeBuscado = zip.GetConteudoDescompactado(doczip.FirstChild.Value, false);
+                                    for (int i = 0; i < listaChave.Count && continuaExecutando; i++)
                                     {
-                                        string pasta = Path.Combine(cadastro.GetDownload(), String.IsNullOrEmpty(cadastro.GetCpf()) ? cadastro.GetCnpjSemMascara() : cadastro.GetCpfSemMascara(), "CTe", bussiness.GetDateType("dd/MM/yyyy", "yyyy-MM", listaChave[i].GetNota().GetDataEmissao()));
-                                        if (!Directory.Exists(pasta))
+                                        // Matches the unpacked document's key against the requested
+                                        // keys; the first match saves it and stops searching.
+                                        if (xmlNFeBuscado.DocumentElement.GetElementsByTagName(cadastro.IsCTe() ? "chCTe" : "chNFe").Item(0).FirstChild.Value.Equals(listaChave[i].GetNota().GetChave()))
                                         {
-                                            Directory.CreateDirectory(pasta);
+                                            string pasta = Path.Combine(cadastro.GetDownload(), String.IsNullOrEmpty(cadastro.GetCpf()) ? cadastro.GetCnpjSemMascara() : cadastro.GetCpfSemMascara(), "CTe", bussiness.GetDateType("dd/MM/yyyy", "yyyy-MM", listaChave[i].GetNota().GetDataEmissao()));
+                                            if (!Directory.Exists(pasta))
+                                            {
+                                                Directory.CreateDirectory(pasta);
+                                            }
+                                            zip.SalvarArquivo(Path.Combine(pasta, String.Format("CTe{0}.xml", listaChave[i])), doczip.FirstChild.Value);
+                                            arquivosBaixados.AddChave(listaChave[i].GetNota().GetChave());
+                                            break;
                                         }
-                                        zip.SalvarArquivo(Path.Combine(pasta, String.Format("CTe{0}.xml", listaChave[i])), doczip.FirstChild.Value);
-                                        arquivosBaixados.AddChave(listaChave[i].GetNota().GetChave());
-                                        break;
                                     }
                                 }
                             }
-                        }
 
-                        indice++;
+                            indice++;
+                        }
                     }
                 }
+            } finally {
+                arqLog.Close();
+                arqLogDownload.Close();
             }
-
-            arqLog.Close();
-            arqLogDownload.Close();
             if (teveRejeicao)
             {
                 bussinesscte.CreateCTeXmlArchive(logRejeicao, cadastro.GetDownload() + "\\logRejeicao.txt");
