@@ -492,14 +492,14 @@ namespace ZenraTor
                     }
 
                     //Imprime e sai da consulta
-                    if (m_usContConsultaCompECAC == array.Count)
+                    if (array.Count > 0 && m_usContConsultaCompECAC == array.Count + 2)
                     {
-                        // The export is written and the process exits once the counter reaches the
-                        // number of parsed rows.
+                        // The export is written and the process exits once the counter passes the
+                        // last document number.
                         MontaResultadosECAC();
                         Application.Exit();
                     }
-                    else if (array.Count > 0 && m_usContConsultaCompECAC >= array.Count)
+                    else if (array.Count > 0 && m_usContConsultaCompECAC >= array.Count + 2)
                     {
                         MontaResultadosECAC();
                         Application.Exit();
@@ -1095,7 +1095,7 @@ namespace ZenraTor
                 valorDoImposto = String.Format("document.querySelector(\"fieldset#fldQuota #valorPrincipal\").focus()");
                 MyWebView.CoreWebView2.ExecuteScriptAsync(valorDoImposto);
                 string aux1 = string.Format("{0}", sValorImposto);
-                aux1.Replace(".", ",");
+                aux1 = aux1.Replace(".", ",");
                 aux1 = aux1.TrimStart();
                 valorDoImposto = String.Format("document.querySelector(\"fieldset#fldQuota #valorPrincipal\").value =\"{0}\"", aux1);
                 MyWebView.CoreWebView2.ExecuteScriptAsync(valorDoImposto);
@@ -1147,7 +1147,7 @@ namespace ZenraTor
 
                 string valor = "";
                 valor = string.Format("{0}", sValorImposto);
-                valor.Replace(".", ",");
+                valor = valor.Replace(".", ",");
                 valor = valor.TrimStart();
                 valorDoImposto = String.Format("document.querySelector(\"fieldset#fldPrincipal #valorPrincipal\").value =\"{0}\"", valor);
                 MyWebView.CoreWebView2.ExecuteScriptAsync(valorDoImposto);
