@@ -527,9 +527,9 @@ namespace ZenraTor
         
         private void RemoveAtvEconDuplicadas()
         {
-            // The outer loop reads a snapshot copy, so removals from the live list don't shift the
-            // entries it compares against.
-            List<string> listAtvEco = new List<string>(m_dadosPGDAS.listaAtividadesEconomicas);
+            // The outer loop reads the live list; removals only happen above index i, so the
+            // entry it compares against never shifts.
+            List<string> listAtvEco = m_dadosPGDAS.listaAtividadesEconomicas;
             
             for(int i = 0; i < listAtvEco.Count; i++)
             {

@@ -28,7 +28,7 @@ namespace ZenraTor.Tests
 
         private static T Campo<T>(object obj, string nome)
         {
-            return (T)obj.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+            return (T)obj.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(obj);
         }
 
         private static object Chama(object obj, string metodo, params object[] args)
@@ -192,6 +192,22 @@ namespace ZenraTor.Tests
             using (SicalcWeb form = new SicalcWeb(Dados("grpr.txt"), "2", "25/04/2024", "N"))
             {
                 Assert.Equal(esperado, Chama(form, "DefineOpcaoTipoPA", data));
+            }
+        }
+
+        [Theory]
+        [InlineData("RemoveAtvEconDuplicadas", "listaAtividadesEconomicas")]
+        public void RemoveDuplicadas_DoisParesMantemAPrimeiraDeCada(string metodo, string lista)
+        {
+            using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("pgdas.txt"), "0"))
+            {
+                List<string> itens = Campo<List<string>>(Campo<DadosPGDAS>(form, "m_dadosPGDAS"), lista);
+                itens.Clear();
+                itens.AddRange(new[] { "a", "A", "b", "B" });
+
+                Chama(form, metodo);
+
+                Assert.Equal(new List<string> { "a", "b" }, itens);
             }
         }
 
