@@ -113,13 +113,11 @@ namespace ZenraTor
         /// </summary>
         private void RemoveFiliaisDuplicadas()
         {
-            List<String> listaFiliaisTemp = new List<String>(m_dadosPGDAS.listaFiliais);
-
-            for (int i = 0; i < listaFiliaisTemp.Count; i++)
+            for (int i = 0; i < m_dadosPGDAS.listaFiliais.Count; i++)
             {
                 for (int j = (m_dadosPGDAS.listaFiliais.Count - 1); j > i; j--)
                 {
-                    if (listaFiliaisTemp[i].Equals(m_dadosPGDAS.listaFiliais[j], StringComparison.OrdinalIgnoreCase))
+                    if (m_dadosPGDAS.listaFiliais[i].Equals(m_dadosPGDAS.listaFiliais[j], StringComparison.OrdinalIgnoreCase))
                     {
                         m_dadosPGDAS.listaFiliais.RemoveAt(j);
                     }
@@ -664,29 +662,29 @@ namespace ZenraTor
                 // "buttons" and "lAchou" are page globals reused by every check below. Each check
                 // resets lAchou before searching.
                 await this.MyWebView.CoreWebView2.ExecuteScriptAsync("var buttons = document.getElementsByClassName(\"pFrameButton\")[0].childNodes; var lAchou = false;");
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Calcular\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Calcular\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtCalcular.Visible = true;
                     this.BtCalcular.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Salvar\") != -1 ) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Salvar\") != -1 ) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtSalvar.Visible = true;
                     this.BtSalvar.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Continuar\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Continuar\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtContinuar.Visible = true;
                     this.BtContinuar.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Voltar\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Voltar\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtVoltar.Visible = true;
                     this.BtVoltar.Enabled = true;
                 }
                 // If the portal has no Sair button, exit is still offered when the menu is not
                 // hidden.
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Sair\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Sair\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtSair.Visible = true;
                     this.BtSair.Enabled = true;
@@ -697,34 +695,34 @@ namespace ZenraTor
                     this.BtSair.Enabled = true;
                 }
                 
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Visualizar Apuração\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Visualizar Apuração\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtVisualizarApuracao.Visible = true;
                     this.BtVisualizarApuracao.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Transmitir\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Transmitir\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtTransmitir.Visible = true;
                     this.BtTransmitir.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Gerar DAS\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Gerar DAS\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtGerarDAS.Visible = true;
                     this.BtGerarDAS.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Consolidar para outra data\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Consolidar para outra data\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtConsolidarOutraData.Visible = true;
                     this.BtConsolidarOutraData.Enabled = true;
                 }
                 // The match is on substring, so "OK" also matches any button whose text contains
                 // those letters.
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"OK\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"OK\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtOk.Visible = true;
                     this.BtOk.Enabled = true;
                 }
-                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Cancelar\") != -1) { lAchou = true; break; }}")).Equals("\"true\""))
+                if ((await this.MyWebView.CoreWebView2.ExecuteScriptAsync("lAchou = false; for (var i = 0; i < buttons.length; i++) { if (buttons[i].textContent.indexOf(\"Cancelar\") != -1) { lAchou = true; break; }}")).Equals("true"))
                 {
                     this.BtCancelar.Visible = true;
                     this.BtCancelar.Enabled = true;

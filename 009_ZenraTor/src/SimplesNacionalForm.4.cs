@@ -77,10 +77,9 @@ namespace ZenraTor
                                         "}" +
                     "lAchou");
             // ExecuteScriptAsync returns the script's last value as JSON, so a true boolean comes
-            // back as the text true, not as the quoted "true". As written, this check and the one
-            // after the second search never match, and the method always goes on to the next
-            // search.
-            if (sRetorno.Equals("\"true\""))
+            // back as the text true, not as the quoted "true". A click here ends the method, as
+            // does one after the second search.
+            if (sRetorno.Equals("true"))
                 return true;
             // This is a fallback for pages that render their buttons with this class list instead
             // of "pButton". It uses the same substring rule, and the first match is clicked.
@@ -95,7 +94,7 @@ namespace ZenraTor
                                             "}" +
                                         "}" +
                     "lAchou");
-            if (sRetorno.Equals("\"true\""))
+            if (sRetorno.Equals("true"))
                 return true;
             // A page with no elements of either class may still have the
             // "ctl00_conteudo_lnkContinuar" link. The script evaluates to the element id only when

@@ -17,10 +17,10 @@ namespace ZenraTor
         {
             BtContinuar.Visible = true;
             // ExecuteScriptAsync returns the script's last value as JSON, so a true boolean
-            // arrives as the text "true" in quotes and must be compared with the quotes included.
+            // arrives as the text true, without quotes.
             // The search scans the outerHTML of every element on the page.
             string sAchou = await MyWebView.CoreWebView2.ExecuteScriptAsync("var lAchou = false; document.querySelectorAll(\"*\").forEach((ele)=>{if(ele.outerHTML.indexOf(\"Acessar a DEFIS\") != -1){lAchou = true;}});lAchou");
-            if (sAchou.Equals("\"true\""))
+            if (sAchou.Equals("true"))
             {
                 BtContinuar.Text = "Preencher";
                 return;

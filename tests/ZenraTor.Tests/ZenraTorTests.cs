@@ -197,6 +197,7 @@ namespace ZenraTor.Tests
 
         [Theory]
         [InlineData("RemoveAtvEconDuplicadas", "listaAtividadesEconomicas")]
+        [InlineData("RemoveFiliaisDuplicadas", "listaFiliais")]
         public void RemoveDuplicadas_DoisParesMantemAPrimeiraDeCada(string metodo, string lista)
         {
             using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("pgdas.txt"), "0"))
