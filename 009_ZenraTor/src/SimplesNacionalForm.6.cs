@@ -28,11 +28,11 @@ namespace ZenraTor
 
 
             //Campo Ganho de Capital
-            m_dadosDefis.sGanhosDeCapital.Replace(".", "");
+            m_dadosDefis.sGanhosDeCapital = m_dadosDefis.sGanhosDeCapital.Replace(".", "");
             m_dadosDefis.sGanhosDeCapital.Replace(",", "");
             // Each numeric field gets two writes: the shown value, then the stringDesformatada
-            // property with commas removed. For example, "1.234,56" is written as value "1.234,56"
-            // and stringDesformatada "1.23456".
+            // property with commas removed. For example, "1.234,56" is written as value "1234,56"
+            // and stringDesformatada "123456".
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[0].children[1].value = '" + EscapaJs(m_dadosDefis.sGanhosDeCapital) + "'; ");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
@@ -40,7 +40,7 @@ namespace ZenraTor
 
 
             //Qtd Empregados Inicio do Periodo
-            m_dadosDefis.sQtdEmpInicioPer.Replace(".", "");
+            m_dadosDefis.sQtdEmpInicioPer = m_dadosDefis.sQtdEmpInicioPer.Replace(".", "");
             m_dadosDefis.sQtdEmpInicioPer.Replace(",", "");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[1].children[1].value = '" + EscapaJs(m_dadosDefis.sQtdEmpInicioPer) + "'; ");
@@ -49,7 +49,7 @@ namespace ZenraTor
 
 
             //Qtd Empregados Fim do Periodo
-            m_dadosDefis.sQtdEmpFinPeriodo.Replace(".", "");
+            m_dadosDefis.sQtdEmpFinPeriodo = m_dadosDefis.sQtdEmpFinPeriodo.Replace(".", "");
             m_dadosDefis.sQtdEmpFinPeriodo.Replace(",", "");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[2].children[1].value = '" + EscapaJs(m_dadosDefis.sQtdEmpFinPeriodo) + "'; ");
@@ -58,7 +58,7 @@ namespace ZenraTor
 
 
             //Campo Lucro Contábil Apurado antes do IRPJ e CSLL
-            m_dadosDefis.sLucroContabilApurado.Replace(".", "");
+            m_dadosDefis.sLucroContabilApurado = m_dadosDefis.sLucroContabilApurado.Replace(".", "");
             m_dadosDefis.sLucroContabilApurado.Replace(",", "");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[3].children[1].value = '" + EscapaJs(m_dadosDefis.sLucroContabilApurado) + "'; ");
@@ -67,7 +67,7 @@ namespace ZenraTor
 
 
             //Receita Provenientes de Exportação Direta
-            m_dadosDefis.sReceitaProvExpDireta.Replace(".", "");
+            m_dadosDefis.sReceitaProvExpDireta = m_dadosDefis.sReceitaProvExpDireta.Replace(".", "");
             m_dadosDefis.sReceitaProvExpDireta.Replace(",", "");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[4].children[1].value = '" + EscapaJs(m_dadosDefis.sReceitaProvExpDireta) + "'; ");
@@ -97,7 +97,7 @@ namespace ZenraTor
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[5].children[1].children[0].children[" + indDiv.ToString() + "].children[0].children[0].value = '" + EscapaJs(m_dadosDefis.listaComeExp[i].sCnpj)  + "'; ");
 
 
-                m_dadosDefis.listaComeExp[i].sValor.Replace(".", "");
+                m_dadosDefis.listaComeExp[i].sValor = m_dadosDefis.listaComeExp[i].sValor.Replace(".", "");
                 m_dadosDefis.listaComeExp[i].sValor.Replace(",", "");
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[5].children[1].children[0].children[" + indDiv.ToString() + "].children[1].children[0].value = '" + EscapaJs(m_dadosDefis.listaComeExp[i].sValor) + "'; ");
@@ -147,7 +147,7 @@ namespace ZenraTor
                     );
 
 
-                m_dadosDefis.listaSocios[i].sRendIsentos.Replace(".", "");
+                m_dadosDefis.listaSocios[i].sRendIsentos = m_dadosDefis.listaSocios[i].sRendIsentos.Replace(".", "");
                 m_dadosDefis.listaSocios[i].sRendIsentos.Replace(",", "");
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[0].children[1].value = '" + EscapaJs(m_dadosDefis.listaSocios[i].sRendIsentos) + "'; ");
@@ -155,7 +155,7 @@ namespace ZenraTor
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[0].children[1].stringDesformatada = '" + EscapaJs(m_dadosDefis.listaSocios[i].sRendIsentos.Replace(",", ""))  + "'; ");
 
 
-                m_dadosDefis.listaSocios[i].sRendTtibut.Replace(".", "");
+                m_dadosDefis.listaSocios[i].sRendTtibut = m_dadosDefis.listaSocios[i].sRendTtibut.Replace(".", "");
                 m_dadosDefis.listaSocios[i].sRendTtibut.Replace(",", "");
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[1].children[1].value = '" + EscapaJs(m_dadosDefis.listaSocios[i].sRendTtibut) + "'; ");
@@ -163,7 +163,7 @@ namespace ZenraTor
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[1].children[1].stringDesformatada = '" + EscapaJs(m_dadosDefis.listaSocios[i].sRendTtibut.Replace(",", "")) + "'; ");
 
 
-                m_dadosDefis.listaSocios[i].sPercPaticip.Replace(".", "");
+                m_dadosDefis.listaSocios[i].sPercPaticip = m_dadosDefis.listaSocios[i].sPercPaticip.Replace(".", "");
                 m_dadosDefis.listaSocios[i].sPercPaticip.Replace(",", "");
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[2].children[1].value = '" + EscapaJs(m_dadosDefis.listaSocios[i].sPercPaticip) + "'; ");
@@ -171,7 +171,7 @@ namespace ZenraTor
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[2].children[1].stringDesformatada = '" + EscapaJs(m_dadosDefis.listaSocios[i].sPercPaticip.Replace(",", ""))  + "'; ");
 
 
-                m_dadosDefis.listaSocios[i].sImpRetNaFonte.Replace(".", "");
+                m_dadosDefis.listaSocios[i].sImpRetNaFonte = m_dadosDefis.listaSocios[i].sImpRetNaFonte.Replace(".", "");
                 m_dadosDefis.listaSocios[i].sImpRetNaFonte.Replace(",", "");
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[6].children[" + indDiv.ToString() + "].children[1].children[3].children[1].value = '" + EscapaJs(m_dadosDefis.listaSocios[i].sImpRetNaFonte) + "'; ");
@@ -180,7 +180,7 @@ namespace ZenraTor
                 }
 
             //Campo percentual da participação no capital da pessoa jurídica que lançou ou em tesouraria
-            m_dadosDefis.sPercParticiTesouraria.Replace(".", "");
+            m_dadosDefis.sPercParticiTesouraria = m_dadosDefis.sPercParticiTesouraria.Replace(".", "");
             m_dadosDefis.sPercParticiTesouraria.Replace(",", "");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[7].children[1].value = '" + EscapaJs(m_dadosDefis.sPercParticiTesouraria) + "'; ");
@@ -188,7 +188,7 @@ namespace ZenraTor
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[7].children[1].stringDesformatada = '" + EscapaJs(m_dadosDefis.sPercParticiTesouraria.Replace(",", "")) + "'; ");
 
             //Campos Total Lquido Venda de Renda Variavel
-            m_dadosDefis.sTotalLiqRendaVariavel.Replace(".", "");
+            m_dadosDefis.sTotalLiqRendaVariavel = m_dadosDefis.sTotalLiqRendaVariavel.Replace(".", "");
             m_dadosDefis.sTotalLiqRendaVariavel.Replace(",", "");
             sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                 "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[8].children[1].value = '" + EscapaJs(m_dadosDefis.sTotalLiqRendaVariavel) + "'; ");
@@ -210,7 +210,7 @@ namespace ZenraTor
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[9].children[1].children[1].children[1].children[1].value = '" + EscapaJs(m_dadosDefis.listaDoacoes[i].cFormaDoacao.ToString()) + "'; ");
 
-                m_dadosDefis.listaDoacoes[i].sValor.Replace(".", "");
+                m_dadosDefis.listaDoacoes[i].sValor = m_dadosDefis.listaDoacoes[i].sValor.Replace(".", "");
                 m_dadosDefis.listaDoacoes[i].sValor.Replace(",", "");
                 sRet = await MyWebView.CoreWebView2.ExecuteScriptAsync(
                     "$('div').filter('#ctl00_conteudo_InfEconEmpConteudo').children()[9].children[1].children[1].children[2].children[1].value = '" + EscapaJs(m_dadosDefis.listaDoacoes[i].sValor) + "'; ");
