@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -256,18 +257,17 @@ namespace ZenraTor
             
             if (!sValor.Equals(""))
             {
-                // Dots are turned into commas before parsing, so this relies on a current culture
-                // that uses a comma as the decimal separator. Under a dot-decimal culture "1.5"
-                // would parse as 15.
+                // Dots are turned into commas before parsing, and the text is parsed with a
+                // culture that uses a comma as the decimal separator, whatever the current culture.
                 sValor = sValor.Replace('.', ',');
                 // Text that does not parse as a number throws a FormatException, which is not
                 // caught here.
-                valor = Double.Parse(sValor);
+                valor = Double.Parse(sValor, new CultureInfo("pt-BR"));
             }
 
-            // The "F" format uses the current culture with two decimals. An empty input yields the
-            // zero value formatted this way, not an empty string.
-            return valor.ToString("F");
+            // The "F" format writes two decimals with the same comma culture. An empty input yields
+            // the zero value formatted this way, not an empty string.
+            return valor.ToString("F", new CultureInfo("pt-BR"));
         }
 
         private string GetValorInt(string sValor)

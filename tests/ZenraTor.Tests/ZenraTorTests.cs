@@ -212,6 +212,16 @@ namespace ZenraTor.Tests
             }
         }
 
+        [Fact]
+        public void GetValorDouble_VirgulaDecimalEmMaquinaDePonto()
+        {
+            using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("pgdas.txt"), "0"))
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Assert.Equal("150,25", Chama(form, "GetValorDouble", "150.25"));
+            }
+        }
+
         [Theory]
         [InlineData("12.9", "12")]
         [InlineData("", "0")]
