@@ -321,14 +321,14 @@ namespace BelmeRex
 
         public string ICMS20PercentualFCP
         {
-            get { return icms00percentualfcp; }
-            set { icms00percentualfcp = value; }
+            get { return icms20precentualFCP; }
+            set { icms20precentualFCP = value; }
         }
 
         public string ICMS20ValorFCP
         {
-            get { return icms00valorfcp; }
-            set { icms00valorfcp = value; }
+            get { return icms20valorFCP; }
+            set { icms20valorFCP = value; }
         }
 
         public string ICMS20ValorICMSDesonerado
