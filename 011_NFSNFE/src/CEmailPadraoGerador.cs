@@ -188,7 +188,7 @@ partial class CEmailPadraoGerador
 
             AnHtmleml = new StringBuilder();
             AnHtmleml.AppendLine("MIME-Version: 1.0");
-            AnHtmleml.AppendLine("Subject: " + Message.Subject);
+            AnHtmleml.AppendLine("Subject: =?utf-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes(Message.Subject)) + "?=");
             AnHtmleml.AppendLine("Content-Type: text/html; charset=utf-8");
             // The blank line ends the headers; everything after it is the HTML body.
             AnHtmleml.AppendLine("");

@@ -149,7 +149,7 @@ namespace NFSNFE.Tests
             string arquivo = new CEmailPadraoGerador().GeraEmailPadrao(m_dir, DadosEmail(leiaute));
             string eml = File.ReadAllText(arquivo);
             Assert.StartsWith("MIME-Version: 1.0", eml);
-            Assert.Contains("Subject: Nota Fiscal de Serviço Eletrônica nº 77", eml);
+            Assert.Contains("Subject: =?utf-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes("Nota Fiscal de Serviço Eletrônica nº 77")) + "?=", eml);
             Assert.Contains("<strong>Cliente &amp; Filhos</strong>", eml);
             Assert.Contains(trecho, eml);
             Assert.DoesNotContain("href", eml);
