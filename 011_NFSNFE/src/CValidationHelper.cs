@@ -104,7 +104,7 @@ internal class CValidationHelper
 	{
 		if (schemaInfo.SchemaElement != null)
 		{
-			XmlSchemaSimpleType xmlSchemaSimpleType = (XmlSchemaSimpleType)schemaInfo.SchemaElement.ElementSchemaType;
+			XmlSchemaSimpleType xmlSchemaSimpleType = schemaInfo.SchemaElement.ElementSchemaType as XmlSchemaSimpleType;
 			if (xmlSchemaSimpleType != null)
 			{
 				XmlSchemaSimpleTypeRestriction xmlSchemaSimpleTypeRestriction = (XmlSchemaSimpleTypeRestriction)xmlSchemaSimpleType.Content;

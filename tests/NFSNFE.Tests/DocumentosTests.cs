@@ -83,6 +83,19 @@ namespace NFSNFE.Tests
         }
 
         [Fact]
+        public void ValidationHelper_ValorInvalidoEmElementoComAtributo_ColetaAMensagem()
+        {
+            string xsd = Path.Combine(m_dir, "vNF.xsd");
+            File.WriteAllText(xsd, "<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema' targetNamespace='" + Ns + "' elementFormDefault='qualified'>" +
+                "<xs:element name='vNF'><xs:complexType><xs:simpleContent><xs:extension base='xs:decimal'><xs:attribute name='moeda' type='xs:string'/>" +
+                "</xs:extension></xs:simpleContent></xs:complexType></xs:element></xs:schema>");
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<vNF xmlns='" + Ns + "' moeda='BRL'>abc</vNF>");
+            List<VALTANOValidationHelperException> ocorrencias = new CValidationHelper().VerificaConsistenciaXml(doc.DocumentElement, xsd);
+            Assert.Single(ocorrencias);
+        }
+
+        [Fact]
         public void ValidationHelper_EsquemaAusente_Excecao()
         {
             Exception erro = Assert.Throws<Exception>(() => new CValidationHelper().VerificaConsistenciaXml(Status("2", "35", "STATUS").DocumentElement, "nao-existe.xsd"));
