@@ -425,7 +425,7 @@ class CWSDL_WKPORTAL2 : CWSDL_SEFAZ
 
     public nflwcf.WKPortal2.ResultadoGuardaNFe ValidaLogin(nflwcf.WKPortal2.DadosValidacaoEntrada Entrada, ref nflwcf.WKPortal2.DadosValidacaoSaida Saida)
     {
-        nflwcf.WKPortal2.ResultadoGuardaNFe returnValue = nflwcf.WKPortal2.ResultadoGuardaNFe.GUARDACORRETO;
+        nflwcf.WKPortal2.ResultadoGuardaNFe returnValue = nflwcf.WKPortal2.ResultadoGuardaNFe.Erro;
         bool isSuccess = false;
         for (int z = 0; z < m_iQuantidadeTentativas; z++)
         {

@@ -107,6 +107,17 @@ namespace NFSNFE.Tests
         }
 
         [Fact]
+        public void Portal2_ValidaLoginComWsdlDinamico_NaoValida()
+        {
+            using (CWSDL_WKPORTAL2 portal = new CWSDL_WKPORTAL2())
+            {
+                portal.m_WSDLDinamico = true;
+                nflwcf.WKPortal2.DadosValidacaoSaida saida = null;
+                Assert.Equal(nflwcf.WKPortal2.ResultadoGuardaNFe.Erro, portal.ValidaLogin(new nflwcf.WKPortal2.DadosValidacaoEntrada { Usuario = "u", Senha = "s" }, ref saida));
+            }
+        }
+
+        [Fact]
         public void Faturamento_EmissaoBloqueadaSemTicket()
         {
             using (CWSDL_WKPORTAL_Faturamento faturamento = new CWSDL_WKPORTAL_Faturamento())
