@@ -844,12 +844,11 @@ using System.Web.Services.Protocols;
 							// Only the 55/0 model at state code 23 looks at the configured WSDL
 							// path: a path containing "SVRS" breaks out of the switch and falls
 							// through to "nfeRecepcaoEvento", and any other path gets
-							// "nfeRecepcaoEventoNF". A null m_ArquivoWSDL here would throw on
-							// Contains.
+							// "nfeRecepcaoEventoNF", as does a null m_ArquivoWSDL.
 							case 23:                            
                                     String svrs = m_param.m_ArquivoWSDL;
                                     String serasa = "SVRS";
-                                    if (!svrs.Contains(serasa))
+                                    if (svrs == null || !svrs.Contains(serasa))
                                         {
                                        return "nfeRecepcaoEventoNF";
                                      }

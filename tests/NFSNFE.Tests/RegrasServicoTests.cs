@@ -57,6 +57,7 @@ namespace NFSNFE.Tests
         [InlineData(65, 35, 0u, 110, null, "nfeRecepcaoEventoNF")]
         [InlineData(55, 23, 0u, 0, "evento_SVRS.dll", "nfeRecepcaoEvento")]
         [InlineData(55, 23, 0u, 0, "evento_CE.dll", "nfeRecepcaoEventoNF")]
+        [InlineData(55, 23, 0u, 0, null, "nfeRecepcaoEventoNF")]
         public void FuncaoDoEvento(int mod, int uf, uint ltp, int servico, string wsdl, string esperado)
         {
             Assert.Equal(esperado, new SondaEvento(Param((ushort)mod, ltp, (ushort)servico, wsdl)).Funcao((ushort)uf));
