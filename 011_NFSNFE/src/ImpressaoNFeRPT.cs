@@ -582,6 +582,7 @@ internal class WKMDFeDocument
 					{
 						break;
 					}
+					text = null;
 				}
 				else
 				{
