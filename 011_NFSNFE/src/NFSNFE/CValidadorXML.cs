@@ -199,11 +199,11 @@ namespace NFSNFE
                 XmlReaderSettings xmlReaderSettings = new XmlReaderSettings();
                 xmlReaderSettings.ValidationType = ValidationType.Schema;
                 xmlReaderSettings.Schemas = xmlSchemaSet;
-                xmlReaderSettings.XmlResolver = new XmlUrlResolver();
+                xmlReaderSettings.XmlResolver = null;
                 // DTDs are refused in the document being validated, though schema files themselves
                 // are read with DTD parsing enabled.
                 xmlReaderSettings.DtdProcessing = DtdProcessing.Prohibit;
-                xmlReaderSettings.ValidationFlags = (XmlSchemaValidationFlags.ProcessInlineSchema | XmlSchemaValidationFlags.ProcessSchemaLocation | XmlSchemaValidationFlags.ReportValidationWarnings | XmlSchemaValidationFlags.ProcessIdentityConstraints);
+                xmlReaderSettings.ValidationFlags = (XmlSchemaValidationFlags.ReportValidationWarnings | XmlSchemaValidationFlags.ProcessIdentityConstraints);
                 xmlReaderSettings.ValidationEventHandler += new ValidationEventHandler(this.EventoValidador);
                 xmlReader = XmlReader.Create(memoryStream, xmlReaderSettings);
                 while (xmlReader.Read())
