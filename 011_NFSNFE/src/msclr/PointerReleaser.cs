@@ -28,6 +28,10 @@ namespace msclr
             /// </summary>
             protected virtual unsafe void Dispose(bool disposing)
             {
+                if (_ptr == null)
+                {
+                    return;
+                }
                 if (disposing)
                 {
                     Module1.rvd((void*)_ptr);
@@ -36,6 +40,7 @@ namespace msclr
                 {
                     _marshal_pointer();
                 }
+                _ptr = null;
             }
 
             public void Dispose()
