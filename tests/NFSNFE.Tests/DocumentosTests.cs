@@ -116,6 +116,16 @@ namespace NFSNFE.Tests
             Assert.Null(documento.GetNodeRetornosSefaz());
         }
 
+        [Fact]
+        public unsafe void UnicodeStringMarshaler_DisposeDuasVezesLiberaUmaVez()
+        {
+            char* texto;
+            msclr.interop.UnicodeStringMarshaler marshaler = new msclr.interop.UnicodeStringMarshaler(&texto, "NFS-e");
+            Assert.Equal("NFS-e", new string(texto));
+            marshaler.Dispose();
+            marshaler.Dispose();
+        }
+
         private static XmlDocument Retornos(params string[] retornos)
         {
             XmlDocument doc = new XmlDocument();

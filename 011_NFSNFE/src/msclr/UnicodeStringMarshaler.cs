@@ -27,7 +27,10 @@ namespace msclr
             {
                 // deleting pointer, if due to marshalling
                 if (_ip != System.IntPtr.Zero)
+                {
                     System.Runtime.InteropServices.Marshal.FreeHGlobal(_ip);
+                    _ip = System.IntPtr.Zero;
+                }
             }
 
             /// <summary>
