@@ -83,6 +83,7 @@ namespace Radar.API.Extensions
             for (var i = 0; i < 2; i++)
             {
                 directoryPath = Directory.GetParent(directoryPath)?.FullName;
+                if (directoryPath == null) { return null; }
                 var testPath = $"{Path.Combine(directoryPath!, BIBLIOTECAS_RADAR[0])}.dll";
                 if (File.Exists(testPath))
                 {
