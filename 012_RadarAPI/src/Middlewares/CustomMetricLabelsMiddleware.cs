@@ -26,8 +26,9 @@ public class CustomMetricLabelsMiddleware
         transaction?.SetLabel("endpoint", HttpContextHelper.GetEndpoint(context));
 
         // Taken just before the rest of the pipeline runs, so both figures cover all downstream
-        // work for this request.
-        var startAllocated = GC.GetAllocatedBytesForCurrentThread();
+        // work for this request. The byte count is process-wide, since the request may resume on
+        // other threads, so it also holds what concurrent requests allocated meanwhile.
+        var startAllocated = GC.GetTotalAllocatedBytes();
         var startTime = DateTime.UtcNow;
 
         await _next(context);
@@ -36,7 +37,7 @@ public class CustomMetricLabelsMiddleware
         // routing selected.
         if (transaction != null)
         {
-            var endAllocated = GC.GetAllocatedBytesForCurrentThread();
+            var endAllocated = GC.GetTotalAllocatedBytes();
             var allocatedBytes = endAllocated - startAllocated;
             var elapsedMs = DateTime.UtcNow - startTime;
             var endpoint = EndpointHttpContextExtensions.GetEndpoint(context);
