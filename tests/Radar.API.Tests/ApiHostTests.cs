@@ -126,7 +126,7 @@ public class ApiHostTests : IClassFixture<WebApplicationFactory<Program>>
         // O host registra os conversores ao configurar o pipeline.
         _factory.CreateClient();
         var conversor = TypeDescriptor.GetConverter(tipo);
-        // DateOnly sai na data curta da cultura corrente: a do servidor, pt-BR.
+        // DateOnly sai em dd/MM/yyyy, seja qual for a cultura corrente.
         CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
 
         var valor = conversor.ConvertFromInvariantString(entrada);

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Radar.API.Model.Types
 {
     /// <summary>
@@ -25,8 +27,8 @@ namespace Radar.API.Model.Types
 
         public override string ToString()
         {
-            // Example: March 2024 formats as "03/2024"; the separator follows the current culture.
-            return Date.ToString("MM/yyyy");
+            // Example: March 2024 formats as "03/2024", with the invariant culture's separator.
+            return Date.ToString("MM/yyyy", CultureInfo.InvariantCulture);
         }
     }
 }

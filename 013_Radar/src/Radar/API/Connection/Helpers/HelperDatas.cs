@@ -48,9 +48,9 @@ namespace Radar.API.Connection.Helpers
         {
             if (isEmptyReturn)
             {
-                return (!(data != DateTime.MinValue)) ? string.Empty : data.ToString((!isMesAno) ? "dd/MM/yyyy" : "MM/yyyy");
+                return (!(data != DateTime.MinValue)) ? string.Empty : data.ToString((!isMesAno) ? "dd/MM/yyyy" : "MM/yyyy", CultureInfo.InvariantCulture);
             }
-            return (!(data != DateTime.MinValue)) ? ((!isMesAno) ? "00/00/0000" : "00/0000") : data.ToString((!isMesAno) ? "dd/MM/yyyy" : "MM/yyyy");
+            return (!(data != DateTime.MinValue)) ? ((!isMesAno) ? "00/00/0000" : "00/0000") : data.ToString((!isMesAno) ? "dd/MM/yyyy" : "MM/yyyy", CultureInfo.InvariantCulture);
         }
 
         public static string ToString(DateTime data, bool isEmptyReturn)

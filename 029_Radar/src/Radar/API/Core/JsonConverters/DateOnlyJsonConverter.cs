@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Radar.API.Core.Helpers;
@@ -20,10 +21,10 @@ namespace Radar.API.Core.JsonConverters
         public override void Write(Utf8JsonWriter writer, DateOnly value, JsonSerializerOptions options)
         {
             string? s = null;
-            // "/" is a culture date separator in custom formats, so the separator follows the
-            // current culture.
+            // Written with the invariant culture, so the separator is always "/" and the text
+            // reads back.
             if (value != DateOnly.MinValue)
-                s = value.ToString("dd/MM/yyyy");
+                s = value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
             writer.WriteStringValue(s);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Radar.API.Core.Helpers;
@@ -30,9 +31,9 @@ namespace Radar.API.Core.JsonConverters
             }
 
             string? s = null;
-            // "/" follows the current culture's date separator, and MinValue becomes JSON null.
+            // "/" is written with the invariant culture, and MinValue becomes JSON null.
             if (value.Value != DateOnly.MinValue)
-                s = value.Value.ToString("dd/MM/yyyy");
+                s = value.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
             writer.WriteStringValue(s);
         }

@@ -1,5 +1,6 @@
 using Radar.API.Core.Helpers;
 using System;
+using System.Globalization;
 
 namespace Radar.API.Core.TypeConverters
 {
@@ -7,9 +8,9 @@ namespace Radar.API.Core.TypeConverters
     {
         protected override DateOnly Parse(string s) => DateParseHelper.ToDateOnly(s);
         /// <summary>
-        /// "d" uses the current culture's short date pattern, so the output follows the thread
-        /// culture.
+        /// Written as dd/MM/yyyy with the invariant culture, so Parse reads it back whatever the
+        /// thread culture.
         /// </summary>
-        protected override string? ToIsoString(DateOnly source) => source.ToString("d");
+        protected override string? ToIsoString(DateOnly source) => source.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
     }
 }
