@@ -12,7 +12,6 @@ public class DotNetBasicTypesHelper
     /// </summary>
     public unsafe static decimal ToDecimal(tagCY* src, int decimais)
     {
-        int num = 10000;
         int num2 = 10;
         decimal d = decimal.FromOACurrency(*(long*)src);
         // Four decimals or fewer is already the scale that FromOACurrency uses.
@@ -22,11 +21,15 @@ public class DotNetBasicTypesHelper
         }
 
         int num3 = d.ToString(new CultureInfo("pt-BR")).LastIndexOf(',');
-        // With no decimal comma, the value is divided by 10000 a second time, so the result is raw
-        // / 100000000.
+        // With no decimal comma, the value is divided by 10 once for each requested decimal above
+        // four.
         if (num3 == -1)
         {
-            return d / num;
+            for (int i = 4; i < decimais; i++)
+            {
+                d /= num2;
+            }
+            return d;
         }
         long num4 = *(long*)src;
         CultureInfo provider = new CultureInfo("pt-BR");
