@@ -1282,13 +1282,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Signed 32-bit version of the same contract, tested against int.MaxValue. Example: left =
-    /// int.MaxValue - 2 and right = 3 gives 2 &lt; 3, which reports overflow. With right = 2 the
-    /// result is int.MaxValue.
+    /// Signed 32-bit version of the same contract, tested against the range of int. Example: left =
+    /// int.MaxValue - 2 and right = 3 gives a sum above int.MaxValue, which reports overflow. With
+    /// right = 2 the result is int.MaxValue.
     /// </summary>
     internal static unsafe int AddInt32Checked(int* result, int left, int right)
     {
-        if (int.MaxValue - left < right)
+        long sum = (long)left + right;
+        if (sum > int.MaxValue || sum < int.MinValue)
         {
             return -2147024362;
         }
