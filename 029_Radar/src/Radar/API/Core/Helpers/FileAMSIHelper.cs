@@ -91,8 +91,8 @@ namespace Radar.API.Core.Helpers
                 throw new InvalidOperationException($"Falha ao escanear o buffer. Código de erro: {scanResult}");
             }
 
-            // Only the exact value 32768 counts as malicious; every other result returns false.
-            return result == AMSI_RESULT.AMSI_RESULT_DETECTED;
+            // Any value of 32768 or above counts as malicious; every other result returns false.
+            return result >= AMSI_RESULT.AMSI_RESULT_DETECTED;
         }
 
         #region Bibliotecas
