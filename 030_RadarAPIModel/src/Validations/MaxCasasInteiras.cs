@@ -60,7 +60,7 @@ namespace Radar.API.Model.Validations
             string valueString = "";
 
             if (value is decimal)
-                valueString = ((decimal)value).ToString("G29", CultureInfo.InvariantCulture);
+                valueString = Math.Truncate((decimal)value).ToString("G29", CultureInfo.InvariantCulture);
             else if (value is double)
                 valueString = ((double)value).ToString(_mascaraDigitos, CultureInfo.InvariantCulture);
 

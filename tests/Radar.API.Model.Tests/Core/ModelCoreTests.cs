@@ -85,6 +85,16 @@ public class ModelCoreTests
         Assert.Equal(esperado, Erro(new MaxCasasInteiras(maximo), (decimal)valor));
 
     [Fact]
+    public void TinyDecimalsAndNearlyWholeDoublesAreCountedAsWritten()
+    {
+        Assert.Equal("O campo Valor não pode ter mais de 2 casas decimais.", Erro(new MaxCasasDecimais(2), 0.0000001m));
+        Assert.Null(Erro(new MaxCasasInteiras(2), 0.0000001m));
+        Assert.Null(Erro(new MaxCasasInteiras(2), 99.99));
+        Assert.Equal("O campo Valor não pode ter mais de 4 casas decimais.", Erro(new TamanhoCurrencyV4(), 0.00001m));
+        Assert.Null(Erro(new TamanhoCurrencyV8(), 0.0000001m));
+    }
+
+    [Fact]
     public void NumeroPositivoAndStringNumericaRefuseWhatTheyName()
     {
         Assert.Equal("O campo Valor não pode ser negativo.", Erro(new NumeroPositivo(), -1L));
