@@ -62,7 +62,7 @@ namespace Radar.API.Model.Validations
             if (value is decimal)
                 valueString = Math.Truncate((decimal)value).ToString("G29", CultureInfo.InvariantCulture);
             else if (value is double)
-                valueString = ((double)value).ToString(_mascaraDigitos, CultureInfo.InvariantCulture);
+                valueString = Math.Truncate((double)value).ToString(_mascaraDigitos, CultureInfo.InvariantCulture);
 
             return ValidacaoCasasInteiras(valueString, validationContext, _maximoCasasInteiras);
         }
