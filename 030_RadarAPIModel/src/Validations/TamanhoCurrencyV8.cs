@@ -47,7 +47,7 @@ namespace Radar.API.Model.Validations
                 return ValidationResult.Success;
 
             if (value is decimal valueAsDecimal)
-                valueString = valueAsDecimal.ToString("G29", CultureInfo.InvariantCulture);
+                valueString = valueAsDecimal.ToString(_mascaraDigitos, CultureInfo.InvariantCulture);
             else if (value is double)
                 valueString = ((double)value).ToString(_mascaraDigitos, CultureInfo.InvariantCulture);
 
