@@ -24,6 +24,7 @@ using Radar.API.Model.Estoque.Dtos.V1.MovimentoEstoque.Create.MotivoAjuste;
 using Radar.API.Model.Estoque.Dtos.V1.MovimentoEstoque.Enums;
 using Radar.API.Model.Financeiro.Dados.TituloContasPagar;
 using Radar.API.Model.Financeiro.Dtos.V1.Pix;
+using Radar.API.Model.Financeiro.Dtos.V1.Tesouraria;
 using Radar.API.Model.Financeiro.Dtos.V1.TituloContasPagar;
 using Radar.API.Model.Gerenciador.Dados.Contrato;
 using Radar.API.Model.Gerenciador.Dados.Contrato.Comissao;
@@ -213,5 +214,14 @@ public class ModuleProfilesTests
 
         Assert.Equal(new[] { "O campo PesoBruto não pode ser negativo." }, Erros(new CreatePedidoVolumeDto { PesoBruto = -1m }));
         Assert.Equal(new[] { "Cep" }, Erros(new CreatePedidoLocalEntregaDto { Cep = "80000-000" }));
+    }
+
+    [Fact]
+    public void TesourariaTakesAUtilityBillLineOf48Digits()
+    {
+        var linha = new string('8', 48);
+
+        Assert.DoesNotContain("CodigoBarras", Erros(new UpdateTesourariaDto { CodigoBarras = linha }));
+        Assert.DoesNotContain("CodigoBarras", Erros(new CreateTesourariaDto { CodigoBarras = linha }));
     }
 }

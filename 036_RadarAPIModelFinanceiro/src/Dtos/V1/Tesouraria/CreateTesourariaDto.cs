@@ -23,7 +23,7 @@ public record CreateTesourariaDto : CreateRalviRiaDtoBase
     /// <summary>
     /// MaxLength only sets an upper limit; shorter values also pass it.
     /// </summary>
-    [MaxLength(47), StringNumerica]
+    [MaxLength(48), StringNumerica]
     public string CodigoBarras { get; set; }
     [MaxLength(48), StringNumerica]
     public string ChaveNFe { get; set; }

@@ -33,10 +33,10 @@ namespace Radar.API.Model.Financeiro.Dtos.V1.Tesouraria
         public string? Numero { get; set; }
 
         /// <summary>
-        /// MaxLength sets only an upper bound of 47 characters, so shorter codes and null also pass
+        /// MaxLength sets only an upper bound of 48 characters, so shorter codes and null also pass
         /// this check.
         /// </summary>
-        [MaxLength(47)]
+        [MaxLength(48)]
         [StringNumerica]
         public string? CodigoBarras { get; set; }
 
