@@ -28,8 +28,10 @@ using Radar.API.Model.Financeiro.Dtos.V1.Tesouraria;
 using Radar.API.Model.Financeiro.Dtos.V1.TituloContasPagar;
 using Radar.API.Model.Gerenciador.Dados.Contrato;
 using Radar.API.Model.Gerenciador.Dados.Contrato.Comissao;
+using Radar.API.Model.Gerenciador.Dados.Contrato.Faturamento;
 using Radar.API.Model.Gerenciador.Dados.Contrato.Servicos;
 using Radar.API.Model.Gerenciador.Dtos.V1.Contrato;
+using Radar.API.Model.Gerenciador.Dtos.V1.Contrato.Faturamento.Update;
 using Radar.API.Model.Producao.Dados.NecessidadeProducao;
 using Radar.API.Model.Producao.Dados.TipoOrdemProducao;
 using Radar.API.Model.Producao.Dtos.V1.NecessidadeProducao;
@@ -173,6 +175,16 @@ public class ModuleProfilesTests
         Assert.Equal(250, guardado.Valor);
         Assert.Equal("C9", guardado.Credito.IdContaContabil);
         Assert.Equal(("K", "F1", "nota", new DateOnly(2024, 5, 2)), (guardado.Chave, guardado.IdFilial, guardado.NotaExplicativa, guardado.Data));
+    }
+
+    [Fact]
+    public void ContratoUpdateChangesTheFinalBillingCompetency()
+    {
+        var faturamento = new FaturamentoContratoModel { DataCompetenciaFaturamentoFinal = new DateOnly(2024, 12, 1) };
+
+        Mapper.Map(new UpdateFaturamentoContratoDto { DataCompetenciaFaturamentoFinal = new DateOnly(2025, 6, 1) }, faturamento);
+
+        Assert.Equal(new DateOnly(2025, 6, 1), faturamento.DataCompetenciaFaturamentoFinal);
     }
 
     [Fact]

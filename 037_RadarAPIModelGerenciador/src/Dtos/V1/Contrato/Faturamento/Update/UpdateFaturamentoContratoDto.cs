@@ -17,6 +17,7 @@ public record UpdateFaturamentoContratoDto
     public TipoAnoDto? TipoAno { get; set; }
     public bool? FaturamentoParcial { get; set; }
     public DateOnly? DataCompetenciaFaturamentoInicial { get; set; }
+    public DateOnly? DataCompetenciaFaturamentoFinal { get; set; }
     public DateOnly? DataFaturamento { get; set; }
     public TipoVencimentoDto? TipoVencimento { get; set; }
     public DateOnly? DataVencimentoFaturamento { get; set; }
