@@ -137,6 +137,7 @@ namespace RadarWebNetMVC.Tests
         [InlineData("01/01/2026", "05/11/2026", "O período não pode conter mais de 90 dias.")]
         [InlineData("05/11/2026", "01/11/2026", "Data inicial não pode ser maior que data final.")]
         [InlineData("31/02/2026", "01/03/2026", "Data inválida.")]
+        [InlineData("", "05/11/2026", "Data inválida.")]
         public void ConsultaPonto_RecusaPeriodoInvalido(string inicio, string fim, string mensagem)
         {
             var n = site.NovoNavegador();

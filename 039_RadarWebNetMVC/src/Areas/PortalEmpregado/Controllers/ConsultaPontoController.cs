@@ -45,8 +45,8 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
             DateTime dataFinal;
             try
             {
-                dataInicial = DateTime.ParseExact(consultaPontoModel.DataInicial, "dd/MM/yyyy", CultureInfo.InvariantCulture);
-                dataFinal = DateTime.ParseExact(consultaPontoModel.DataFinal, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                dataInicial = DateTime.ParseExact(consultaPontoModel.DataInicial ?? string.Empty, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                dataFinal = DateTime.ParseExact(consultaPontoModel.DataFinal ?? string.Empty, "dd/MM/yyyy", CultureInfo.InvariantCulture);
             }
             catch (FormatException)
             {
