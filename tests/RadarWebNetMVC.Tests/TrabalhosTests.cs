@@ -239,6 +239,15 @@ namespace RadarWebNetMVC.Tests
         }
 
         [Fact]
+        public void SenhaRestrita_NovaSoComORGDoEmpregado()
+        {
+            var n = site.NovoNavegador();
+            n.Entrar("105", "senha123");
+            Assert.Contains("de RG informada", n.Post("/PortalEmpregado/EsqueciSenha/RecadastrarSenhaRestrita", "Empresa", "0001", "SenhaRestrita", "true",
+                "TipoInscricao", "PIS", "Inscricao", "529.982.247-25", "RG", "000").Texto);
+        }
+
+        [Fact]
         public void Logotipo_DaFilialDoUsuario()
         {
             var n = site.NovoNavegador();

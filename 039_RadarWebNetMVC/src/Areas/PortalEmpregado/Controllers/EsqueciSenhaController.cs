@@ -137,7 +137,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
                 return Json(new { success = false, message = $"A informação de {tipoInscricao} informada não confere com os dados do {tipoPessoa}." }, JsonRequestBehavior.AllowGet);
             }
 
-            if (!infoRecadastro.RG.Equals(Conversao.ParaString(infoRecadastro.RG)))
+            if (!PortalEmpregadoHelper.TratarCaracteresRG(infoRecadastro.RG).Equals(PortalEmpregadoHelper.TratarCaracteresRG(usuarioEncontrado.RG)))
             {
                 var tipoPessoa = ControleUsuarioHelper.GetTipoPessoa(usuarioEncontrado.TipoInscricao);
                 return Json(new { success = false, message = $"A informação de RG informada não confere com os dados do {tipoPessoa}." }, JsonRequestBehavior.AllowGet);
