@@ -80,6 +80,21 @@ namespace RadarWebNetMVC.Tests
         }
 
         [Fact]
+        public void Login_SemAbrirAPagina_SoEntraEmEmpresaDoPortal()
+        {
+            Assert.Contains("não possui permissão de acesso via RadarWeb", site.NovoNavegador().Post("/PortalEmpregado/Login",
+                "Empresa", "0002", "Codigo", "1", "Senha", "senha123", "CpfFuncionario", "false", "ContribuinteIndividual", "false").Texto);
+            Assert.Equal(HttpStatusCode.Found, site.NovoNavegador().Post("/PortalEmpregado/Login",
+                "Empresa", "0001", "Codigo", "101", "Senha", "senha123", "CpfFuncionario", "false", "ContribuinteIndividual", "false").Status);
+        }
+
+        [Fact]
+        public void Login_DoContribuinte_CodigoNaoNumerico_EhInvalido()
+        {
+            Assert.Contains("Código ou senha inválidos.", site.NovoNavegador().Entrar("5O1", "senha123", contribuinte: true).Texto);
+        }
+
+        [Fact]
         public void Logout_VoltaAoLogin()
         {
             var n = site.NovoNavegador();

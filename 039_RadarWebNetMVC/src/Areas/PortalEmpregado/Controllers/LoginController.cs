@@ -157,10 +157,11 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
                 Funcionario funcionario = null;
 
                 // Strips everything except digits and commas, so a formatted CPF such as
-                // "123.456.789-01" becomes "12345678901". An empty result is parsed as 0 instead
-                // of throwing.
-                string codigoLogin= Regex.Replace(usuario.Codigo, "[^0-9,]", "");
-                ulong codigoNum = ulong.Parse(StringHelper.IsEmpty(codigoLogin) ? "0" : codigoLogin);
+                // "123.456.789-01" becomes "12345678901". An empty or unparsable result becomes 0
+                // instead of throwing.
+                string codigoLogin= Regex.Replace(usuario.Codigo ?? string.Empty, "[^0-9,]", "");
+                ulong codigoNum;
+                ulong.TryParse(codigoLogin, out codigoNum);
 
                 if (usuario.CpfFuncionario == false)
                 {
@@ -250,9 +251,15 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
                     return View(usuario);
                 }
 
-                // No digit filtering is done here, so a non-numeric code throws instead of showing
-                // "invalid code".
-                Terceiro terceiro = ControleUsuarioHelper.FazerLoginTerceiro(empresaAberta, (uint)ulong.Parse(usuario.Codigo), usuario.Senha);
+                // No digit filtering is done here, so a non-numeric code shows "invalid code".
+                ulong codigoTerceiro;
+                if (!ulong.TryParse(usuario.Codigo, out codigoTerceiro))
+                {
+                    ModelState.AddModelError("", "Código ou senha inválidos.");
+                    return View("Index", usuario);
+                }
+
+                Terceiro terceiro = ControleUsuarioHelper.FazerLoginTerceiro(empresaAberta, (uint)codigoTerceiro, usuario.Senha);
 
                 if (terceiro != null)
                 {
@@ -338,9 +345,20 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 
             ControleUsuarioHelper.ClearReferralUrl(); // apaga o url de referência para que o controller principal não redirecione após validar o login com sucesso.
             var empresasInstaladas = Session["EmpresasInstaladas"] as List<DadosEmpresa>;
-            // If the session list is missing (expired, or the GET never ran), any non-empty
-            // company name passes validation.
-            if (empresasInstaladas != null)
+            // If the session list is missing (expired, or the GET never ran), it is built again as
+            // the GET action does; if that fails too, no company passes validation.
+            if (empresasInstaladas == null)
+            {
+                Index();
+                empresasInstaladas = Session["EmpresasInstaladas"] as List<DadosEmpresa>;
+            }
+
+            if (empresasInstaladas == null)
+            {
+                mensagemAlerta = "A empresa informada não existe ou não possui permissão de acesso via RadarWeb";
+                return false;
+            }
+
             {
                 var empresa = empresasInstaladas.FirstOrDefault(x => x.DisponibilizarWeb && x.Empresa.Equals(empresaValidar, StringComparison.InvariantCultureIgnoreCase));
 
