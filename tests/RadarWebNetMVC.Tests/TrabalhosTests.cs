@@ -166,8 +166,10 @@ namespace RadarWebNetMVC.Tests
             var n = site.NovoNavegador();
             n.Entrar("102", "senha123");
             int antes = MarcacoesNoDia(2, DateTime.UtcNow.AddHours(-3));
-            Assert.Contains("Marcação realizada com sucesso.", n.Get("/PortalEmpregado/Marcacao/Marcar").Texto);
-            Assert.Contains("Espere 1 minuto", n.Get("/PortalEmpregado/Marcacao/Marcar").Texto);
+            Assert.DoesNotContain("Marcação realizada", n.Get("/PortalEmpregado/Marcacao/Marcar").Texto);
+            Assert.Equal(antes, MarcacoesNoDia(2, DateTime.UtcNow.AddHours(-3)));
+            Assert.Contains("Marcação realizada com sucesso.", n.Post("/PortalEmpregado/Marcacao/Marcar").Texto);
+            Assert.Contains("Espere 1 minuto", n.Post("/PortalEmpregado/Marcacao/Marcar").Texto);
             Assert.Equal(antes + 1, MarcacoesNoDia(2, DateTime.UtcNow.AddHours(-3)));
         }
 

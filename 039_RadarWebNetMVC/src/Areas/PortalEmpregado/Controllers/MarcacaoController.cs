@@ -32,6 +32,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
         /// Records a clock punch at the current time, converted to the user's branch offset.
         /// Returns JSON with success and msg, and the exception text on failure.
         /// </summary>
+        [HttpPost]
         public JsonResult Marcar()
         {
             try
@@ -39,8 +40,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
                 var usuarioAcesso = ControleUsuarioHelper.GetUsuarioAcesso();
                 if (usuarioAcesso == null)
                 {
-                    // Unlike the other results, this one omits AllowGet, so a GET request with no
-                    // logged-in user throws instead of returning null.
+                    // Unlike the other results, this one omits AllowGet; the action only accepts POST.
                     return Json(null);
                 }
 
