@@ -141,9 +141,9 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
         }
 
         /// <summary>
-        /// Returns null for types not registered in Services. A single shared instance exists per
-        /// type, and it is re-pointed to the latter company whenever a different company object is
-        /// requested.
+        /// Returns null for types not registered in Services. A single shared instance is cached per
+        /// type, and it is replaced by a new instance for the latter company whenever a different
+        /// company object is requested.
         /// </summary>
         public static T GetInstance<T>(AbreEmpresaResult empresa) where T : BizBase, new()
         {
@@ -160,6 +160,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
             }
             else if ((object)biz.Empresa != (object)empresa)
             {
+                biz = new T();
                 biz.Empresa = empresa;
                 Services[typeof(T)] = biz;
             }
