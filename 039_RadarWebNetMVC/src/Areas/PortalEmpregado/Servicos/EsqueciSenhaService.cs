@@ -103,7 +103,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                         if (resultado.Count == 1)
                         {
                             dadosEsqueciSenha.Inscricao = resultado[0].CPFFormatado;
-                            dadosEsqueciSenha.RG = resultado[0].DocumentosColaborador?.RG.Numero;
+                            dadosEsqueciSenha.RG = resultado[0].DocumentosColaborador?.RG?.Numero;
                         }
                     }
                     else
