@@ -66,7 +66,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                 // The birth date is shown without the DateTime.MinValue check used for other
                 // dates, so an unset date prints as 01/01/0001.
                 model.Nascimento = funcionario.DataNascimento.ToString("dd/MM/yyyy");
-                model.Naturalidade = GetMunicipioBiz().Le(funcionario.IdLocalNascimento).Nome;
+                model.Naturalidade = (GetMunicipioBiz().Le(funcionario.IdLocalNascimento) ?? new Municipio()).Nome;
                 model.Sexo = funcionario.Sexo.GetDescricao();
             }
             else
@@ -232,8 +232,8 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                     ric.DataExpedicao > DateTime.MinValue
                         ? ric.DataExpedicao.ToString("dd/MM/yyyy")
                         : "",
-                MunicipioRIC = municipioRic.Nome,
-                UFRIC = municipioRic.UF,
+                MunicipioRIC = (municipioRic ?? new Municipio()).Nome,
+                UFRIC = (municipioRic ?? new Municipio()).UF,
                 NumeroPassaporte = passaporte.Numero,
                 EmissorPassaporte = passaporte.Emissor,
                 DataEmissaoPassaporte = passaporte.DataEmissao > DateTime.MinValue
@@ -339,9 +339,12 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                 // A cache hit returns the stored list as it is. Changes to an employee's
                 // dependants do not show up while the cached entry for an equal Funcionario
                 // remains.
-                if (CacheDependentesFuncionario.ContainsKey(funcionario))
+                lock (CacheDependentesFuncionario)
                 {
-                    return CacheDependentesFuncionario[funcionario];
+                    if (CacheDependentesFuncionario.ContainsKey(funcionario))
+                    {
+                        return CacheDependentesFuncionario[funcionario];
+                    }
                 }
 
                 var info = funcionario.GetInformacaoAdicional(Modulo.Folha) as FuncionarioFolhaInformacaoAdicional;
@@ -355,7 +358,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                         DataNascimento = dependente.DataNascimento.ToString("dd/MM/yyyy"),
                         Parentesco = dependente.Parentesco.GetDescricao(),
                         Sexo = dependente.Sexo.GetDescricao(),
-                        Naturalidade = GetMunicipioBiz().Le(dependente.IdMunicipio).Nome,
+                        Naturalidade = (GetMunicipioBiz().Le(dependente.IdMunicipio) ?? new Municipio()).Nome,
                         EstadoCivil = dependente.EstadoCivil.GetDescricao(),
                         Instrucao = dependente.TipoGrauInstrucao.GetDescricao(),
                         Cartorio = dependente.NomeCartorio,
@@ -367,9 +370,12 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                         Matricula = dependente.MatriculaNascimento
                     }).ToList();
 
-                // Add throws if the key is already present. The check above and this insert are
-                // separate steps on a shared static dictionary.
-                CacheDependentesFuncionario.Add(funcionario, dependentesModel);
+                // The insert overwrites any entry stored meanwhile. The check above and this insert
+                // are separate locked steps on a shared static dictionary.
+                lock (CacheDependentesFuncionario)
+                {
+                    CacheDependentesFuncionario[funcionario] = dependentesModel;
+                }
 
             }
 
