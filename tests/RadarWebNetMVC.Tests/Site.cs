@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
+using System.Xml.Linq;
 using Xunit;
 
 namespace RadarWebNetMVC.Tests
@@ -28,6 +29,12 @@ namespace RadarWebNetMVC.Tests
             Pasta = Path.Combine(Path.GetTempPath(), "radarweb-testes-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Pasta);
             File.Copy(Path.Combine(bin, "dados", "Radar.xml"), Path.Combine(Pasta, "Radar.xml"));
+            // Another contributor's payment, which the sample contributor must not get.
+            var dados = XDocument.Load(Path.Combine(Pasta, "Radar.xml"));
+            dados.Descendants("PagtosTerceiros").Single().Add(XElement.Parse("<PagtoTerceiro><Id>2</Id><IdTerceiro>2</IdTerceiro><IdFilial>1</IdFilial>" +
+                "<Codigo><MesAno><Mes>10</Mes><Ano>2026</Ano></MesAno><Sequencia>2</Sequencia></Codigo><DataPagamento>2026-11-10T00:00:00</DataPagamento>" +
+                "<Servico>OUTRO SERVICO</Servico><ValorBruto>900.00</ValorBruto><ValorINSS>99.00</ValorINSS><ValorIRRF>0</ValorIRRF></PagtoTerceiro>"));
+            dados.Save(Path.Combine(Pasta, "Radar.xml"), SaveOptions.DisableFormatting);
             Emails = Path.Combine(Pasta, "emails");
 
             var l = new TcpListener(IPAddress.Loopback, 0);

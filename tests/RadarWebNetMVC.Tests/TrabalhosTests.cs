@@ -205,6 +205,7 @@ namespace RadarWebNetMVC.Tests
             Assert.Equal(HttpStatusCode.Found, n.Entrar("501", "senha123", contribuinte: true).Status);
             Assert.Contains("GerarPagamentoPDF/1", n.AreaRestrita("/PortalEmpregado/ReciboRPCI", "153.509.460-56", "3.333.444", "restrita1").Texto);
             EhPdfCom(n.Get("/PortalEmpregado/ReciboRPCI/GerarPagamentoPDF/1"), "EDSON MACHADO AUTONOMO");
+            Assert.NotEqual("application/pdf", n.Get("/PortalEmpregado/ReciboRPCI/GerarPagamentoPDF/2").Tipo);
             Assert.Contains("\"success\":true", n.Post("/PortalEmpregado/ReciboRPCI/EnviarEmail", "id", "1", "para", "edson.autonomo@exemplo.local", "assunto", "RPCI 10/2026", "mensagem", "Segue").Texto);
             EmailEnviadoPara("edson.autonomo@exemplo.local", "RPCI 10/2026");
 

@@ -70,6 +70,10 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
             if (usuarioLogin.ContribuinteIndividual)
             {
                 PagtoTerceiro pagamentoTerceiro = GetPagtoTerceiroBiz().Le(idRPCI);
+                if (pagamentoTerceiro == null || pagamentoTerceiro.IdTerceiro != (ushort)usuarioLogin.Id)
+                {
+                    return false;
+                }
                 DependencyHelper.GetInstance<FilialFolhaBiz>(DependencyHelper.GetAbreEmpresaResultInstance(usuarioLogin.Empresa)).Le(pagamentoTerceiro.IdFilial);
 
                 Terceiro terceiro = GetTerceiroBiz().Le((ushort)usuarioLogin.Id) as Terceiro;
@@ -112,6 +116,10 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
             if (usuarioLogin.ContribuinteIndividual)
             {
                 PagtoTerceiro pagamentoTerceiro = GetPagtoTerceiroBiz().Le(idRPCI);
+                if (pagamentoTerceiro == null || pagamentoTerceiro.IdTerceiro != (ushort)usuarioLogin.Id)
+                {
+                    return string.Empty;
+                }
                 DependencyHelper.GetInstance<FilialFolhaBiz>(DependencyHelper.GetAbreEmpresaResultInstance(usuarioLogin.Empresa)).Le(pagamentoTerceiro.IdFilial);
 
                 Terceiro terceiro = GetTerceiroBiz().Le((ushort)usuarioLogin.Id) as Terceiro;
