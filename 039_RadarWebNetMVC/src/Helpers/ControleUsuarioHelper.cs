@@ -78,7 +78,7 @@ namespace RadarWebNetMVC.Helpers
 					TemRestrictPassword = terceiro.TemRestrictPassword,
 				};
 			if (terceiro is ITerceiroComDocumentos comDocumentos)
-				usuario.RG = comDocumentos.DocumentosColaborador.RG.Numero;
+				usuario.RG = (comDocumentos.DocumentosColaborador.RG != null) ? comDocumentos.DocumentosColaborador.RG.Numero : String.Empty;
 			else
 				usuario.RG = String.Empty;
 			return usuario;
