@@ -112,6 +112,33 @@ namespace WelvoVio.Tests
             Assert.Equal("", resultado);
         }
 
+        [Fact]
+        public void SicalcWeb_BotaoDoDarfAindaDesabilitadoTentaDeNovoNoTiqueSeguinte()
+        {
+            using (SicalcWebBrowser.SicalcWebBrowser browser = new SicalcWebBrowser.SicalcWebBrowser(new[]
+            {
+                "CNPJ:12345678000195", "CODIGORECEITA:2172", "APURACAO:31/03/2024", "DATAVENCIMENTO:25/04/2024", "VALORTITULO:1234,56"
+            }))
+            {
+                // Every step before the slip is done; the stand-in page never enables btnDarf.
+                foreach (string passo in new[] { "passouPrimeiraPagina", "preencheuObservacao", "preencheuReceita", "preencheuData", "preencheuValorPrincipal", "jaCalculou" })
+                    typeof(SicalcWebBrowser.SicalcWebBrowser).GetField(passo, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(browser, true);
+                typeof(SicalcWebBrowser.SicalcWebBrowser).GetField("possuiQuota", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(browser, false);
+
+                Timer temporizador = (Timer)typeof(WelvoVio).GetField("temporizador", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(browser);
+                int tiques = 0;
+                temporizador.Tick += (s, e) => { if (++tiques == 2) browser.Close(); };
+                using (Timer limite = new Timer { Interval = 10000 })
+                {
+                    limite.Tick += (s, e) => browser.Close();
+                    limite.Start();
+                    browser.ShowDialog();
+                }
+
+                Assert.Equal(2, tiques);
+            }
+        }
+
         [Theory]
         [InlineData(new[] { "NOME:JOSE", "CPF:123", "DATANASCIMENTO:01/02/1980" }, WKBrowser.ROTINA_QUALIFICACAO_CADASTRAL, "NIS não foi informado.")]
         [InlineData(new[] { "CPF:123", "NIS:1" }, WKBrowser.ROTINA_QUALIFICACAO_CADASTRAL, "Nome não foi informado.")]

@@ -29,6 +29,7 @@ namespace WelvoVio.SicalcWebBrowser
         /// button is clicked.
         /// </summary>
         private bool imprimiuDarf = false;
+        private bool interrompido = false;
         private bool passouPrimeiraPagina = false;
         private bool preencheuObservacao = false;
         private bool preencheuReceita = false;
@@ -166,11 +167,11 @@ namespace WelvoVio.SicalcWebBrowser
 
         /// <summary>
         /// The timer is stopped around each await so a slow script cannot overlap the next tick;
-        /// every branch restarts it except the final slip step, which leaves it stopped.
+        /// every branch restarts it except the final slip step, which leaves it stopped once the slip button is clicked.
         /// </summary>
         private async void ExecutaConsulta(object _sender, EventArgs e)
         {
-            if (imprimiuDarf == true)
+            if (imprimiuDarf == true || interrompido)
                 return;
 
             if (!passouPrimeiraPagina)
@@ -238,8 +239,10 @@ namespace WelvoVio.SicalcWebBrowser
             {
                 this.temporizador.Stop();
                 await SelecionaDarf();
-                // The timer is not restarted here, so if the slip button is still disabled the
-                // attempt is not repeated.
+                // The timer is restarted while the slip button has not been clicked, so the
+                // attempt is repeated on the next tick.
+                if (!imprimiuDarf)
+                    this.temporizador.Start();
                 return;
             }
         }
@@ -413,23 +416,26 @@ namespace WelvoVio.SicalcWebBrowser
             if (descricaoFinal == "")
             {
                 MessageBox.Show("Não foi possível encontrar esse código de receita.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                interrompido = true;
                 return;
             }
 
             if (possuiExtensao && receitaComExtensaoEncontrada == false)
             {
                 MessageBox.Show("Não foi possível encontrar a extensão para o código de receita informada.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                interrompido = true;
                 return;
             }
 
-            // The confirmation is asked only once. Answering No leaves preencheuReceita false, and
-            // later ticks then return without filling the field again.
+            // The confirmation is asked only once. Answering No leaves preencheuReceita false and
+            // halts the automation, so later ticks return without filling the field again.
             if (apresentarMsgConfirmandoReceita)
             {
                 await PreencherCampoReceita(descricaoFinal);
                 apresentarMsgConfirmandoReceita = false;
                 if (MessageBox.Show("Opção selecionada no campo código de receita é a correta?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 {
+                    interrompido = true;
                     return;
                 }
                 long idxTentativa = 0;
