@@ -42,6 +42,17 @@ public class JsonFormTests
     }
 
     [Fact]
+    public void RegistryReplyFillsEachPartner()
+    {
+        var empresa = JsonConvert.DeserializeObject<DadosReceitaWSNet>(
+            "{\"nome\":\"PADARIA EXEMPLO LTDA\",\"qsa\":[{\"nome\":\"JOSE DA SILVA\",\"qual\":\"49-Sócio-Administrador\"}]}");
+
+        var socio = Assert.Single(empresa.qsa);
+        Assert.Equal("JOSE DA SILVA", socio.nome);
+        Assert.Equal("49-Sócio-Administrador", socio.qual);
+    }
+
+    [Fact]
     public void CollectionQueryReplyFillsEachSlipAndKeepsMissingSectionsEmpty()
     {
         var consulta = JsonConvert.DeserializeObject<Consulta.DadosConsultaCobrancaItauCLI>(

@@ -1164,8 +1164,8 @@ public class DadosAtividadeNet
 
 public class DadosQuadroSocioAdministrador
 {
-    string qual;
-    string nome;
+    public string qual;
+    public string nome;
 }
 
 /// <summary>
