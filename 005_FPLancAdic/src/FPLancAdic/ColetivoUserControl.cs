@@ -984,7 +984,7 @@ namespace FPLancAdic
 		{
 			this.ZeraCamposColetivo();
 			this.wkGridAdicional.GridControl.BeginUpdate();
-			this.editor.MostraAdicionaisAno((ushort)e.Ano);
+			this.editor.MostraAdicionaisAno(e.Ano);
 			SetDataSourceFiltro();
 			this.wkGridAdicional.Reload();
 			this.wkGridAdicional.GridControl.EndUpdate();

@@ -639,7 +639,7 @@ namespace FPLancAdic
 				}							
 				this.adicionaisUserControl.Enabled = true;
 				uint codigo = this.funcionarioTextBox.FuncionarioSimplificadoSelecionado.Codigo;
-				Funcionario funcionario = (Funcionario)this.funcionarioTextBox.FuncionarioBiz.Existe(codigo, false);
+				Funcionario funcionario = this.funcionarioTextBox.FuncionarioBiz.Existe(codigo, false);
 				if (funcionario != null)
 				{
 					// registroAtual is set only when the lookup found the employee, so a code that
