@@ -19,8 +19,8 @@ namespace DAO
             string path = Path.Combine(cadastro.GetDownload(), string.IsNullOrEmpty(cadastro.GetCpf()) ? cadastro.GetCnpjSemMascara() : cadastro.GetCpfSemMascara(), cadastro.IsCTe() ? "CTe" : "NFe");
             if(!Directory.Exists(path))
                 Directory.CreateDirectory(path);
-            var allFosw = new DirectoryInfo(path);
-            var files = allFosw.GetFiles("*.xml", SearchOption.AllDirectories);
+            var directory = new DirectoryInfo(path);
+            var files = directory.GetFiles("*.xml", SearchOption.AllDirectories);
             this.keys = new List<string>();
             for(int i = 0; i < files.Length; i++)
             {
