@@ -382,11 +382,11 @@ namespace DAO.Bussiness
                 tpAmb = tpAmbiente
             };
 
-            var chTokenMissingInformation = "7900";
+            var nsu = "7900";
 
             var distNSU = new global::DAO.PortalFiscal.Cte.DistDFeInt.DistNSU()
             {
-                ultNSU = ZEROS.Substring(chTokenMissingInformation.Length) + chTokenMissingInformation
+                ultNSU = ZEROS.Substring(nsu.Length) + nsu
             };
 
             dFeInt.distNSU = distNSU;
