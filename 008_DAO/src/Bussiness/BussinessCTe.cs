@@ -391,7 +391,7 @@ namespace DAO.Bussiness
 
             dFeInt.distNSU = distNSU;
 
-            return global::DAO.Bussiness.BussinessCTe.ObjectToXmlCTe(dFeInt).ToString();
+            return global::DAO.Bussiness.BussinessCTe.ObjectToXmlCTe(dFeInt);
         }
     }
 }

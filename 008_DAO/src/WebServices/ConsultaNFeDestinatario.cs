@@ -181,7 +181,7 @@ namespace DAO.WebServices
                                         // compared with the registration.
                                         XmlNode xmlNode3 = conteudoDescompactado.DocumentElement.GetElementsByTagName("toma").Item(0).FirstChild;
                                         XmlNode xmlNode4 = null;
-                                        if (xmlNode3.Value.ToString().Equals("0"))
+                                        if (xmlNode3.Value.Equals("0"))
                                         {
                                             // Walks the first child of the first child of the
                                             // root; this assumes that layout and its rem, exped,
@@ -213,7 +213,7 @@ namespace DAO.WebServices
                                                 }
                                             }
                                         }
-                                        else if (xmlNode3.Value.ToString().Equals("1"))
+                                        else if (xmlNode3.Value.Equals("1"))
                                         {
                                             for (int i = 0; i < conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Count; ++i)
                                             {
@@ -242,7 +242,7 @@ namespace DAO.WebServices
                                                 }
                                             }
                                         }
-                                        else if (xmlNode3.Value.ToString().Equals("2"))
+                                        else if (xmlNode3.Value.Equals("2"))
                                         {
                                             for (int i = 0; i < conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Count; ++i)
                                             {
@@ -271,7 +271,7 @@ namespace DAO.WebServices
                                                 }
                                             }
                                         }
-                                        else if (xmlNode3.Value.ToString().Equals("3"))
+                                        else if (xmlNode3.Value.Equals("3"))
                                         {
                                             for (int i = 0; i < conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Count; ++i)
                                             {
@@ -305,7 +305,7 @@ namespace DAO.WebServices
                                             // First CNPJ in document order; if its text is empty
                                             // the emitter's CNPJ and name are used instead.
                                             xmlNode4 = conteudoDescompactado.DocumentElement.GetElementsByTagName("CNPJ").Item(0).FirstChild;
-                                            if (!xmlNode4.Value.ToString().Equals(""))
+                                            if (!xmlNode4.Value.Equals(""))
                                             {
                                                 XmlNode xmlNode5 = conteudoDescompactado.DocumentElement.GetElementsByTagName("xNome").Item(0).FirstChild;
                                                 consultaDestinatario.SetNome(xmlNode5.Value);
@@ -336,7 +336,7 @@ namespace DAO.WebServices
                                         // The CT-e is kept only when the paying party is this
                                         // registration; Filial then holds that CNPJ and CNPJ is
                                         // swapped for the emitter's.
-                                        if (xmlNode4 != null && xmlNode4.Value.ToString().Equals(this.cadastro.GetCnpjSemMascara()))
+                                        if (xmlNode4 != null && xmlNode4.Value.Equals(this.cadastro.GetCnpjSemMascara()))
                                         {
                                             consultaDestinatario.SetFilial(bussinessController.GetCnpjFormatted(xmlNode4.Value));
                                             for (int i = 0; i < conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Count; ++i)
@@ -458,7 +458,7 @@ namespace DAO.WebServices
                                                         {
                                                             xmlNode5 = conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Item(i).ChildNodes.Item(index2).FirstChild;
                                                             consultaDestinatario.SetFilial(bussinessController.GetCnpjFormatted(xmlNode5.Value));
-                                                            if (!xmlNode5.Value.ToString().Equals(this.cadastro.GetCnpjSemMascara()))
+                                                            if (!xmlNode5.Value.Equals(this.cadastro.GetCnpjSemMascara()))
                                                                 flag = true;
                                                         }
                                                         if (conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Item(i).ChildNodes.Item(index2).Name == "idEstrangeiro")
