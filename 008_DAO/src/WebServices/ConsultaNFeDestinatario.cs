@@ -52,7 +52,6 @@ namespace DAO.WebServices
             if (!configurarSSL.VerifConfigurarSSL(this.cadastro.GetCertificado(), this.localKeystore, this.cadastro.GetSenha()))
                 return this.listaRetConsultaDest;
             string tempPath = Path.GetTempPath();
-            new XmlDocument();
             bool flag = false;
             string nsu = "0";
             GZip zip = new GZip(tempPath);
