@@ -52,7 +52,7 @@ namespace DAO.WebServices
             if (!configurarSSL.VerifConfigurarSSL(this.cadastro.GetCertificado(), this.localKeystore, this.cadastro.GetSenha()))
                 return this.listaRetConsultaDest;
             string tempPath = Path.GetTempPath();
-            bool flag = false;
+            bool outroDestinatario = false;
             string nsu = "0";
             GZip zip = new GZip(tempPath);
             BussinessController bussiness = new BussinessController();
@@ -105,16 +105,16 @@ namespace DAO.WebServices
                         {
                             XmlNode xmlNode1 = elementsByTagName.Item(index);
                             XmlAttributeCollection attributes = xmlNode1.Attributes;
-                            string str = attributes.GetNamedItem("schema").Value;
-                            processos = processos + str + "\n";
-                            Console.WriteLine(str);
+                            string schema = attributes.GetNamedItem("schema").Value;
+                            processos = processos + schema + "\n";
+                            Console.WriteLine(schema);
                             // Only NF-e summaries and complete CT-e v3/v4 are handled; event and
                             // other schemas are skipped.
-                            if (str.Equals("resNFe_v1.00.xsd") || str.Equals("procCTe_v3.00.xsd") || str.Equals("procCTe_v4.00.xsd"))
+                            if (schema.Equals("resNFe_v1.00.xsd") || schema.Equals("procCTe_v3.00.xsd") || schema.Equals("procCTe_v4.00.xsd"))
                             {
                                 XmlDocument conteudoDescompactado;
                                 XmlNode xmlNode2;
-                                if (str.Equals("procCTe_v3.00.xsd") || str.Equals("procCTe_v4.00.xsd") || str.Equals("procEventoCTe_v4.00.xsd"))
+                                if (schema.Equals("procCTe_v3.00.xsd") || schema.Equals("procCTe_v4.00.xsd") || schema.Equals("procEventoCTe_v4.00.xsd"))
                                 {
                                     conteudoDescompactado = zip.GetConteudoDescompactado(xmlNode1.FirstChild.Value.ToString(), false);
                                     // Default key is the first chCTe/chNFe; the loop below prefers
@@ -123,16 +123,16 @@ namespace DAO.WebServices
                                     xmlNode2 = conteudoDescompactado.DocumentElement.GetElementsByTagName(this.cadastro.IsCTe() ? "chCTe" : "chNFe").Item(0).FirstChild;
                                     foreach (XmlNode xmlNode3 in conteudoDescompactado.DocumentElement.GetElementsByTagName("chCTe"))
                                     {
-                                        bool flag2 = false;
+                                        bool emComplemento = false;
                                         for (XmlNode parentNode = xmlNode3.ParentNode; parentNode != null; parentNode = parentNode.ParentNode)
                                         {
                                             if (parentNode.LocalName.Equals("infCteComp"))
                                             {
-                                                flag2 = true;
+                                                emComplemento = true;
                                                 break;
                                             }
                                         }
-                                        if (!flag2)
+                                        if (!emComplemento)
                                         {
                                             xmlNode2 = xmlNode3.FirstChild;
                                             break;
@@ -159,17 +159,17 @@ namespace DAO.WebServices
                                 BussinessController bussinessController = new BussinessController();
                                 consultaDestinatario.SetNSU(nsu);
                                 consultaDestinatario.SetChave(xmlNode2.Value);
-                                bool flag3 = false;
+                                bool jaListada = false;
                                 // A key already in the list from an earlier page is ignored.
                                 for (int index2 = 0; index2 < this.listaRetConsultaDest.Count; ++index2)
                                 {
                                     if (this.listaRetConsultaDest[index2].GetChave().Equals(consultaDestinatario.GetChave()))
                                     {
-                                        flag3 = true;
+                                        jaListada = true;
                                         break;
                                     }
                                 }
-                                if (!flag3)
+                                if (!jaListada)
                                 {
                                     Console.WriteLine(xmlNode2.Value);
                                     if (this.cadastro.IsCTe())
@@ -443,10 +443,10 @@ namespace DAO.WebServices
                                             consultaDestinatario.SetSituacaoManifesto(0);
                                         if (consultaDestinatario.GetValor() != null && consultaDestinatario.GetDataEmissao() != null && consultaDestinatario.GetNome() != null)
                                         {
-                                            // flag rejects the summary when a dest CNPJ differs
-                                            // from this registration or dest is foreign; with no
-                                            // dest group it is accepted.
-                                            flag = false;
+                                            // outroDestinatario rejects the summary when a dest CNPJ
+                                            // differs from this registration or dest is foreign; with
+                                            // no dest group it is accepted.
+                                            outroDestinatario = false;
                                             for (int i = 0; i < conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Count; ++i)
                                             {
                                                 if (conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Item(i).Name == "dest")
@@ -458,15 +458,15 @@ namespace DAO.WebServices
                                                             xmlNode5 = conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Item(i).ChildNodes.Item(index2).FirstChild;
                                                             consultaDestinatario.SetFilial(bussinessController.GetCnpjFormatted(xmlNode5.Value));
                                                             if (!xmlNode5.Value.Equals(this.cadastro.GetCnpjSemMascara()))
-                                                                flag = true;
+                                                                outroDestinatario = true;
                                                         }
                                                         if (conteudoDescompactado.DocumentElement.FirstChild.FirstChild.ChildNodes.Item(i).ChildNodes.Item(index2).Name == "idEstrangeiro")
-                                                            flag = true;
+                                                            outroDestinatario = true;
                                                     }
                                                     break;
                                                 }
                                             }
-                                            if (!flag)
+                                            if (!outroDestinatario)
                                             {
                                                 bancoDados.GravaResumoXML(consultaDestinatario, attributes.GetNamedItem("NSU").Value, this.cadastro);
                                                 this.listaRetConsultaDest.Add(consultaDestinatario);
