@@ -183,8 +183,6 @@ namespace DAO.WebServices {
             StreamWriter arqLog = new StreamWriter(Path.Combine(temp, "logManifesto.txt"), true);
             StreamWriter arqLogDownload = new StreamWriter(Path.Combine(temp, "logDownload.txt"), true);
             string maxNSU = "0", ultimoNSU = "0";
-            maxNSU = "0";
-            ultimoNSU = "0";
             assinar.PegaCertificates(cadastro.GetCertificado(), cadastro.GetSenha(), cadastro.GetFilial());
             // maxNSU "0" forces the first request; if the service keeps replying maxNSU 0 without
             // rejecting, the loop never ends on this condition.
