@@ -445,13 +445,11 @@ namespace DAO.Bussiness
         /// </summary>
         public string GetCnpjFormatted(string cnpj)
         {
-            string scnpj = cnpj;
-
-            var result = string.Format("{0}.", scnpj.Substring(0, 2));
-            result += string.Format("{0}.", scnpj.Substring(2, 3));
-            result += string.Format("{0}/", scnpj.Substring(5, 3));
-            result += string.Format("{0}-", scnpj.Substring(8, 4));
-            result += string.Format("{0}", scnpj.Substring(12));
+            var result = string.Format("{0}.", cnpj.Substring(0, 2));
+            result += string.Format("{0}.", cnpj.Substring(2, 3));
+            result += string.Format("{0}/", cnpj.Substring(5, 3));
+            result += string.Format("{0}-", cnpj.Substring(8, 4));
+            result += string.Format("{0}", cnpj.Substring(12));
 
             return result;
         }
@@ -461,12 +459,10 @@ namespace DAO.Bussiness
         /// </summary>
         public string GetCpfFormatted(string cpf)
         {
-            string scpf = cpf;
-
-            var result = string.Format("{0}.", scpf.Substring(0, 3));
-            result += string.Format("{0}.", scpf.Substring(3, 3));
-            result += string.Format("{0}-", scpf.Substring(6, 3));
-            result += string.Format("{0}", scpf.Substring(9));
+            var result = string.Format("{0}.", cpf.Substring(0, 3));
+            result += string.Format("{0}.", cpf.Substring(3, 3));
+            result += string.Format("{0}-", cpf.Substring(6, 3));
+            result += string.Format("{0}", cpf.Substring(9));
 
             return result;
         }
