@@ -672,7 +672,7 @@ namespace ZenraTor
             string nomeCampoReceita;
             string nomeCampoCompetencia;
             string nomeCampoDtVencimento;
-            string nomeCampolanguageEstado;
+            string zeroEsquerda;
 
             bool teste = true;
             string aux1;
@@ -680,12 +680,12 @@ namespace ZenraTor
             {
                 registroAux = new DadosRegistroECAC();
                 if (codigozero < 10)
-                    nomeCampolanguageEstado = "0";
-                else nomeCampolanguageEstado = "";
+                    zeroEsquerda = "0";
+                else zeroEsquerda = "";
 
-                nomeCampoReceita = string.Format("listagemDARF_ctl{0}{1}_lblReceita",nomeCampolanguageEstado, codigozero);
-                nomeCampoCompetencia = string.Format("listagemDARF_ctl{0}{1}_lblCompetencia", nomeCampolanguageEstado, codigozero);
-                nomeCampoDtVencimento = string.Format("listagemDARF_ctl{0}{1}_lblDataVencimento", nomeCampolanguageEstado, codigozero);
+                nomeCampoReceita = string.Format("listagemDARF_ctl{0}{1}_lblReceita",zeroEsquerda, codigozero);
+                nomeCampoCompetencia = string.Format("listagemDARF_ctl{0}{1}_lblCompetencia", zeroEsquerda, codigozero);
+                nomeCampoDtVencimento = string.Format("listagemDARF_ctl{0}{1}_lblDataVencimento", zeroEsquerda, codigozero);
                 aux1 = "<td";
                 posicaoRegistros = 0;
 
