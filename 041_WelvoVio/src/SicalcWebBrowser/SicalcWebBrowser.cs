@@ -381,7 +381,7 @@ namespace WelvoVio.SicalcWebBrowser
                 receita = receita.Remove(0, 1);
                 receita = receita.Remove(receita.Length - 1, 1);
             }
-            this.receitaLista = JsonConvert.DeserializeObject<List<DadosJsonReceita>>(receita.ToString());
+            this.receitaLista = JsonConvert.DeserializeObject<List<DadosJsonReceita>>(receita);
 
             if (receitaLista == null)
                 return;
