@@ -442,7 +442,7 @@ internal class WKMDFeDocument
 	{
 		m_docWKRadarMDFe = new XmlDocument();
 		XmlDocument xmlDocument = m_docWKRadarMDFe;
-		MemoryStream inStream = Module1.rlk(cXML, iTamanhoXML);
+		MemoryStream inStream = Module1.StreamFromNativeXml(cXML, iTamanhoXML);
 		xmlDocument.Load(inStream);
 		GC.KeepAlive(this);
 	}
@@ -529,7 +529,7 @@ internal class WKMDFeDocument
 		string nsURI = Module1.oua();
 		string strNSPrefix = "MDFe";
 		XmlElement refNode = (XmlElement)nodeRetornosSefaz;
-		XmlNodeList xmlNodeList = Module1.rlx(m_docWKRadarMDFe, refNode, strNSPrefix, nsURI, xpathQuery);
+		XmlNodeList xmlNodeList = Module1.SelectNodesNs(m_docWKRadarMDFe, refNode, strNSPrefix, nsURI, xpathQuery);
 		// Replies are looked for first directly under RetornosSefaz, then inside a status-query
 		// reply, then inside a manifest reply.
 		if (xmlNodeList.Count == 0)
@@ -538,7 +538,7 @@ internal class WKMDFeDocument
 			string nsURI2 = Module1.oua();
 			string strNSPrefix2 = "MDFe";
 			XmlElement refNode2 = (XmlElement)nodeRetornosSefaz;
-			xmlNodeList = Module1.rlx(m_docWKRadarMDFe, refNode2, strNSPrefix2, nsURI2, xpathQuery2);
+			xmlNodeList = Module1.SelectNodesNs(m_docWKRadarMDFe, refNode2, strNSPrefix2, nsURI2, xpathQuery2);
 		}
 		if (xmlNodeList.Count == 0)
 		{
@@ -546,13 +546,13 @@ internal class WKMDFeDocument
 			string nsURI3 = Module1.oua();
 			string strNSPrefix3 = "MDFe";
 			XmlElement refNode3 = (XmlElement)nodeRetornosSefaz;
-			xmlNodeList = Module1.rlx(m_docWKRadarMDFe, refNode3, strNSPrefix3, nsURI3, xpathQuery3);
+			xmlNodeList = Module1.SelectNodesNs(m_docWKRadarMDFe, refNode3, strNSPrefix3, nsURI3, xpathQuery3);
 		}
 		string xpathQuery4 = $"./MDFe:eventoMDFe[MDFe:infEvento/MDFe:tpEvento = {iTipoEvento}]";
 		string nsURI4 = Module1.oua();
 		string strNSPrefix4 = "MDFe";
 		XmlElement refNode4 = (XmlElement)nodeEnviosSefaz;
-		XmlNodeList xmlNodeList2 = Module1.rlx(m_docWKRadarMDFe, refNode4, strNSPrefix4, nsURI4, xpathQuery4);
+		XmlNodeList xmlNodeList2 = Module1.SelectNodesNs(m_docWKRadarMDFe, refNode4, strNSPrefix4, nsURI4, xpathQuery4);
 		// Fallback looks under RetornosSefaz, as status-query replies hold both the event and its
 		// reply.
 		if (xmlNodeList2.Count == 0)
@@ -561,7 +561,7 @@ internal class WKMDFeDocument
 			string nsURI5 = Module1.oua();
 			string strNSPrefix5 = "MDFe";
 			XmlElement refNode5 = (XmlElement)nodeRetornosSefaz;
-			xmlNodeList2 = Module1.rlx(m_docWKRadarMDFe, refNode5, strNSPrefix5, nsURI5, xpathQuery5);
+			xmlNodeList2 = Module1.SelectNodesNs(m_docWKRadarMDFe, refNode5, strNSPrefix5, nsURI5, xpathQuery5);
 		}
 		foreach (XmlNode item in xmlNodeList)
 		{
@@ -569,7 +569,7 @@ internal class WKMDFeDocument
 			string nsURI6 = Module1.oua();
 			string strNSPrefix6 = "MDFe";
 			XmlElement refNode6 = (XmlElement)item;
-			XmlNode xmlNode = Module1.rlw(m_docWKRadarMDFe, refNode6, strNSPrefix6, nsURI6, xpathQuery6);
+			XmlNode xmlNode = Module1.SelectSingleNodeNs(m_docWKRadarMDFe, refNode6, strNSPrefix6, nsURI6, xpathQuery6);
 			// In "latest" mode this step raises iSequencial to each larger number seen, so text
 			// ends at the highest-numbered reply. Example: numbers 1, 3, 2 give 3. A non-numeric
 			// nSeqEvento throws.
@@ -596,7 +596,7 @@ internal class WKMDFeDocument
 			string nsURI7 = Module1.oua();
 			string strNSPrefix7 = "MDFe";
 			XmlElement refNode7 = (XmlElement)item2;
-			XmlNode xmlNode2 = Module1.rlw(m_docWKRadarMDFe, refNode7, strNSPrefix7, nsURI7, xpathQuery7);
+			XmlNode xmlNode2 = Module1.SelectSingleNodeNs(m_docWKRadarMDFe, refNode7, strNSPrefix7, nsURI7, xpathQuery7);
 			// The submission must have the same sequence number as the chosen reply; its versao
 			// attribute becomes the wrapper version, "1.00" if no submission matches.
 			if (xmlNode2 != null && int.Parse(xmlNode2.InnerText) == iSequencial)
@@ -636,6 +636,6 @@ internal struct NativeBlock
 	[SpecialName]
 	public unsafe static void ReleaseNative(NativeBlock* block)
 	{
-		Module1.qrp((zg*)block);
+		Module1.ClearNativeBlock((NativeBlockLayout*)block);
 	}
 }

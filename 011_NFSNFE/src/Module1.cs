@@ -26,7 +26,7 @@ internal static partial class Module1
     /// Releases a native buffer handed over for marshaling (msclr PointerReleaser); a null pointer is
     /// ignored, as delete of null is.
     /// </summary>
-    public static unsafe void rvd(void* p)
+    public static unsafe void ReleaseNativeBuffer(void* p)
     {
         if (p != null)
         {
@@ -38,7 +38,7 @@ internal static partial class Module1
     /// Copies iTamanho bytes of native XML text into a MemoryStream positioned at its start, ready for
     /// XmlDocument.Load.
     /// </summary>
-    public static unsafe MemoryStream rlk(byte* cXML, int iTamanho)
+    public static unsafe MemoryStream StreamFromNativeXml(byte* cXML, int iTamanho)
     {
         byte[] aBytes = new byte[iTamanho];
         if (iTamanho > 0)
@@ -51,7 +51,7 @@ internal static partial class Module1
     /// <summary>
     /// Runs an XPath query relative to refNode with one namespace prefix bound to nsURI.
     /// </summary>
-    public static XmlNodeList rlx(XmlDocument doc, XmlElement refNode, string strNSPrefix, string nsURI, string xpathQuery)
+    public static XmlNodeList SelectNodesNs(XmlDocument doc, XmlElement refNode, string strNSPrefix, string nsURI, string xpathQuery)
     {
         XmlNamespaceManager nsMgr = new XmlNamespaceManager(doc.NameTable);
         nsMgr.AddNamespace(strNSPrefix, nsURI);
@@ -59,9 +59,9 @@ internal static partial class Module1
     }
 
     /// <summary>
-    /// As rlx, but returns only the first node found, or null.
+    /// As SelectNodesNs, but returns only the first node found, or null.
     /// </summary>
-    public static XmlNode rlw(XmlDocument doc, XmlElement refNode, string strNSPrefix, string nsURI, string xpathQuery)
+    public static XmlNode SelectSingleNodeNs(XmlDocument doc, XmlElement refNode, string strNSPrefix, string nsURI, string xpathQuery)
     {
         XmlNamespaceManager nsMgr = new XmlNamespaceManager(doc.NameTable);
         nsMgr.AddNamespace(strNSPrefix, nsURI);
@@ -72,14 +72,14 @@ internal static partial class Module1
     /// Destructor of the native block behind NativeBlock: clears its bytes in place. The memory
     /// itself belongs to whoever allocated the block.
     /// </summary>
-    public static unsafe void qrp(zg* block)
+    public static unsafe void ClearNativeBlock(NativeBlockLayout* block)
     {
         if (block == null)
         {
             return;
         }
         byte* p = (byte*)block;
-        for (int i = 0; i < sizeof(zg); i++)
+        for (int i = 0; i < sizeof(NativeBlockLayout); i++)
         {
             p[i] = 0;
         }
@@ -91,7 +91,7 @@ internal static partial class Module1
 /// </summary>
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 64)]
-internal struct zg
+internal struct NativeBlockLayout
 {
 #pragma warning disable CS0169
     private long _;

@@ -42,7 +42,7 @@ internal partial class WKRVINFSeDocument
     unsafe public void SetXMLNFSe(Byte* cXML, int iTamanhoXML)
     {
         this.m_docWKRadarRVINFSe = new XmlDocument();
-        this.m_docWKRadarRVINFSe.Load(Module1.rlk(cXML, iTamanhoXML));
+        this.m_docWKRadarRVINFSe.Load(Module1.StreamFromNativeXml(cXML, iTamanhoXML));
     }
 
     /// <summary>

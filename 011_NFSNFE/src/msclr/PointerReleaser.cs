@@ -7,7 +7,7 @@ namespace msclr
         internal class PointerReleaser : context_node_base, System.IDisposable
         {
             /// <summary>
-            /// Native buffer owned by this object and released through Module1.rvd.
+            /// Native buffer owned by this object and released through Module1.ReleaseNativeBuffer.
             /// </summary>
             private unsafe sbyte* _ptr;
 
@@ -19,7 +19,7 @@ namespace msclr
             private unsafe void _marshal_pointer()
             {
                 // deleting pointer, if due to marshalling
-                Module1.rvd((void*)_ptr);
+                Module1.ReleaseNativeBuffer((void*)_ptr);
             }
 
             /// <summary>
@@ -34,7 +34,7 @@ namespace msclr
                 }
                 if (disposing)
                 {
-                    Module1.rvd((void*)_ptr);
+                    Module1.ReleaseNativeBuffer((void*)_ptr);
                 }
                 else
                 {
