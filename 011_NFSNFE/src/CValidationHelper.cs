@@ -123,8 +123,7 @@ internal class CValidationHelper
 							}
 							if (string.IsNullOrEmpty(valor))
 							{
-								object[] args = new object[0];
-								string result = string.Format("O valor está vazio.", args);
+								string result = "O valor está vazio.";
 								GC.KeepAlive(this);
 								return result;
 							}
@@ -201,8 +200,7 @@ internal class CValidationHelper
 							{
 								continue;
 							}
-							object[] args2 = new object[0];
-							string result9 = string.Format("O valor não está entre os valores esperados.", args2);
+							string result9 = "O valor não está entre os valores esperados.";
 							GC.KeepAlive(this);
 							return result9;
 						}
@@ -254,8 +252,7 @@ internal class CValidationHelper
 				{
 					if (!int.TryParse(valor, out int result14) || result14 <= 0)
 					{
-						object[] args3 = new object[0];
-						string result15 = string.Format("O valor deve ser um número inteiro positivo.", args3);
+						string result15 = "O valor deve ser um número inteiro positivo.";
 						GC.KeepAlive(this);
 						return result15;
 					}
@@ -267,8 +264,7 @@ internal class CValidationHelper
 					GC.KeepAlive(this);
 					if (!num2)
 					{
-						object[] args4 = new object[0];
-						string result17 = string.Format("O valor deve ser um número inteiro.", args4);
+						string result17 = "O valor deve ser um número inteiro.";
 						GC.KeepAlive(this);
 						return result17;
 					}
@@ -277,8 +273,7 @@ internal class CValidationHelper
 				{
 					if (!int.TryParse(valor, out int result18) || result18 < 0)
 					{
-						object[] args5 = new object[0];
-						string result19 = string.Format("O valor deve ser um número inteiro maior ou igual a zero.", args5);
+						string result19 = "O valor deve ser um número inteiro maior ou igual a zero.";
 						GC.KeepAlive(this);
 						return result19;
 					}
@@ -298,12 +293,8 @@ internal class CValidationHelper
 		Match match = new Regex("\\\\d{(?<val1>[0-9]+),(?<val2>[0-9]+)}").Match(padrao);
 		if (match.Success)
 		{
-			GroupCollection groups = match.Groups;
-			string name = "val2";
-			string value = groups[name].Value;
-			GroupCollection groups2 = match.Groups;
-			name = "val1";
-			string value2 = groups2[name].Value;
+			string value = match.Groups["val2"].Value;
+			string value2 = match.Groups["val1"].Value;
 			string result = $"{value2} a {value} dígitos";
 			GC.KeepAlive(this);
 			return result;
@@ -311,12 +302,8 @@ internal class CValidationHelper
 		Match match2 = new Regex("\\\\w{(?<val1>[0-9]+),(?<val2>[0-9]+)}").Match(padrao);
 		if (match2.Success)
 		{
-			GroupCollection groups3 = match2.Groups;
-			string name = "val2";
-			string value3 = groups3[name].Value;
-			GroupCollection groups4 = match2.Groups;
-			name = "val1";
-			string value4 = groups4[name].Value;
+			string value3 = match2.Groups["val2"].Value;
+			string value4 = match2.Groups["val1"].Value;
 			string result2 = $"{value4} a {value3} caracteres";
 			GC.KeepAlive(this);
 			return result2;
@@ -325,12 +312,8 @@ internal class CValidationHelper
 		Match match3 = new Regex("\\[(?<val1>.+)\\|(?<val2>.+)\\]").Match(padrao);
 		if (match3.Success)
 		{
-			GroupCollection groups5 = match3.Groups;
-			string name = "val2";
-			string value5 = groups5[name].Value;
-			GroupCollection groups6 = match3.Groups;
-			name = "val1";
-			string value6 = groups6[name].Value;
+			string value5 = match3.Groups["val2"].Value;
+			string value6 = match3.Groups["val1"].Value;
 			string result3 = $"valor '{value6}' ou '{value5}'";
 			GC.KeepAlive(this);
 			return result3;
@@ -340,9 +323,7 @@ internal class CValidationHelper
 		Match match4 = new Regex("\\\\d{(?<val>.*)}").Match(padrao);
 		if (match4.Success)
 		{
-			GroupCollection groups7 = match4.Groups;
-			string name = "val";
-			string value7 = groups7[name].Value;
+			string value7 = match4.Groups["val"].Value;
 			string result4 = $"{value7} dígitos";
 			GC.KeepAlive(this);
 			return result4;
@@ -438,15 +419,9 @@ internal class CValidationHelper
 		XmlReader xmlReader = (XmlReader)sender;
 		if (match.Success)
 		{
-			GroupCollection groups = match.Groups;
-			string name = "campo";
-			string value = groups[name].Value;
-			GroupCollection groups2 = match.Groups;
-			name = "valor";
-			string value2 = groups2[name].Value;
-			GroupCollection groups3 = match.Groups;
-			name = "exception";
-			string value3 = groups3[name].Value;
+			string value = match.Groups["campo"].Value;
+			string value2 = match.Groups["valor"].Value;
+			string value3 = match.Groups["exception"].Value;
 			IXmlSchemaInfo schemaInfo = xmlReader.SchemaInfo;
 			string valor = value2.Trim();
 			message = MontaMensagemErro(value, valor, value3, schemaInfo);
@@ -455,12 +430,8 @@ internal class CValidationHelper
 		Match match2 = new Regex("->* '(?<campo>http://www.esocial.gov.br/schema/evt/).*(?<valor>/v.*)'").Match(message);
 		if (match2.Success)
 		{
-			GroupCollection groups = match2.Groups;
-			string name = "campo";
-			string value4 = groups[name].Value;
-			GroupCollection groups2 = match2.Groups;
-			name = "valor";
-			string value5 = groups2[name].Value;
+			string value4 = match2.Groups["campo"].Value;
+			string value5 = match2.Groups["valor"].Value;
 			message = message.Replace(value4, string.Empty);
 			message = message.Replace(value5, string.Empty);
 		}
@@ -469,12 +440,8 @@ internal class CValidationHelper
 		Match match3 = new Regex(".*(?<pai>\\'\\w+\\').*(\\'.+\\').*(?<filho>\\'\\w+\\').*(\\'.+\\').*").Match(message);
 		if (match3.Success)
 		{
-			GroupCollection groups = match3.Groups;
-			string name = "pai";
-			string value6 = groups[name].Value;
-			GroupCollection groups2 = match3.Groups;
-			name = "filho";
-			string value7 = groups2[name].Value;
+			string value6 = match3.Groups["pai"].Value;
+			string value7 = match3.Groups["filho"].Value;
 			message = $"O campo {value7} é inválido para o campo {value6}.";
 		}
 		// A warning is stored with fixed text plus the original message and no path. The rewritten
