@@ -179,10 +179,10 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
                     }
                     else
                     {
-                        var funcionariosTraining = ControleUsuarioHelper.BuscarFuncionariosCpf(empresaAberta, codigoNum);
+                        var funcionariosDoCpf = ControleUsuarioHelper.BuscarFuncionariosCpf(empresaAberta, codigoNum);
                         // Only records whose password matches are kept, so the choice list never
                         // reveals records the user cannot open.
-                        var listaFuncionarios = funcionariosTraining?.Where(x => x.ValidatePassword(usuario.Senha)).ToList();
+                        var listaFuncionarios = funcionariosDoCpf?.Where(x => x.ValidatePassword(usuario.Senha)).ToList();
 
                         if (listaFuncionarios == null || !listaFuncionarios.Any())
                         {
