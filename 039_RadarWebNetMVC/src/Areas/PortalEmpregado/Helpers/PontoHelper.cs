@@ -188,11 +188,11 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
             {
                 // Department and union are looked up as of the given date, so a transfer changes
                 // the result from that date on.
-                var memEhCliente = memPermissoesFilialPonto.Departamentos.Exists(x => x == funcionario.GetDepartamento(data)) &&
+                var memTemDeptoESin = memPermissoesFilialPonto.Departamentos.Exists(x => x == funcionario.GetDepartamento(data)) &&
                                     memPermissoesFilialPonto.Sindicatos.Exists(x => x == funcionario.GetSindicato(data));
 
-                memTemSin = memEhCliente;
-                memTemDepto = memEhCliente;
+                memTemSin = memTemDeptoESin;
+                memTemDepto = memTemDeptoESin;
             }
             else
             {
