@@ -15,7 +15,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe ulong coov(ulong p0);
+    internal static extern unsafe ulong HashUInt64(ulong p0);
 
     internal static Radar.API.Model.Comercial.Dados.Pedido.TipoIndicadorConsumidorFinalPedido GetTipoIndicadorConsumidorFinal(sbyte IndConsumidorFinal)
     {
@@ -513,7 +513,7 @@ internal partial class Module1
     {
         // Hashes only the first 8 bytes of the REG_WKDMC key, read as one 64-bit value. Keys that
         // agree in those bytes get the same bucket.
-        return coov((ulong)(*(long*)_Keyval));
+        return HashUInt64((ulong)(*(long*)_Keyval));
     }
 
     internal static unsafe MovimentoEntry* ForwardMovimentoEntry(MovimentoEntry* _Arg)
