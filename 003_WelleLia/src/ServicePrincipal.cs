@@ -636,7 +636,6 @@ namespace WelleLia
         /// </summary>
         private static string Login(string username, string passHash)
         {
-            var mtd = MethodBase.GetCurrentMethod().Name;
             var token = string.Empty;
             Service<ICRService>.Use((service) =>
             {
