@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.TipoVencimento;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -29,7 +30,7 @@ public class TipoVencimentoController : WKControllerBase<TipoVencimentoModel, Do
     {
     }
 
-    [PermissionAuthorization(29)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_VENCIMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadVencimentoDto), 200)]
     public IActionResult ReadTipoVencimento(string id)
@@ -37,7 +38,7 @@ public class TipoVencimentoController : WKControllerBase<TipoVencimentoModel, Do
         return Read<ReadVencimentoDto>(id);
     }
 
-    [PermissionAuthorization(29)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TIPO_VENCIMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadVencimentoDto[]), 200)]
     public IActionResult ReadTiposVencimentos([FromQuery] VencimentoFiltroDto filtroDto)

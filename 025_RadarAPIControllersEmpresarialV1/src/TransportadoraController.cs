@@ -11,6 +11,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.Transportadora.Update;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -36,7 +37,7 @@ public class TransportadoraController : WKControllerBase<TransportadoraModel, Do
     /// The body is an array, so one call can create several carriers. The declared 201 result is
     /// ReadDtoBase[], not the full read DTO.
     /// </summary>
-    [PermissionAuthorization(72)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TRANSPORTADORA_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
     public IActionResult CreateTransportadora([FromBody] CreateTransportadoraDto[] vecDataDto)
@@ -44,7 +45,7 @@ public class TransportadoraController : WKControllerBase<TransportadoraModel, Do
         return Create<CreateTransportadoraDto>(vecDataDto);
     }
 
-    [PermissionAuthorization(30)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TRANSPORTADORA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadTransportadoraDto), 200)]
     public IActionResult ReadTransportadora(string id)
@@ -52,7 +53,7 @@ public class TransportadoraController : WKControllerBase<TransportadoraModel, Do
         return Read<ReadTransportadoraDto>(id);
     }
 
-    [PermissionAuthorization(30)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TRANSPORTADORA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadTransportadoraDto[]), 200)]
     public IActionResult ReadTransportadoras([FromQuery] TransportadoraFiltroDto filtroDto)
@@ -64,7 +65,7 @@ public class TransportadoraController : WKControllerBase<TransportadoraModel, Do
     /// PATCH takes a partial UpdateTransportadoraDto for the given id and declares 204 with no
     /// body. Only the update permission, 73, is checked here.
     /// </summary>
-    [PermissionAuthorization(73)]
+    [PermissionAuthorization(WKEmpresarialPermissions.TRANSPORTADORA_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType(204)]
     public IActionResult UpdateTransportadora(string id,

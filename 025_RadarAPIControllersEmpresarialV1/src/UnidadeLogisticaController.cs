@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.UnidadeLogistica;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -28,7 +29,7 @@ public class UnidadeLogisticaController : WKControllerBase<UnidadeLogisticaModel
     {
     }
 
-    [PermissionAuthorization(55)]
+    [PermissionAuthorization(WKEmpresarialPermissions.UNIDADE_LOGISTICA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadUnidadeLogisticaDto), 200)]
     public IActionResult ReadUnidadeLogistica(string id)
@@ -36,7 +37,7 @@ public class UnidadeLogisticaController : WKControllerBase<UnidadeLogisticaModel
         return Read<ReadUnidadeLogisticaDto>(id);
     }
 
-    [PermissionAuthorization(55)]
+    [PermissionAuthorization(WKEmpresarialPermissions.UNIDADE_LOGISTICA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadUnidadeLogisticaDto[]), 200)]
     public IActionResult ReadUnidadesLogisticas([FromQuery] UnidadeLogisticaFiltroDto filtro)

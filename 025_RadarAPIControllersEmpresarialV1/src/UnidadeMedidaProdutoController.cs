@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.UnidadeMedida.Produto;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -29,7 +30,7 @@ public class UnidadeMedidaProdutoController : WKControllerBase<UnidadeMedidaProd
     {
     }
 
-    [PermissionAuthorization(31)]
+    [PermissionAuthorization(WKEmpresarialPermissions.UNIDADE_MEDIDA_PRODUTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadUnidadeMedidaProdutoDto), 200)]
     public IActionResult ReadUnidadeMedidaProduto(string id)
@@ -37,7 +38,7 @@ public class UnidadeMedidaProdutoController : WKControllerBase<UnidadeMedidaProd
         return Read<ReadUnidadeMedidaProdutoDto>(id);
     }
 
-    [PermissionAuthorization(31)]
+    [PermissionAuthorization(WKEmpresarialPermissions.UNIDADE_MEDIDA_PRODUTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadUnidadeMedidaProdutoDto[]), 200)]
     public IActionResult ReadUnidadesMedidaProduto([FromQuery] UnidadeMedidaProdutoFiltroDto filtroDto)

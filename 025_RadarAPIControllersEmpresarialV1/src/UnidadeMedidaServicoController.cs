@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.UnidadeMedida.Servico;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -28,7 +29,7 @@ public class UnidadeMedidaServicoController : WKControllerBase<UnidadeMedidaServ
     {
     }
 
-    [PermissionAuthorization(32)]
+    [PermissionAuthorization(WKEmpresarialPermissions.UNIDADE_MEDIDA_SERVICO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadUnidadeMedidaServicoDto), 200)]
     public IActionResult ReadUnidadeMedidaServico(string id)
@@ -36,7 +37,7 @@ public class UnidadeMedidaServicoController : WKControllerBase<UnidadeMedidaServ
         return Read<ReadUnidadeMedidaServicoDto>(id);
     }
 
-    [PermissionAuthorization(32)]
+    [PermissionAuthorization(WKEmpresarialPermissions.UNIDADE_MEDIDA_SERVICO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadUnidadeMedidaServicoDto[]), 200)]
     public IActionResult ReadUnidadesMedidaServico([FromQuery] UnidadeMedidaServicoFiltroDto filtroDto)

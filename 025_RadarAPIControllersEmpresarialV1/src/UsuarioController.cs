@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.Usuario;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -28,7 +29,7 @@ public class UsuarioController : WKControllerBase<UsuarioModel, DomainUsuario>
     {
     }
 
-    [PermissionAuthorization(50)]
+    [PermissionAuthorization(WKEmpresarialPermissions.USUARIO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadUsuarioDto), 200)]
     public IActionResult ReadUsuario(string id)
@@ -36,7 +37,7 @@ public class UsuarioController : WKControllerBase<UsuarioModel, DomainUsuario>
         return Read<ReadUsuarioDto>(id);
     }
 
-    [PermissionAuthorization(50)]
+    [PermissionAuthorization(WKEmpresarialPermissions.USUARIO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadUsuarioDto[]), 200)]
     public IActionResult ReadUsuarios([FromQuery] UsuarioFiltroDto filtroDto)

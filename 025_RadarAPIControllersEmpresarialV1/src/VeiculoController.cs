@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.Veiculo;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -30,7 +31,7 @@ public class VeiculoController : WKControllerBase<VeiculoModel, DomainVeiculo>
     {
     }
 
-    [PermissionAuthorization(33)]
+    [PermissionAuthorization(WKEmpresarialPermissions.VEICULO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadVeiculoDto), 200)]
     public IActionResult ReadVeiculo(string id)
@@ -42,7 +43,7 @@ public class VeiculoController : WKControllerBase<VeiculoModel, DomainVeiculo>
     /// The list uses the same permission, 33, as the single read. The filter comes from the query
     /// string.
     /// </summary>
-    [PermissionAuthorization(33)]
+    [PermissionAuthorization(WKEmpresarialPermissions.VEICULO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadVeiculoDto[]), 200)]
     public IActionResult ReadVeiculos([FromQuery] VeiculoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Model.Empresarial.Dtos.V1.Vendedor;
 using Asp.Versioning;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Empresarial.V1;
 
@@ -28,7 +29,7 @@ public class VendedorController : WKControllerBase<VendedorModel, DomainVendedor
     {
     }
 
-    [PermissionAuthorization(49)]
+    [PermissionAuthorization(WKEmpresarialPermissions.VENDEDOR_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadVendedorDto), 200)]
     public IActionResult ReadVendedor(string id)
@@ -36,7 +37,7 @@ public class VendedorController : WKControllerBase<VendedorModel, DomainVendedor
         return Read<ReadVendedorDto>(id);
     }
 
-    [PermissionAuthorization(49)]
+    [PermissionAuthorization(WKEmpresarialPermissions.VENDEDOR_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadVendedorDto[]), 200)]
     public IActionResult ReadVendedores([FromQuery] VendedorFiltroDto filtroDto)

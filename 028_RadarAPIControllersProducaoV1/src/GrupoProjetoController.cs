@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.GrupoProjeto;
 using Radar.API.Model.Producao.Dtos.V1.GrupoProjeto;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -26,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Lookup by id requires permission 6 on top of login.
         /// </summary>
-        [PermissionAuthorization(6)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_PROJETO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadGrupoProjetoDto), 200)]
         public IActionResult ReadGrupoProjeto(string id)
@@ -36,7 +37,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// Search maps the query-string filter to GrupoProjetoFiltro and returns an array; it needs
         /// the same permission 6.
         /// </summary>
-        [PermissionAuthorization(6)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_PROJETO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadGrupoProjetoDto[]), 200)]
         public IActionResult ReadGruposProjeto([FromQuery] GrupoProjetoFiltroDto filtroDto)

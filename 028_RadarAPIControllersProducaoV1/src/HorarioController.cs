@@ -9,6 +9,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.Horario;
 using Radar.API.Model.Producao.Dtos.V1.Horario;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -28,7 +29,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Lookup of a work schedule by id requires permission 1.
         /// </summary>
-        [PermissionAuthorization(1)]
+        [PermissionAuthorization(WKProducaoPermissions.HORARIO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadHorarioDto), 200)]
         public IActionResult ReadHorario(string id)
@@ -40,7 +41,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// Search binds HorarioFiltroDto from the query string and maps it to HorarioFiltro before
         /// querying; it needs the same permission 1.
         /// </summary>
-        [PermissionAuthorization(1)]
+        [PermissionAuthorization(WKProducaoPermissions.HORARIO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadHorarioDto[]), 200)]
         public IActionResult ReadHorarios([FromQuery] HorarioFiltroDto filtroDto)

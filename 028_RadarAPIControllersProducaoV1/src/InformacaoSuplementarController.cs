@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.InformacaoSuplementar;
 using Radar.API.Model.Producao.Dtos.V1.InformacaoSuplementar;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -28,7 +29,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// Lookup by id requires permission 13; the id stays a string and is passed through to the
         /// base Read.
         /// </summary>
-        [PermissionAuthorization(13)]
+        [PermissionAuthorization(WKProducaoPermissions.INFORMACAO_SUPLEMENTAR_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadInformacaoSuplementarDto), 200)]
         public IActionResult ReadInformacaoSuplementar(string id)
@@ -38,7 +39,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The query-string filter is mapped to InformacaoSuplementarFiltro for the search; it
         /// requires the same permission 13 as the lookup.
         /// </summary>
-        [PermissionAuthorization(13)]
+        [PermissionAuthorization(WKProducaoPermissions.INFORMACAO_SUPLEMENTAR_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadInformacaoSuplementarDto[]), 200)]
         public IActionResult ReadInformacoesSuplementars([FromQuery] InformacaoSuplementarFiltroDto filtro)

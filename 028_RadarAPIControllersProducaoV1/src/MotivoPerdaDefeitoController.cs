@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.MotivoPerdaDefeito;
 using Radar.API.Model.Producao.Dtos.V1.MotivoPerdaDefeito;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -27,7 +28,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both loss or defect reason endpoints require permission 17.
         /// </summary>
-        [PermissionAuthorization(17)]
+        [PermissionAuthorization(WKProducaoPermissions.MOTIVO_PERDA_DEFEITO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadMotivoPerdaDefeitoDto), 200)]
         public IActionResult ReadMotivoPerdaDefeito(string id)
@@ -37,7 +38,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// Shares its name with the lookup by id; the two are told apart by route and parameter, so
         /// renaming one can change which Swagger operation ids clash.
         /// </summary>
-        [PermissionAuthorization(17)]
+        [PermissionAuthorization(WKProducaoPermissions.MOTIVO_PERDA_DEFEITO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadMotivoPerdaDefeitoDto[]), 200)]
         public IActionResult ReadMotivoPerdaDefeito([FromQuery] MotivoPerdaDefeitoFiltroDto filtro)

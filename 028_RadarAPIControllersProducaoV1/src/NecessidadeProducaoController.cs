@@ -9,6 +9,7 @@ using Radar.API.Model.Producao.Dados.NecessidadeProducao;
 using Radar.API.Model.Producao.Dtos.V1.NecessidadeProducao;
 using Radar.API.Model.Producao.Dtos.V1.OrdemProducao;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -28,7 +29,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The id is taken as a string from the route and handed to the base Read; permission 10 is
         /// required.
         /// </summary>
-        [PermissionAuthorization(10)]
+        [PermissionAuthorization(WKProducaoPermissions.NECESSIDADE_PRODUCAO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadNecessidadeProducaoDto), 200)]
         public IActionResult ReadNecessidadeProducao(string id)
@@ -38,7 +39,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The filter is bound from the query string and mapped to NecessidadeProducaoFiltro before
         /// searching; it requires the same permission 10 as the lookup.
         /// </summary>
-        [PermissionAuthorization(10)]
+        [PermissionAuthorization(WKProducaoPermissions.NECESSIDADE_PRODUCAO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadNecessidadeProducaoDto[]), 200)]
         public IActionResult ReadNecessidadeProducaos([FromQuery] NecessidadeProducaoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.OperacaoProducao;
 using Radar.API.Model.Producao.Dtos.V1.OperacaoProducao;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -28,7 +29,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Lookup by id requires permission 14.
         /// </summary>
-        [PermissionAuthorization(14)]
+        [PermissionAuthorization(WKProducaoPermissions.OPERACAO_PRODUCAO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadOperacaoProducaoDto), 200)]
         public IActionResult ReadOperacaoProducao(string id)
@@ -38,7 +39,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The query-string filter is mapped to OperacaoProducaoFiltro; the same permission 14 as
         /// the lookup applies.
         /// </summary>
-        [PermissionAuthorization(14)]
+        [PermissionAuthorization(WKProducaoPermissions.OPERACAO_PRODUCAO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadOperacaoProducaoDto[]), 200)]
         public IActionResult ReadOperacoesProducao([FromQuery] OperacaoProducaoFiltroDto filtro)

@@ -10,6 +10,7 @@ using Radar.API.Model.Producao.Dados.OrdemProducao;
 using Radar.API.Model.Producao.Dtos.V1.OrdemProducao.Create;
 using Radar.API.Model.Producao.Dtos.V1.OrdemProducao.Read;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -31,7 +32,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// response lists one ReadDtoBase per created item. Creation needs permission 12, while
         /// reading orders needs 11.
         /// </summary>
-        [PermissionAuthorization(12)]
+        [PermissionAuthorization(WKProducaoPermissions.ORDEM_PRODUCAO_INCLUSAO)]
         [HttpPost("produto")]
         [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
         public IActionResult CreateOrdemProducao([FromBody] CreateOrdemProducaoDto[] vecDataDto)
@@ -41,13 +42,13 @@ namespace Radar.API.Controllers.Producao.V1
         /// Every route here sits under "produto", unlike the other controllers, so reads are at
         /// produto/{id} and searches at produto.
         /// </summary>
-        [PermissionAuthorization(11)]
+        [PermissionAuthorization(WKProducaoPermissions.ORDEM_PRODUCAO_CONSULTA)]
         [HttpGet("produto/{id}")]
         [ProducesResponseType(typeof(ReadOrdemProducaoDto), 200)]
         public IActionResult ReadOrdemProducao(string id)
             => Read<ReadOrdemProducaoDto>(id);
 
-        [PermissionAuthorization(11)]
+        [PermissionAuthorization(WKProducaoPermissions.ORDEM_PRODUCAO_CONSULTA)]
         [HttpGet("produto")]
         [ProducesResponseType(typeof(ReadOrdemProducaoDto[]), 200)]
         public IActionResult ReadOrdensProducao([FromQuery] OrdemProducaoFiltroDto filtro)

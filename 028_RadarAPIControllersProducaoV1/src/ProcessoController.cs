@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.Processo;
 using Radar.API.Model.Producao.Dtos.V1.Processo;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -26,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Lookup by id requires permission 5.
         /// </summary>
-        [PermissionAuthorization(5)]
+        [PermissionAuthorization(WKProducaoPermissions.PROCESSO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadProcessoDto), 200)]
         public IActionResult ReadProcesso(string id)
@@ -35,7 +36,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// The query-string filter is mapped to ProcessoFiltro; the same permission 5 applies.
         /// </summary>
-        [PermissionAuthorization(5)]
+        [PermissionAuthorization(WKProducaoPermissions.PROCESSO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadProcessoDto[]), 200)]
         public IActionResult ReadProcessos([FromQuery] ProcessoFiltroDto filtroDto)

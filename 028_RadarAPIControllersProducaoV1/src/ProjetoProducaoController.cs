@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.ProjetoProducao;
 using Radar.API.Model.Producao.Dtos.V1.ProjetoProducao;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -25,7 +26,7 @@ namespace Radar.API.Controllers.Producao.V1
         {
         }
 
-        [PermissionAuthorization(7)]
+        [PermissionAuthorization(WKProducaoPermissions.PROJETO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadProjetoProducaoDto), 200)]
         public IActionResult ReadProjeto(string id)
@@ -36,7 +37,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// Search takes its filter from the query string and maps it to ProjetoProducaoFiltro; both
         /// endpoints require permission 7.
         /// </summary>
-        [PermissionAuthorization(7)]
+        [PermissionAuthorization(WKProducaoPermissions.PROJETO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadProjetoProducaoDto[]), 200)]
         public IActionResult ReadProjetos([FromQuery] ProjetoProducaoFiltroDto filtroDto)

@@ -8,6 +8,7 @@ using Radar.API.Model.Producao;
 using Radar.API.Model.Producao.Dados.TipoOrdemProducao;
 using Radar.API.Model.Producao.Dtos.V1.TipoOrdemProducao;
 using Microsoft.AspNetCore.Mvc;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Producao.V1
 {
@@ -27,7 +28,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Lookup by id requires permission 9.
         /// </summary>
-        [PermissionAuthorization(9)]
+        [PermissionAuthorization(WKProducaoPermissions.TIPO_ORDEM_PRODUCAO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadTipoOrdemProducaoDto), 200)]
         public IActionResult ReadTipoOrdemProducao(string id)
@@ -37,7 +38,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The query-string filter is mapped to TipoOrdemProducaoFiltro; it needs the same
         /// permission 9.
         /// </summary>
-        [PermissionAuthorization(9)]
+        [PermissionAuthorization(WKProducaoPermissions.TIPO_ORDEM_PRODUCAO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadTipoOrdemProducaoDto[]), 200)]
         public IActionResult ReadTiposOrdemProducao([FromQuery] TipoOrdemProducaoFiltroDto filtro)

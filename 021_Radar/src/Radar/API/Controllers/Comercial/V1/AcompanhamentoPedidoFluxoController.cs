@@ -10,6 +10,7 @@ using Radar.API.Model.Comercial;
 using Radar.API.Model.Comercial.Dados.AcompanhamentoPedidoFluxo;
 using Radar.API.Model.Comercial.Dtos.V1.AcompanhamentoPedidoFluxo.Read;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Comercial.V1
 {
@@ -27,7 +28,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// </summary>
         public AcompanhamentoPedidoFluxoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.AcompanhamentoPedidoFluxo, domainFactory) { }
 
-        [PermissionAuthorization(6)]
+        [PermissionAuthorization(WKComercialPermissions.ACOMPANHAMENTO_PEDIDO_FLUXO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadAcompanhamentoPedidoFluxoDto), StatusCodes.Status200OK)]
         public IActionResult ReadAcompanhamentoPedidoFluxo(string id)
@@ -36,7 +37,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Read<ReadAcompanhamentoPedidoFluxoDto>(id);
         }
 
-        [PermissionAuthorization(6)]
+        [PermissionAuthorization(WKComercialPermissions.ACOMPANHAMENTO_PEDIDO_FLUXO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadAcompanhamentoPedidoFluxoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadAcompanhamentoPedidoFluxos([FromQuery] AcompanhamentoPedidoFluxoFiltroDto filtro)

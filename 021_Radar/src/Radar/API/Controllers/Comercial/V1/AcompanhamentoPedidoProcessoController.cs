@@ -10,6 +10,7 @@ using Radar.API.Model.Comercial;
 using Radar.API.Model.Comercial.Dados.AcompanhamentoPedidoProcesso;
 using Radar.API.Model.Comercial.Dtos.V1.AcompanhamentoPedidoProcesso.Read;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Comercial.V1
 {
@@ -26,7 +27,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// </summary>
         public AcompanhamentoPedidoProcessoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.AcompanhamentoPedidoProcesso, domainFactory) { }
 
-        [PermissionAuthorization(5)]
+        [PermissionAuthorization(WKComercialPermissions.ACOMPANHAMENTO_PEDIDO_PROCESSO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadAcompanhamentoPedidoProcessoDto), StatusCodes.Status200OK)]
         public IActionResult ReadAcompanhamentoPedidoProcesso(string id)
@@ -35,7 +36,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Read<ReadAcompanhamentoPedidoProcessoDto>(id);
         }
 
-        [PermissionAuthorization(5)]
+        [PermissionAuthorization(WKComercialPermissions.ACOMPANHAMENTO_PEDIDO_PROCESSO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadAcompanhamentoPedidoProcessoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadAcompanhamentoPedidoProcessos([FromQuery] AcompanhamentoPedidoProcessoFiltroDto filtro)

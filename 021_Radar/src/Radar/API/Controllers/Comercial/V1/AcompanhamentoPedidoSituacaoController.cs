@@ -9,6 +9,7 @@ using Radar.API.Model.Comercial;
 using Radar.API.Model.Comercial.Dados.AcompanhamentoPedidoSituacao;
 using Radar.API.Model.Comercial.Dtos.V1.AcompanhamentoPedidoSituacao;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Comercial.V1
 {
@@ -25,7 +26,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// </summary>
         public AcompanhamentoPedidoSituacaoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.AcompanhamentoPedidoSituacao, domainFactory) { }
 
-        [PermissionAuthorization(4)]
+        [PermissionAuthorization(WKComercialPermissions.ACOMPANHAMENTO_PEDIDO_SITUACAO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadAcompanhamentoPedidoSituacaoDto), StatusCodes.Status200OK)]
         public IActionResult ReadAcompanhamentoPedidoSituacao(string id)
@@ -34,7 +35,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Read<ReadAcompanhamentoPedidoSituacaoDto>(id);
         }
 
-        [PermissionAuthorization(4)]
+        [PermissionAuthorization(WKComercialPermissions.ACOMPANHAMENTO_PEDIDO_SITUACAO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadAcompanhamentoPedidoSituacaoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadAcompanhamentoPedidoSituacoes([FromQuery] AcompanhamentoPedidoSituacaoFiltroDto filtro)

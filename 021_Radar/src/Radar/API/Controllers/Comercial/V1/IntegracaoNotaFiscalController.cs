@@ -9,6 +9,7 @@ using Radar.API.Model.Comercial;
 using Radar.API.Model.Comercial.Dados.IntegracaoNotaFiscal;
 using Radar.API.Model.Comercial.Dtos.V1.IntegracaoNotaFiscal;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Comercial.V1
 {
@@ -24,7 +25,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// </summary>
         public IntegracaoNotaFiscalController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.IntegracaoNotaFiscal, domainFactory) { }
 
-        [PermissionAuthorization(2)]
+        [PermissionAuthorization(WKComercialPermissions.NOTA_FISCAL_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadIntegracaoNotaFiscalDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadIntegracoesNotaFiscal([FromQuery] IntegracaoNotaFiscalFiltroDto filtroDto)

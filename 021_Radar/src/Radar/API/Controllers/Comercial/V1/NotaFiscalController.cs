@@ -11,6 +11,7 @@ using Radar.API.Model.Comercial.Dtos.V1.NotaFiscal.Create;
 using Radar.API.Model.Comercial.Dtos.V1.NotaFiscal.Read;
 using Radar.API.Model.Core;
 using Radar.API.Model.Core.Dto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Comercial.V1
 {
@@ -27,7 +28,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// </summary>
         public NotaFiscalController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(mapper, Model.Comercial.DomainType.NotaFiscal, domainFactory) { }
 
-        [PermissionAuthorization(1)]
+        [PermissionAuthorization(WKComercialPermissions.NOTA_FISCAL_INCLUSAO)]
         [HttpPost]
         [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
         public IActionResult CreateNotaFiscal([FromBody] CreateNotaFiscalDto[] vecDataDto)
@@ -37,7 +38,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Create(vecDataDto);
         }
 
-        [PermissionAuthorization(2)]
+        [PermissionAuthorization(WKComercialPermissions.NOTA_FISCAL_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadNotaFiscalDto), StatusCodes.Status200OK)]
         public IActionResult ReadNotaFiscal(string id)
@@ -45,7 +46,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Read<ReadNotaFiscalDto>(id);
         }
 
-        [PermissionAuthorization(2)]
+        [PermissionAuthorization(WKComercialPermissions.NOTA_FISCAL_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadNotaFiscalDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadNotasFiscais([FromQuery] NotaFiscalFiltroDto filtroDto)
@@ -57,7 +58,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// Import works apart from the base helpers: the model is mapped by hand and the result
         /// comes back as 200, not 201.
         /// </summary>
-        [PermissionAuthorization(10)]
+        [PermissionAuthorization(WKComercialPermissions.IMPORTACAO_NFE)]
         [HttpPost("importacao-nfe")]
         [ProducesResponseType(typeof(ReadImportacaoNfeDto), StatusCodes.Status200OK)]
         public IActionResult ImportacaoNfe([FromBody] CreateImportacaoNfeDto createDto)

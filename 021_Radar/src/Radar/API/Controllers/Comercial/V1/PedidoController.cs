@@ -13,6 +13,7 @@ using Radar.API.Model.Comercial.Dtos.V1.Pedido.Read;
 using Radar.API.Model.Comercial.Dtos.V1.Pedido.Update;
 using Radar.API.Model.Core;
 using Radar.API.Model.Core.Dto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Comercial.V1
 {
@@ -25,7 +26,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// <summary>
         /// Order creation needs permission 7, while reading and pre-calculation only need 3.
         /// </summary>
-        [PermissionAuthorization(7)]
+        [PermissionAuthorization(WKComercialPermissions.PEDIDO_INCLUSAO)]
         [HttpPost]
         [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
         public IActionResult CreatePedido([FromBody] CreatePedidoDto[] vecDataDto)
@@ -37,7 +38,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// Pre-calculation runs the domain calculation and returns results without going through
         /// the base Create.
         /// </summary>
-        [PermissionAuthorization(3)]
+        [PermissionAuthorization(WKComercialPermissions.PEDIDO_CONSULTA)]
         [HttpPost("precalculo")]
         [ProducesResponseType(typeof(ReadPedidoPreCalculoDto[]), StatusCodes.Status200OK)]
         public IActionResult PreCalculoPedido([FromBody] CreatePedidoPreCalculoDto[] vecDataDto)
@@ -69,7 +70,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Ok(pedidoPreCalculoReadDto);
         }
 
-        [PermissionAuthorization(3)]
+        [PermissionAuthorization(WKComercialPermissions.PEDIDO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadPedidoDto), StatusCodes.Status200OK)]
         public IActionResult ReadPedido(string id)
@@ -77,7 +78,7 @@ namespace Radar.API.Controllers.Comercial.V1
             return Read<ReadPedidoDto>(id);
         }
 
-        [PermissionAuthorization(3)]
+        [PermissionAuthorization(WKComercialPermissions.PEDIDO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadPedidoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadPedidos([FromQuery] PedidoFiltroDto filtroDto)
@@ -88,7 +89,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// <summary>
         /// Cancelling an order needs permission 8, apart from the read permissions.
         /// </summary>
-        [PermissionAuthorization(8)]
+        [PermissionAuthorization(WKComercialPermissions.PEDIDO_CANCELAMENTO)]
         [HttpPost("{id}/cancelar")]
         [ProducesResponseType(StatusCodes.Status204NoContent)]
         public IActionResult CancelarPedido(string id, [FromBody] CreatePedidoCancelamentoDto cancelarPedido)
@@ -111,7 +112,7 @@ namespace Radar.API.Controllers.Comercial.V1
         /// <summary>
         /// Tracking updates need permission 9 and come in as a PATCH on the order's own route.
         /// </summary>
-        [PermissionAuthorization(9)]
+        [PermissionAuthorization(WKComercialPermissions.PEDIDO_ACOMPANHAMENTO_ALTERACAO)]
         [HttpPatch("{id}/acompanhamento")]
         [ProducesResponseType(StatusCodes.Status204NoContent)]
         public IActionResult UpdateAcompanhamentoPedido(string id, [FromBody] UpdateAcompanhamentoPedidoDto dataDto)

@@ -10,6 +10,7 @@ using Radar.API.Model.Compras.Dados.Cotacao;
 using Radar.API.Model.Compras.Dtos.V1.Cotacao.Create;
 using Radar.API.Model.Compras.Dtos.V1.Cotacao.Read;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Compras.V1;
 
@@ -35,7 +36,7 @@ public class CotacaoController : WKControllerBase<CotacaoModel, DomainCotacao>
     /// <param name="vecDataDto">Cotações a serem criadas</param>
     /// <response code="201">Cotação criada</response>
     [ProducesResponseType( typeof( CreateCotacaoDto[] ), StatusCodes.Status201Created )]
-    [PermissionAuthorization( 8 )]
+    [PermissionAuthorization( WKComprasPermissions.COTACAO_INCLUSAO )]
     [HttpPost]
     public IActionResult CreateCotacao( [FromBody] CreateCotacaoDto[] vecDataDto ) => Create<CreateCotacaoDto>( vecDataDto );
     #endregion
@@ -47,7 +48,7 @@ public class CotacaoController : WKControllerBase<CotacaoModel, DomainCotacao>
     /// <param name="id">Identificador</param>
     /// <response code="200">Cotação vinculada ao id.</response>
     [ProducesResponseType( typeof( ReadCotacaoDto ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 7 )]
+    [PermissionAuthorization( WKComprasPermissions.COTACAO_CONSULTA )]
     [HttpGet( "{id}" )]
     public IActionResult ReadCotacao( string id ) => Read<ReadCotacaoDto>( id );
 
@@ -56,7 +57,7 @@ public class CotacaoController : WKControllerBase<CotacaoModel, DomainCotacao>
     /// </summary>
     /// <response code="200">Lista das cotações encontrados</response>
     [ProducesResponseType( typeof( ReadCotacaoDto[] ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 7 )]
+    [PermissionAuthorization( WKComprasPermissions.COTACAO_CONSULTA )]
     [HttpGet]
     public IActionResult ReadCotacoes( [FromQuery] CotacaoFiltroDto filtroDto ) => Find<CotacaoFiltro, CotacaoFiltroDto, ReadCotacaoDto>( filtroDto );
     #endregion
@@ -68,7 +69,7 @@ public class CotacaoController : WKControllerBase<CotacaoModel, DomainCotacao>
     /// <param name="id">Identificador</param>
     /// <response code="204">Cotação excluída.</response>
     [ProducesResponseType( StatusCodes.Status204NoContent )]
-    [PermissionAuthorization( 11 )]
+    [PermissionAuthorization( WKComprasPermissions.COTACAO_EXCLUSAO )]
     [HttpDelete( "{id}" )]
     public IActionResult DeleteCotacao( string id ) => Delete( id );
     #endregion

@@ -11,6 +11,7 @@ using Radar.API.Model.Compras.Dados.OrdemCompra;
 using Radar.API.Model.Compras.Dtos.V1.OrdemCompra.Create;
 using Radar.API.Model.Compras.Dtos.V1.OrdemCompra.Read;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Compras.V1;
 
@@ -34,7 +35,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// whole batch.
     /// </summary>
     [ProducesResponseType( typeof( CreateOrdemCompraDto[] ), StatusCodes.Status201Created )]
-    [PermissionAuthorization( 1 )]
+    [PermissionAuthorization( WKComprasPermissions.ORDEM_COMPRA_INCLUSAO )]
     [HttpPost]
     public IActionResult CreateOrdemCompra( [FromBody] CreateOrdemCompraDto[] vecDataDto ) => Create<CreateOrdemCompraDto>( vecDataDto );
 
@@ -43,7 +44,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// read by id.
     /// </summary>
     [ProducesResponseType( typeof( ReadOrdemCompraDto ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 2 )]
+    [PermissionAuthorization( WKComprasPermissions.ORDEM_COMPRA_CONSULTA )]
     [HttpGet( "{id}" )]
     public IActionResult ReadOrdemCompra( string id ) => Read<ReadOrdemCompraDto>( id );
     /// <summary>
@@ -51,7 +52,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// </summary>
     /// <response code="200">Lista das OrdemCompras encontradas</response>
     [ProducesResponseType( typeof( ReadOrdemCompraDto[] ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 2 )]
+    [PermissionAuthorization( WKComprasPermissions.ORDEM_COMPRA_CONSULTA )]
     [HttpGet]
     public IActionResult ReadOrdensCompra( [FromQuery] OrdemCompraFiltroDto filtroDto ) => Find<OrdemCompraFiltro, OrdemCompraFiltroDto, ReadOrdemCompraDto>( filtroDto );
     #endregion
@@ -63,7 +64,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// <param name="id">Identificador</param>
     /// <response code="204">Ordem de compra excluída.</response>
     [ProducesResponseType( StatusCodes.Status204NoContent )]
-    [PermissionAuthorization( 3 )]
+    [PermissionAuthorization( WKComprasPermissions.ORDEM_COMPRA_EXCLUSAO )]
     [HttpDelete( "{id}" )]
     public IActionResult DeleteOrdemCompra( string id ) => Delete( id );
     #endregion
@@ -75,7 +76,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// <param name="id">Identificador</param>
     /// <response code="204">Ordem de compra cancelada.</response>
     [ProducesResponseType( StatusCodes.Status204NoContent )]
-    [PermissionAuthorization( 9 )]
+    [PermissionAuthorization( WKComprasPermissions.ORDEM_COMPRA_CANCELAR )]
     [HttpPost( "{id}/cancelar" )]
     public IActionResult CancelarOrdemCompra( string id, [FromBody] CreateJustificativaCancelamentoOrdemCompraDto cancelamentoDto )
     {
@@ -109,7 +110,7 @@ public class OrdemCompraController : WKControllerBase<OrdemCompraModel, DomainOr
     /// <param name="id">Identificador</param>
     /// <response code="204">Cancelamento desfeito.</response>
     [ProducesResponseType( StatusCodes.Status204NoContent )]
-    [PermissionAuthorization( 10 )]
+    [PermissionAuthorization( WKComprasPermissions.ORDEM_COMPRA_DESCANCELAR )]
     [HttpPost( "{id}/desfazer-cancelamento" )]
     public IActionResult DesfazerCancelamentoOrdemCompra( string id )
     {

@@ -9,6 +9,7 @@ using Radar.API.Model.Compras;
 using Radar.API.Model.Compras.Dados.PreRegistroNotas;
 using Radar.API.Model.Compras.Dtos.V1.PreRegistroNota;
 using Radar.API.Model.Core;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Compras.V1;
 
@@ -34,7 +35,7 @@ public class PreRegistroNotasController : WKControllerBase<PreRegistroNotasModel
     /// <param name="id">Identificador</param>
     /// <response code="200">PreRegistroNota vinculado ao id.</response>
     [ProducesResponseType( typeof( ReadPreRegistroNotasDto ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 4 )]
+    [PermissionAuthorization( WKComprasPermissions.PRE_REGISTRO_NOTAS_CONSULTA )]
     [HttpGet( "{id}" )]
     public IActionResult ReadPreRegistroNotas( string id ) => Read<ReadPreRegistroNotasDto>( id );
 
@@ -43,7 +44,7 @@ public class PreRegistroNotasController : WKControllerBase<PreRegistroNotasModel
     /// </summary>
     /// <response code="200">Lista para os PreRegistrosDeNota encontrados</response>
     [ProducesResponseType( typeof( ReadPreRegistroNotasDto[] ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 4 )]
+    [PermissionAuthorization( WKComprasPermissions.PRE_REGISTRO_NOTAS_CONSULTA )]
     [HttpGet]
     public IActionResult ReadPreRegistrosDeNota( [FromQuery] PreRegistroNotasFiltroDto filtroDto ) => Find<PreRegistroNotasFiltro, PreRegistroNotasFiltroDto, ReadPreRegistroNotasDto>( filtroDto );
     #endregion

@@ -11,6 +11,7 @@ using Radar.API.Model.Compras.Dtos.V1.RegistroEntrada.Create;
 using Radar.API.Model.Compras.Dtos.V1.RegistroEntrada.Read;
 using Radar.API.Model.Core;
 using Radar.API.Model.Core.Dto;
+using Radar.API.Model.Core.Permissions;
 
 namespace Radar.API.Controllers.Compras.V1;
 
@@ -33,7 +34,7 @@ public class RegistroEntradaController : WKControllerBase<RegistroEntradaModel, 
     /// <param name="vecDataDto">Registros de entrada a serem criados</param>
     /// <response code="201">Registro de entrada criado</response>
     [ProducesResponseType( typeof( ReadDtoBase[] ), StatusCodes.Status201Created )]
-    [PermissionAuthorization( 6 )]
+    [PermissionAuthorization( WKComprasPermissions.REGISTRO_ENTRADA_INCLUSAO )]
     [HttpPost]
     public IActionResult CreateRegistroEntrada( [FromBody] CreateRegistroEntradaDto[] vecDataDto ) => Create<CreateRegistroEntradaDto>( vecDataDto );
     #endregion
@@ -45,7 +46,7 @@ public class RegistroEntradaController : WKControllerBase<RegistroEntradaModel, 
     /// <param name="id">Identificador</param>
     /// <response code="200">Registro de entrada vinculado ao id.</response>
     [ProducesResponseType( typeof( ReadRegistroEntradaDto ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 5 )]
+    [PermissionAuthorization( WKComprasPermissions.REGISTRO_ENTRADA_CONSULTA )]
     [HttpGet( "{id}" )]
     public IActionResult ReadRegistroEntrada( string id ) => Read<ReadRegistroEntradaDto>( id );
 
@@ -54,7 +55,7 @@ public class RegistroEntradaController : WKControllerBase<RegistroEntradaModel, 
     /// </summary>
     /// <response code="200">Lista os registros de entrada encontrados.</response>
     [ProducesResponseType( typeof( ReadRegistroEntradaDto[] ), StatusCodes.Status200OK )]
-    [PermissionAuthorization( 5 )]
+    [PermissionAuthorization( WKComprasPermissions.REGISTRO_ENTRADA_CONSULTA )]
     [HttpGet]
     public IActionResult ReadRegistrosEntrada( [FromQuery] RegistroEntradaFiltroDto filtroDto ) => Find<RegistroEntradaFiltro, RegistroEntradaFiltroDto, ReadRegistroEntradaDto>( filtroDto );
     #endregion
