@@ -33,7 +33,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
     /// The body is an array, so one request can create several contracts, returned together with
     /// 201.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadContratoDto[]), StatusCodes.Status201Created)]
     public IActionResult CreateContratos([FromBody] CreateContratoDto[] vecDataDto)
@@ -41,7 +41,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadContratoDto), StatusCodes.Status200OK)]
     public IActionResult ReadContrato(string id)
@@ -49,7 +49,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
         return Read<ReadContratoDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadContratoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadContratos([FromQuery] ContratoFiltroDto filtroDto)
@@ -62,7 +62,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
     /// <summary>
     /// Partial update from UpdateContratoDto; success returns 204 with no body.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_ALTERACAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_ALTERACAO)]
     [HttpPatch("{id}")]
     [ProducesResponseType(StatusCodes.Status204NoContent)]
     public IActionResult UpdateContrato(string id, [FromBody] UpdateContratoDto dataDto)
@@ -70,7 +70,7 @@ public class ContratoController : WKControllerBase<ContratoModel, DomainContrato
         return Update(id, dataDto);
     }
 
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_EXCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_EXCLUSAO)]
     [HttpDelete("{id}")]
     [ProducesResponseType(StatusCodes.Status204NoContent)]
     public IActionResult DeleteContrato(string id)

@@ -31,7 +31,7 @@ public class DefeitoController : WKControllerBase<DefeitoModel, DomainDefeito>
     /// <summary>
     /// Takes an array, so several defects can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.DEFEITO_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.DEFEITO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateDefeitos([FromBody] CreateDefeitoDto[] vecDataDto)
@@ -39,7 +39,7 @@ public class DefeitoController : WKControllerBase<DefeitoModel, DomainDefeito>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.DEFEITO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.DEFEITO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadDefeitoDto), StatusCodes.Status200OK)]
     public IActionResult ReadDefeito(string id)
@@ -47,7 +47,7 @@ public class DefeitoController : WKControllerBase<DefeitoModel, DomainDefeito>
         return Read<ReadDefeitoDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.DEFEITO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.DEFEITO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadDefeitoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadDefeitos([FromQuery] DefeitoFiltroDto filtroDto)

@@ -31,7 +31,7 @@ public class EquipamentoController : WKControllerBase<EquipamentoModel, DomainEq
     /// <summary>
     /// Takes an array, so one request can register several pieces of equipment.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.EQUIPAMENTO_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.EQUIPAMENTO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadEquipamentoDto[]), StatusCodes.Status201Created)]
     public IActionResult CreateEquipamentos([FromBody] CreateEquipamentoDto[] vecDataDto)
@@ -39,7 +39,7 @@ public class EquipamentoController : WKControllerBase<EquipamentoModel, DomainEq
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.EQUIPAMENTO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.EQUIPAMENTO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadEquipamentoDto), StatusCodes.Status200OK)]
     public IActionResult ReadEquipamento(string id)
@@ -47,7 +47,7 @@ public class EquipamentoController : WKControllerBase<EquipamentoModel, DomainEq
         return Read<ReadEquipamentoDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.EQUIPAMENTO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.EQUIPAMENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadEquipamentoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadEquipamentos([FromQuery] EquipamentoFiltroDto filtroDto)

@@ -26,7 +26,7 @@ public class EventoContratoController : WKControllerBase<EventoContratoModel, Do
     public EventoContratoController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
         mapper, Model.Gerenciador.DomainType.EventoContrato, domainFactory) { }
 
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_EVENTO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_EVENTO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadEventoContratoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadEventosContrato([FromQuery] EventoContratoFiltroDto filtroDto)

@@ -31,7 +31,7 @@ public class FaixaController : WKControllerBase<FaixaModel, DomainFaixa>
     /// <summary>
     /// Takes an array, so several lanes can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.FAIXA_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.FAIXA_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateFaixas([FromBody] CreateFaixaDto[] vecDataDto)
@@ -39,7 +39,7 @@ public class FaixaController : WKControllerBase<FaixaModel, DomainFaixa>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.FAIXA_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.FAIXA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadFaixaDto), StatusCodes.Status200OK)]
     public IActionResult ReadFaixa(string id)
@@ -47,7 +47,7 @@ public class FaixaController : WKControllerBase<FaixaModel, DomainFaixa>
         return Read<ReadFaixaDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.FAIXA_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.FAIXA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadFaixaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadFaixas([FromQuery] FaixaFiltroDto filtroDto)

@@ -26,7 +26,7 @@ public class IncidenciaController : WKControllerBase<IncidenciaModel, DomainInci
     public IncidenciaController(IMapper mapper, IDomainFactory<WKBaseParaDados> domainFactory) : base(
         mapper, Model.Gerenciador.DomainType.Incidencia, domainFactory) { }
 
-    [PermissionAuthorization((int)WKGerenciadorPermissions.INCIDENCIA_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.INCIDENCIA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadIncidenciaDto), StatusCodes.Status200OK)]
     public IActionResult ReadIncidencia(string id)
@@ -35,7 +35,7 @@ public class IncidenciaController : WKControllerBase<IncidenciaModel, DomainInci
         return Read<ReadIncidenciaDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.INCIDENCIA_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.INCIDENCIA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadIncidenciaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadIncidencias([FromQuery] IncidenciaFiltroDto filtroDto)

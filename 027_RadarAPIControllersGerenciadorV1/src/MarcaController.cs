@@ -32,7 +32,7 @@ public class MarcaController : WKControllerBase<MarcaModel, DomainMarca>
     /// <summary>
     /// Takes an array, so several brands can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MARCA_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MARCA_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateMarcas([FromBody] CreateMarcaDto[] vecDataDto)
@@ -40,7 +40,7 @@ public class MarcaController : WKControllerBase<MarcaModel, DomainMarca>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MARCA_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MARCA_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMarcaDto), StatusCodes.Status200OK)]
     public IActionResult ReadMarca(string id)
@@ -48,7 +48,7 @@ public class MarcaController : WKControllerBase<MarcaModel, DomainMarca>
         return Read<ReadMarcaDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MARCA_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MARCA_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMarcaDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadMarcas([FromQuery] MarcaFiltroDto filtroDto)

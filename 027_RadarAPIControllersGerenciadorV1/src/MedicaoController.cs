@@ -32,7 +32,7 @@ public class MedicaoController : WKControllerBase<MedicaoModel, DomainMedicao>
     /// Creating measurements is controlled by the contract measuring permission, not by a separate
     /// registration permission.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MEDICAO_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MEDICAO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
     public IActionResult CreateMedicoes([FromBody] CreateMedicaoDto[] vecDataDto)
@@ -40,7 +40,7 @@ public class MedicaoController : WKControllerBase<MedicaoModel, DomainMedicao>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MEDICAO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MEDICAO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadMedicaoDto), StatusCodes.Status200OK)]
     public IActionResult ReadMedicao(string id)
@@ -48,7 +48,7 @@ public class MedicaoController : WKControllerBase<MedicaoModel, DomainMedicao>
         return Read<ReadMedicaoDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MEDICAO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MEDICAO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadMedicaoDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadMedicoes([FromQuery] MedicaoFiltroDto filtroDto)

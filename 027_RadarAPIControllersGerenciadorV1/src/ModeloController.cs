@@ -31,7 +31,7 @@ public class ModeloController : WKControllerBase<ModeloModel, DomainModelo>
     /// <summary>
     /// Takes an array, so several models can be created in one request.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MODELO_INCLUSAO)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MODELO_INCLUSAO)]
     [HttpPost]
     [ProducesResponseType(typeof(ReadModeloDto[]), StatusCodes.Status201Created)]
     public IActionResult CreateModelos([FromBody] CreateModeloDto[] vecDataDto)
@@ -39,7 +39,7 @@ public class ModeloController : WKControllerBase<ModeloModel, DomainModelo>
         return Create(vecDataDto);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MODELO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MODELO_CONSULTA)]
     [HttpGet("{id}")]
     [ProducesResponseType(typeof(ReadModeloDto), StatusCodes.Status200OK)]
     public IActionResult ReadModelo(string id)
@@ -47,7 +47,7 @@ public class ModeloController : WKControllerBase<ModeloModel, DomainModelo>
         return Read<ReadModeloDto>(id);
     }
         
-    [PermissionAuthorization((int)WKGerenciadorPermissions.MODELO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.MODELO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(ReadModeloDto[]), StatusCodes.Status200OK)]
     public IActionResult ReadModelos([FromQuery] ModeloFiltroDto filtroDto)

@@ -27,7 +27,7 @@ public class NotaFiscalContratoController : WKControllerBase<NotaFiscalContratoM
     /// Uses the contract consultation permission, so anyone allowed to read contracts can also list
     /// invoices.
     /// </summary>
-    [PermissionAuthorization((int)WKGerenciadorPermissions.CONTRATO_CONSULTA)]
+    [PermissionAuthorization(WKGerenciadorPermissions.CONTRATO_CONSULTA)]
     [HttpGet]
     [ProducesResponseType(typeof(string[]), StatusCodes.Status200OK)]
     public IActionResult ReadNotasFiscaisContrato([FromQuery] NotaFiscalContratoFiltroDto filtroDto)

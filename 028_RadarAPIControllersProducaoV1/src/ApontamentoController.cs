@@ -30,7 +30,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Criação de 1 apontamentos de processos intermediários, para uma ordem de processo(Produto), em uma Lista de Dtos informados.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.APONTAMENTO_PROCESSO_INTERMEDIARIO_INCLUSAO)]
+        [PermissionAuthorization(WKProducaoPermissions.APONTAMENTO_PROCESSO_INTERMEDIARIO_INCLUSAO)]
         [HttpPost("produto/processo-intermediario")]
         [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
         public IActionResult CreateApontamentoProcessoIntermediario([FromBody] CreateApontamentoProcessoIntermediarioDto[] vecDataDto)
@@ -42,7 +42,7 @@ namespace Radar.API.Controllers.Producao.V1
             // result per created record.
             return Create<CreateApontamentoProcessoIntermediarioDto>(vecDataDto);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.APONTAMENTO_PROCESSO_FINAL_INCLUSAO)]
+        [PermissionAuthorization(WKProducaoPermissions.APONTAMENTO_PROCESSO_FINAL_INCLUSAO)]
         [HttpPost("produto/processo-final")]
         [ProducesResponseType(typeof(ReadDtoBase[]), StatusCodes.Status201Created)]
         public IActionResult CreateApontamentoProcessoFinal([FromBody] CreateApontamentoProcessoFinalDto[] vecDataDto)

@@ -28,7 +28,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Needs the read permission, not the intermediate or final recording permissions.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.APONTAMENTO_EFETUADO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.APONTAMENTO_EFETUADO_CONSULTA)]
         [HttpGet("produto/{id}")]
         [ProducesResponseType(typeof(ReadApontamentoEfetuadoDto), StatusCodes.Status200OK)]
         public IActionResult ReadApontamentoEfetuado(string id)
@@ -36,7 +36,7 @@ namespace Radar.API.Controllers.Producao.V1
             // The id stays a string here and the base Read interprets it.
             return Read<ReadApontamentoEfetuadoDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.APONTAMENTO_EFETUADO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.APONTAMENTO_EFETUADO_CONSULTA)]
         [HttpGet("produto")]
         [ProducesResponseType(typeof(ReadApontamentoEfetuadoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadApontamentosEfetuados([FromQuery] ApontamentoEfetuadoFiltroDto filtro)

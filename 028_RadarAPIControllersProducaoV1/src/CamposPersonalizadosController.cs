@@ -28,7 +28,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions share one permission and set the same read flag.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.CAMPOS_PERSONALIZADOS_DESENV_PRODUTO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.CAMPOS_PERSONALIZADOS_DESENV_PRODUTO_CONSULTA)]
         [HttpGet("desenvolvimento-produto/registro/{id}")]
         [ProducesResponseType(typeof(ReadCadastroCamposPersonalizadosDto), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProdutoRegistro(string id)
@@ -38,7 +38,7 @@ namespace Radar.API.Controllers.Producao.V1
             Domain.SetFlagOperacaoLeitura(7u);
             return Read<ReadCadastroCamposPersonalizadosDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.CAMPOS_PERSONALIZADOS_DESENV_PRODUTO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.CAMPOS_PERSONALIZADOS_DESENV_PRODUTO_CONSULTA)]
         [HttpGet("desenvolvimento-produto/registro")]
         [ProducesResponseType(typeof(ReadCadastroCamposPersonalizadosDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProdutoRegistro([FromQuery] CadastroCamposPersonalizadosFiltroDto filtro)

@@ -28,7 +28,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// A user with only the read permission gets refused here.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_INCLUSAO)]
+        [PermissionAuthorization(WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_INCLUSAO)]
         [HttpPost]
         [ProducesResponseType(typeof(DesenvolvimentoProdutoModel[]), StatusCodes.Status201Created)]
         public IActionResult CreateDesenvolvimentoProduto([FromBody] CreateDesenvolvimentoProdutoDto[] dto)
@@ -41,7 +41,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// The Read alias points at the V1 read DTO namespace, keeping these names apart from the
         /// create DTOs imported above.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadDesenvolvimentoProdutoDto), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProduto(string id)
@@ -49,7 +49,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one development by its string id.
             return Read<Read.ReadDesenvolvimentoProdutoDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.DESENVOLVIMENTO_PRODUTO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadDesenvolvimentoProdutoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadDesenvolvimentoProduto([FromQuery] Read.DesenvolvimentoProdutoFiltroDto filtro)

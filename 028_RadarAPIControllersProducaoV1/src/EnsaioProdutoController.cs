@@ -27,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions require the product test read permission.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.ENSAIO_PRODUTO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.ENSAIO_PRODUTO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadEnsaioProdutoDto), StatusCodes.Status200OK)]
         public IActionResult ReadEnsaioProduto(string id)
@@ -35,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one test by its string id.
             return Read<Read.ReadEnsaioProdutoDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.ENSAIO_PRODUTO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.ENSAIO_PRODUTO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadEnsaioProdutoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadEnsaioProduto([FromQuery] Read.EnsaioProdutoFiltroDto filtro)

@@ -27,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions require the shift read permission.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.ESCALA_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.ESCALA_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadEscalaDto), StatusCodes.Status200OK)]
         public IActionResult ReadEscala(string id)
@@ -35,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one shift by its string id.
             return Read<Read.ReadEscalaDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.ESCALA_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.ESCALA_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadEscalaDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadEscalas([FromQuery] Read.EscalaFiltroDto filtro)

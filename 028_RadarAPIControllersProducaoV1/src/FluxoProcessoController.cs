@@ -27,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions require the process flow read permission.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.FLUXO_PROCESSO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.FLUXO_PROCESSO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadFluxoProcessoDto), StatusCodes.Status200OK)]
         public IActionResult ReadFluxoProcesso(string id)
@@ -35,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one process flow by its string id.
             return Read<Read.ReadFluxoProcessoDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.FLUXO_PROCESSO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.FLUXO_PROCESSO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadFluxoProcessoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadFluxosProcesso([FromQuery] Read.FluxoProcessoFiltroDto filtro)

@@ -27,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions require the shift group read permission.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_ESCALA_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_ESCALA_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadGrupoEscalaDto), StatusCodes.Status200OK)]
         public IActionResult ReadGrupoEscala(string id)
@@ -35,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one shift group by its string id.
             return Read<Read.ReadGrupoEscalaDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_ESCALA_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_ESCALA_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadGrupoEscalaDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadGruposEscala([FromQuery] Read.GrupoEscalaFiltroDto filtro)

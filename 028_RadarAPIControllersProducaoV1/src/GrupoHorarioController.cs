@@ -27,7 +27,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions require the schedule group read permission.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_HORARIO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_HORARIO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadGrupoHorarioDto), StatusCodes.Status200OK)]
         public IActionResult ReadGrupoHorario(string id)
@@ -35,7 +35,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one schedule group by its string id.
             return Read<Read.ReadGrupoHorarioDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_HORARIO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_HORARIO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadGrupoHorarioDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadGruposHorario([FromQuery] Read.GrupoHorarioFiltroDto filtroDto)

@@ -33,7 +33,7 @@ namespace Radar.API.Controllers.Producao.V1
         /// <summary>
         /// Both actions check the loss/defect reason group read permission.
         /// </summary>
-        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_MOTIVO_PERDA_DEFEITO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_MOTIVO_PERDA_DEFEITO_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(Read.ReadGrupoMotivoPerdaDefeitoDto), StatusCodes.Status200OK)]
         public IActionResult ReadGrupoMotivoPerdaDefeito(string id)
@@ -41,7 +41,7 @@ namespace Radar.API.Controllers.Producao.V1
             // Reads one group by its string id.
             return Read<Read.ReadGrupoMotivoPerdaDefeitoDto>(id);
         }
-        [PermissionAuthorization((short)WKProducaoPermissions.GRUPO_MOTIVO_PERDA_DEFEITO_CONSULTA)]
+        [PermissionAuthorization(WKProducaoPermissions.GRUPO_MOTIVO_PERDA_DEFEITO_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(Read.ReadGrupoMotivoPerdaDefeitoDto[]), StatusCodes.Status200OK)]
         public IActionResult ReadInformacoesSuplementars([FromQuery] Read.GrupoMotivoPerdaDefeitoFiltroDto filtro)

@@ -28,7 +28,7 @@ namespace Radar.API.Controllers.Estoque.V1.LocalArmazenagem
         /// <summary>
         /// Only reads are exposed here; storage places cannot be created through this controller.
         /// </summary>
-        [PermissionAuthorization((int)WKEstoquePermissions.LOCAL_ARMAZENAGEM_CONSULTA)]
+        [PermissionAuthorization(WKEstoquePermissions.LOCAL_ARMAZENAGEM_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadLocalArmazenagemDto), 200)]
         public IActionResult ReadLocalArmazenagem(string id)
@@ -36,7 +36,7 @@ namespace Radar.API.Controllers.Estoque.V1.LocalArmazenagem
             return Read<ReadLocalArmazenagemDto>(id);
         }
 
-        [PermissionAuthorization((int)WKEstoquePermissions.LOCAL_ARMAZENAGEM_CONSULTA)]
+        [PermissionAuthorization(WKEstoquePermissions.LOCAL_ARMAZENAGEM_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadLocalArmazenagemDto[]), 200)]
         public IActionResult ReadLocaisDeArmazenagem([FromQuery] LocalArmazenagemFiltroDto filtroDto)

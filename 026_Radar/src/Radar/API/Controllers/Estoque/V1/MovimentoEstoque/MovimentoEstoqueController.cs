@@ -35,7 +35,7 @@ namespace Radar.API.Controllers.Estoque.V1.MovimentoEstoque
         /// Each create action takes an array, so one request can record several movements; the
         /// response lists one result per created item.
         /// </summary>
-        [PermissionAuthorization((int)WKEstoquePermissions.MOVIMENTO_ESTOQUE_TRANSFERENCIA_LOCAIS_INCLUSAO)]
+        [PermissionAuthorization(WKEstoquePermissions.MOVIMENTO_ESTOQUE_TRANSFERENCIA_LOCAIS_INCLUSAO)]
         [HttpPost("transferencia-locais")]
         [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
         public IActionResult CreateMovimentoEstoqueTransferenciaLocais([FromBody] CreateMovimentoEstoqueTransferenciaLocaisDto[] vecDataDto)
@@ -47,7 +47,7 @@ namespace Radar.API.Controllers.Estoque.V1.MovimentoEstoque
         /// Exits need their own permission, separate from entries and transfers, so a user can be
         /// allowed one kind of movement without the others.
         /// </summary>
-        [PermissionAuthorization((int)WKEstoquePermissions.MOVIMENTO_ESTOQUE_SAIDA_INCLUSAO)]
+        [PermissionAuthorization(WKEstoquePermissions.MOVIMENTO_ESTOQUE_SAIDA_INCLUSAO)]
         [HttpPost("saida")]
         [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
         public IActionResult CreateMovimentoEstoqueSaida([FromBody] CreateMovimentoEstoqueSaidaDto[] vecDataDto)
@@ -55,7 +55,7 @@ namespace Radar.API.Controllers.Estoque.V1.MovimentoEstoque
             return Create(vecDataDto);
         }
 
-        [PermissionAuthorization((int)WKEstoquePermissions.MOVIMENTO_ESTOQUE_ENTRADA_INCLUSAO)]
+        [PermissionAuthorization(WKEstoquePermissions.MOVIMENTO_ESTOQUE_ENTRADA_INCLUSAO)]
         [HttpPost("entrada")]
         [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
         public IActionResult CreateMovimentoEstoqueEntrada([FromBody] CreateMovimentoEstoqueEntradaDto[] vecDataDto)
@@ -67,7 +67,7 @@ namespace Radar.API.Controllers.Estoque.V1.MovimentoEstoque
         /// This action has its own permission, so holding entry or exit rights does not grant
         /// inventory corrections.
         /// </summary>
-        [PermissionAuthorization((int)WKEstoquePermissions.MOVIMENTO_ESTOQUE_AJUSTE_AUTOMATICO_INVENTARIO_INCLUSAO)]
+        [PermissionAuthorization(WKEstoquePermissions.MOVIMENTO_ESTOQUE_AJUSTE_AUTOMATICO_INVENTARIO_INCLUSAO)]
         [HttpPost("ajuste-inventario")]
         [ProducesResponseType(typeof(ReadDtoBase[]), 201)]
         public IActionResult CreateMovimentoEstoqueAjusteAutomaticoInventario([FromBody] CreateMovimentoEstoqueAjusteAutomaticoInventarioDto[] vecDataDto)
@@ -79,7 +79,7 @@ namespace Radar.API.Controllers.Estoque.V1.MovimentoEstoque
         /// The id is taken as a string and passed on unparsed; any format rules apply in the base
         /// Read.
         /// </summary>
-        [PermissionAuthorization((int)WKEstoquePermissions.MOVIMENTO_ESTOQUE_CONSULTA)]
+        [PermissionAuthorization(WKEstoquePermissions.MOVIMENTO_ESTOQUE_CONSULTA)]
         [HttpGet("{id}")]
         [ProducesResponseType(typeof(ReadMovimentoEstoqueDto), 200)]
         public IActionResult ReadMovimentoEstoque(string id)
@@ -87,7 +87,7 @@ namespace Radar.API.Controllers.Estoque.V1.MovimentoEstoque
             return Read<ReadMovimentoEstoqueDto>(id);
         }
 
-        [PermissionAuthorization((int)WKEstoquePermissions.MOVIMENTO_ESTOQUE_CONSULTA)]
+        [PermissionAuthorization(WKEstoquePermissions.MOVIMENTO_ESTOQUE_CONSULTA)]
         [HttpGet]
         [ProducesResponseType(typeof(ReadMovimentoEstoqueDto[]), 200)]
         public IActionResult ReadMovimentosEstoque([FromQuery] MovimentoEstoqueFiltroDto filtroDto)
