@@ -38,7 +38,7 @@ namespace Radar.API.Connection.Producao
         {
             // Fixed domain type code identifying this domain to the base class; it must stay
             // unique across domains.
-            return 18014;
+            return (uint)Model.Producao.DomainType.Apontamento;
         }
         #endregion
             

@@ -22,7 +22,7 @@ namespace Radar.API.Connection.Producao
 
         protected override uint OnGetDomainType()
         {
-            return 18018;
+            return (uint)Model.Producao.DomainType.CamposPersonalizados;
         }
     }
 }

@@ -11,26 +11,26 @@ namespace Radar.API.Connection.Producao
         {
             switch (ulType)
             {
-                case 18001u: return new DomainGrupoEscala();
-                case 18002u: return new DomainEscala();
-                case 18003u: return new DomainHorario();
-                case 18004u: return new DomainGrupoHorario();
-                case 18005u: return new DomainProcesso();
-                case 18006u: return new DomainGrupoProjeto();
-                case 18007u: return new DomainProjetoProducao();
-                case 18008u: return new DomainFluxoProcesso();
-                case 18009u: return new DomainTipoOrdemProducao();
-                case 18010u: return new DomainNecessidadeProducao();
-                case 18011u: return new DomainOrdemProducao();
-                case 18012u: return new DomainInformacaoSuplementar();
-                case 18013u: return new DomainOperacaoProducao();
-                case 18014u: return new DomainApontamento();
-                case 18015u: return new DomainGrupoMotivoPerdaDefeito();
-                case 18016u: return new DomainMotivoPerdaDefeito();
-                case 18017u: return new DomainApontamentoEfetuado();
-                case 18018u: return new DomainCadastroCamposPersonalizados();
-                case 18019u: return new DomainDesenvolvimentoProduto();
-                case 18020u: return new DomainEnsaioProduto();
+                case (uint)Model.Producao.DomainType.GrupoEscala: return new DomainGrupoEscala();
+                case (uint)Model.Producao.DomainType.Escala: return new DomainEscala();
+                case (uint)Model.Producao.DomainType.Horario: return new DomainHorario();
+                case (uint)Model.Producao.DomainType.GrupoHorario: return new DomainGrupoHorario();
+                case (uint)Model.Producao.DomainType.Processo: return new DomainProcesso();
+                case (uint)Model.Producao.DomainType.GrupoProjeto: return new DomainGrupoProjeto();
+                case (uint)Model.Producao.DomainType.Projeto: return new DomainProjetoProducao();
+                case (uint)Model.Producao.DomainType.FluxoProcesso: return new DomainFluxoProcesso();
+                case (uint)Model.Producao.DomainType.TipoOrdemProducao: return new DomainTipoOrdemProducao();
+                case (uint)Model.Producao.DomainType.NecessidadeProducao: return new DomainNecessidadeProducao();
+                case (uint)Model.Producao.DomainType.OrdemProducao: return new DomainOrdemProducao();
+                case (uint)Model.Producao.DomainType.InformacaoSuplementar: return new DomainInformacaoSuplementar();
+                case (uint)Model.Producao.DomainType.OperacaoProducao: return new DomainOperacaoProducao();
+                case (uint)Model.Producao.DomainType.Apontamento: return new DomainApontamento();
+                case (uint)Model.Producao.DomainType.GrupoMotivoPerdaDefeito: return new DomainGrupoMotivoPerdaDefeito();
+                case (uint)Model.Producao.DomainType.MotivoPerdaDefeito: return new DomainMotivoPerdaDefeito();
+                case (uint)Model.Producao.DomainType.ApontamentoEfetuado: return new DomainApontamentoEfetuado();
+                case (uint)Model.Producao.DomainType.CamposPersonalizados: return new DomainCadastroCamposPersonalizados();
+                case (uint)Model.Producao.DomainType.DesenvolvimentoProduto: return new DomainDesenvolvimentoProduto();
+                case (uint)Model.Producao.DomainType.EnsaioProduto: return new DomainEnsaioProduto();
                 default: return null;
             }
         }

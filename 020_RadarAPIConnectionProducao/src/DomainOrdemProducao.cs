@@ -19,7 +19,7 @@ namespace Radar.API.Connection.Producao
         {
             // Fixed domain type code for this domain; it must not collide with the codes of other
             // domains.
-            return 18011;
+            return (uint)Model.Producao.DomainType.OrdemProducao;
         }
         #endregion
 

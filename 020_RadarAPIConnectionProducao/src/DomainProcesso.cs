@@ -7,7 +7,7 @@ namespace Radar.API.Connection.Producao
     {
         protected override uint OnGetDomainType()
         {
-            return 18005;
+            return (uint)Model.Producao.DomainType.Processo;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Radar.API.Connection.Compras
     {
         protected override uint OnGetDomainType()
         {
-            return 2004u;
+            return (uint)Model.Compras.DomainType.Cotacao;
         }
     }
 }

@@ -16,10 +16,10 @@ namespace Radar.API.Connection.Compras
 
             switch (ulType)
             {
-                case 2001u: { domainBase = new DomainPreRegistroNotas(); break; }
-                case 2002u: { domainBase = new DomainOrdemCompra(); break; }
-                case 2003u: { domainBase = new DomainRegistroEntrada(); break; }
-                case 2004u: { domainBase = new DomainCotacao(); break; }
+                case (uint)Model.Compras.DomainType.PreRegistroNotas: { domainBase = new DomainPreRegistroNotas(); break; }
+                case (uint)Model.Compras.DomainType.OrdemCompra: { domainBase = new DomainOrdemCompra(); break; }
+                case (uint)Model.Compras.DomainType.RegistroEntrada: { domainBase = new DomainRegistroEntrada(); break; }
+                case (uint)Model.Compras.DomainType.Cotacao: { domainBase = new DomainCotacao(); break; }
 
                 default:
                 {

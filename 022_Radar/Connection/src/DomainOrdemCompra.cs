@@ -14,7 +14,7 @@ namespace Radar.API.Connection.Compras
     {
         protected override uint OnGetDomainType()
         {
-            return 2002u;
+            return (uint)Model.Compras.DomainType.OrdemCompra;
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Radar.API.Connection.Compras
     {
         protected override uint OnGetDomainType()
         {
-            return 2001u;
+            return (uint)Model.Compras.DomainType.PreRegistroNotas;
         }
     }
 }

@@ -9,7 +9,7 @@ namespace Radar.API.Connection.Compras
     {
         protected override uint OnGetDomainType()
         {
-            return 2003u;
+            return (uint)Model.Compras.DomainType.RegistroEntrada;
         }
     }
 }

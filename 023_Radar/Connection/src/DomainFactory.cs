@@ -16,7 +16,7 @@ namespace Radar.API.Connection.Contabil
 
             switch (ulType)
             {
-                case 4001u: { domainBase = new DomainLancamentoContabil(); break; }
+                case (uint)Model.Contabil.DomainType.LancamentoContabil: { domainBase = new DomainLancamentoContabil(); break; }
 
                 default:
                 {

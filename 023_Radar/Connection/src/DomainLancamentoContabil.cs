@@ -9,7 +9,7 @@ namespace Radar.API.Connection.Contabil
     {
         protected override uint OnGetDomainType()
         {
-            return 4001u;
+            return (uint)Model.Contabil.DomainType.LancamentoContabil;
         }
     }
 }
