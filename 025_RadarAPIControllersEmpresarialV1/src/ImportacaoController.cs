@@ -3,6 +3,7 @@ using System.IO;
 using Asp.Versioning;
 using AutoMapper;
 using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Http.Features;
 using Microsoft.AspNetCore.Mvc;
 using Radar.API.Controllers.Core;
@@ -97,7 +98,7 @@ public class ImportacaoController
     ReadDtoBase result = Mapper.Map<ReadDtoBase>(importacaoBuscada);
 
     // The 201 is returned without a Location header, and the body carries the mapped ReadDtoBase.
-    return StatusCode(201, result);
+    return StatusCode(StatusCodes.Status201Created, result);
   }
 
   /// <summary>
