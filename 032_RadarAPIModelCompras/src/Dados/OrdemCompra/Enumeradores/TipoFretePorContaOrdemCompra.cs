@@ -1,10 +1,16 @@
-namespace Radar.API.Model.Compras.Dados.OrdemCompra.Enumeradores;
-
-/// <summary>
-/// Who pays the freight; numbering starts at 1, leaving 0 unnamed.
-/// </summary>
-public enum TipoFretePorContaOrdemCompra
+namespace Radar.API.Model.Compras.Dados.OrdemCompra.Enumeradores
 {
-    Emitente = 1,
-    Destinatario = 2
+    public enum TipoFretePorContaOrdemCompra
+    {
+        /// <summary>
+        /// Numbering is zero-based, so Nenhum is 0 and SemFrete is 6, one below the quotation enum.
+        /// </summary>
+        Nenhum,
+        Remetente,
+        Destinatario,
+        Terceiro,
+        ProprioPorContaRemetente,
+        ProprioPorContaDestinatario,
+        SemFrete
+    }
 }
