@@ -111,6 +111,14 @@ namespace DAO.Tests {
             Assert.Equal("K;A & B C;123.456.789-09;R$ 1.00;01/12/2026;1;7;F\n", nota.ToStringExport());
         }
 
+        [Fact]
+        public void RetornoConsultaDestinatario_ListadaComoObjeto() {
+            RetornoConsultaDestinatario nota = new RetornoConsultaDestinatario();
+            nota.SetChave("K");
+            nota.SetNome("A");
+            Assert.StartsWith("\nK ", String.Format("{0}", nota));
+        }
+
         private static byte[] Compactar(string texto) {
             using (MemoryStream saida = new MemoryStream()) {
                 using (GZipStream gzip = new GZipStream(saida, CompressionMode.Compress)) {

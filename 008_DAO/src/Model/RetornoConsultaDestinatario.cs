@@ -92,9 +92,9 @@ namespace DAO.Model {
         }
 
         /// <summary>
-        /// This does not override object.ToString.
+        /// Overrides object.ToString, so a list or a format of the record shows this line too.
         /// </summary>
-        public string ToString() {
+        public override string ToString() {
             return String.Format("\n{0,-45} {1,-20} {2,-50} {3,-15} {4,-15} {5,-20} {6,-20}", GetChave(), String.IsNullOrEmpty(GetCNPJ()) ? GetCPF() : GetCNPJ(), GetNome(),
                 GetValor(), GetDataEmissao(), GetNSU(), GetFilial());
         }
