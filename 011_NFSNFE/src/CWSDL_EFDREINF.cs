@@ -77,12 +77,12 @@ internal class CWSDL_EFDREINF : CWSDL_SEFAZ
 				XmlDocument xmlResposta = new XmlDocument();
 				xmlResposta.PreserveWhitespace = true;
 				xmlResposta.LoadXml(sResposta);
-				bSucesso = true;
 				XmlNodeList elementsByTagName = xmlResposta.GetElementsByTagName("Reinf");
 				if (elementsByTagName.Count == 0)
 				{
 					throw new Exception("O web service não retornou uma resposta plausível.");
 				}
+				bSucesso = true;
 				string outerXml = elementsByTagName[0].OuterXml;
 				GC.KeepAlive(this);
 				return outerXml;
@@ -157,12 +157,12 @@ internal class CWSDL_EFDREINF : CWSDL_SEFAZ
 				XmlDocument xmlResposta = new XmlDocument();
 				xmlResposta.PreserveWhitespace = true;
 				xmlResposta.LoadXml(sResposta);
-				bSucesso = true;
 				XmlNodeList elementsByTagName = xmlResposta.GetElementsByTagName("Reinf");
 				if (elementsByTagName.Count == 0)
 				{
 					throw new Exception("O web service não retornou uma resposta plausível.");
 				}
+				bSucesso = true;
 				string outerXml = elementsByTagName[0].OuterXml;
 				GC.KeepAlive(this);
 				return outerXml;
@@ -228,12 +228,12 @@ internal class CWSDL_EFDREINF : CWSDL_SEFAZ
 				XmlDocument xmlDocument = new XmlDocument();
 				xmlDocument.PreserveWhitespace = true;
 				xmlDocument.LoadXml(sResposta);
-				bSucesso = true;
 				XmlNodeList elementsByTagName = xmlDocument.GetElementsByTagName("Reinf");
 				if (elementsByTagName.Count == 0)
 				{
 					throw new Exception("O web service não retornou uma resposta plausível.");
 				}
+				bSucesso = true;
 				string outerXml = elementsByTagName[0].OuterXml;
 				GC.KeepAlive(this);
 				return outerXml;

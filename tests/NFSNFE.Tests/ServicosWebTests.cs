@@ -92,6 +92,23 @@ namespace NFSNFE.Tests
         }
 
         [Fact]
+        public void EFDReinf_RespostaSemReinfComTentativas_ReportaOErro()
+        {
+            using (CWSDL_EFDREINF reinf = new CWSDL_EFDREINF())
+            {
+                reinf.m_x509Certificate2 = new X509Certificate2(m_servicos.Certificado, "1234");
+                reinf.m_iTimeOut = 30;
+                reinf.m_iQuantidadeTentativas = 2;
+                // The NF-e status service answers the POST with a status reply and the GET with its WSDL.
+                reinf.m_sURI = m_servicos.Url + "sefaz/NFeStatusServico4";
+                string status = "<soapenv:Envelope xmlns:soapenv='http://schemas.xmlsoap.org/soap/envelope/'><soapenv:Body><nfeDadosMsg><consStatServ><tpAmb>2</tpAmb><cUF>35</cUF><xServ>STATUS</xServ></consStatServ></nfeDadosMsg></soapenv:Body></soapenv:Envelope>";
+                Assert.Equal("O web service não retornou uma resposta plausível.", Assert.ThrowsAny<Exception>(() => reinf.RecepcaoLote(status, true)).Message);
+                Assert.Equal("O web service não retornou uma resposta plausível.", Assert.ThrowsAny<Exception>(() => reinf.Consulta("<nfeDadosMsg><consStatServ><tpAmb>2</tpAmb><cUF>35</cUF><xServ>STATUS</xServ></consStatServ></nfeDadosMsg>")).Message);
+                Assert.Equal("O web service não retornou uma resposta plausível.", Assert.ThrowsAny<Exception>(() => reinf.ConsultaAssincrono("")).Message);
+            }
+        }
+
+        [Fact]
         public void BeloHorizonte_RecepcionarEConsultarLoteRps()
         {
             NFSeWebService.MG.BeloHorizonte.cAmbiente = 2;
