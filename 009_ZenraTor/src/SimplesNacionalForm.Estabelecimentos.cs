@@ -458,8 +458,8 @@ namespace ZenraTor
 
                         //Município
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" +
-                        "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[3].children[1].children[0].children[1].children[1].children[0].className+\"']\").select()[" +
-                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaProdRural[0].sUF_ProducaoRural
+                        "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[3].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].className+\"']\").select()[" +
+                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaProdRural[i].sUF_ProducaoRural
                             + "', '', '', true);}); ");
 
                         //Colocar depois, senão vai selecionar "AJU"

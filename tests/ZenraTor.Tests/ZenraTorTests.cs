@@ -89,6 +89,27 @@ namespace ZenraTor.Tests
             }
         }
 
+        // The second item of each list goes into its own row with its own UF, city and value.
+        [Theory]
+        [InlineData("[3].children[1].children[0].children[2].children[1].children[0].className", "], 'MG'")]
+        public void Defis_EstabelecimentoPreencheCadaItemNaSuaLinha(string caminho, string valor)
+        {
+            using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("defis.txt"), "1"))
+            {
+                Microsoft.Web.WebView2.WinForms.WebView2 web = Campo<Microsoft.Web.WebView2.WinForms.WebView2>(form, "MyWebView");
+                // without a context the stand-in answers each script at once, on this thread
+                SynchronizationContext.SetSynchronizationContext(null);
+                web.EnsureCoreWebView2Async().Wait();
+                List<string> scripts = new List<string>();
+                web.CoreWebView2.GetType().GetEvent("ScriptExecutado", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetAddMethod(true).Invoke(web.CoreWebView2, new object[] { (Action<string>)scripts.Add });
+
+                ((System.Threading.Tasks.Task)Chama(form, "InformaValores_PorEstabelecimento", 0)).Wait();
+
+                Assert.Contains(scripts, s => s.Contains(caminho) && s.Contains(valor));
+            }
+        }
+
         [Fact]
         public void Defis_LinhaDeEstabelecimentoSemEstabelecimentoInterrompe()
         {
