@@ -619,14 +619,13 @@ namespace ZenraTor
                                 m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sNumeroRegime + "'; "
                             );
                         }
-                        // UF, city and value here always come from item 0, whatever i is. The row
-                        // written still follows indDiv.
-                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sUF_Regime = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sUF_Regime.Replace(".", "");
-                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sUF_Regime = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sUF_Regime.Replace(",", "");
+                        // UF, city and value come from item i and go into the row at indDiv.
+                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sUF_Regime = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sUF_Regime.Replace(".", "");
+                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sUF_Regime = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sUF_Regime.Replace(",", "");
                         //UF
                         await MyWebView.CoreWebView2.ExecuteScriptAsync(
                             "$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[1].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].value = '" +
-                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sUF_Regime + "'; "
+                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sUF_Regime + "'; "
                         );
                         //Dispatch the Change event
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[1].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].dispatchEvent(new Event('change'));");
@@ -634,19 +633,19 @@ namespace ZenraTor
                         //Município
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" +
                         "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[1].children[1].children[0].children[" + (indDiv).ToString() + "].children[2].children[0].className+\"']\").select()[" +
-                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sUF_Regime
+                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sUF_Regime
                             + "', '', '', true);}); ");
 
                         //Colocar depois, senão vai selecionar "AJU"
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[1].children[1].children[0].children[" + (indDiv).ToString() + "].children[2].children[0].value = '" +
-                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sMunicipio + "'; "
+                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sMunicipio + "'; "
                         );
 
                         // Moves up once per regime row, continuing from the earlier sections.
                         ++iIndiceSelect;
 
                         //Value
-                        await SetCamposEstabelecimento("16", "2", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[0].sVlrAtribuido, "10", ".children[7].children[1].children[1].children[0].children[" + (indDiv).ToString() + "].children[3].children[0]");
+                        await SetCamposEstabelecimento("16", "2", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaRegimeEspecial[i].sVlrAtribuido, "10", ".children[7].children[1].children[1].children[0].children[" + (indDiv).ToString() + "].children[3].children[0]");
                     }
 
                     //Genérico 0-32
@@ -682,13 +681,13 @@ namespace ZenraTor
                                 m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sIdentDecisao + "'; "
                             );
                         }
-                        // Always reads item 0 of the list for UF, city and value.
-                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sUF_Decisao = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sUF_Decisao.Replace(".", "");
-                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sUF_Decisao = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sUF_Decisao.Replace(",", "");
+                        // Reads item i of the list for UF, city and value.
+                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sUF_Decisao = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sUF_Decisao.Replace(".", "");
+                        m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sUF_Decisao = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sUF_Decisao.Replace(",", "");
                         //UF
                         await MyWebView.CoreWebView2.ExecuteScriptAsync(
                             "$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[2].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].value = '" +
-                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sUF_Decisao + "'; "
+                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sUF_Decisao + "'; "
                         );
                         //Dispatch the Change event
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[2].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].dispatchEvent(new Event('change'));");
@@ -696,19 +695,19 @@ namespace ZenraTor
                         //Município
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" +
                         "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[2].children[1].children[0].children[" + (indDiv).ToString() + "].children[2].children[0].className+\"']\").select()[" +
-                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sUF_Decisao
+                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sUF_Decisao
                             + "', '', '', true);}); ");
 
                         //Colocar depois, senão vai selecionar "AJU"
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[2].children[1].children[0].children[" + (indDiv).ToString() + "].children[2].children[0].value = '" +
-                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sMunicipio + "'; "
+                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sMunicipio + "'; "
                         );
 
                         // Continues the shared select count.
                         ++iIndiceSelect;
 
                         //Value
-                        await SetCamposEstabelecimento("16", "2", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[0].sVlrAtribuido, "10", ".children[7].children[2].children[1].children[0].children[" + (indDiv).ToString() + "].children[3].children[0]");
+                        await SetCamposEstabelecimento("16", "2", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sVlrAtribuido, "10", ".children[7].children[2].children[1].children[0].children[" + (indDiv).ToString() + "].children[3].children[0]");
                     }
 
                     //Genérico 0-33

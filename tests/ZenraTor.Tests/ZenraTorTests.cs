@@ -92,6 +92,9 @@ namespace ZenraTor.Tests
         // The second item of each list goes into its own row with its own UF, city and value.
         [Theory]
         [InlineData("[3].children[1].children[0].children[2].children[1].children[0].className", "], 'MG'")]
+        [InlineData("[7].children[1].children[1].children[0].children[2].children[1].children[0].value = 'RJ'", "")]
+        [InlineData("[7].children[1].children[1].children[0].children[2].children[3].children[0]; campo.value = '300.00'", "")]
+        [InlineData("[7].children[2].children[1].children[0].children[2].children[1].children[0].value = 'RJ'", "")]
         public void Defis_EstabelecimentoPreencheCadaItemNaSuaLinha(string caminho, string valor)
         {
             using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("defis.txt"), "1"))
