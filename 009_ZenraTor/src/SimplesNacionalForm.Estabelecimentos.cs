@@ -758,12 +758,12 @@ namespace ZenraTor
                         //Município
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" +
                         "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[3].children[1].children[0].children[" + (indDiv).ToString() + "].children[2].children[0].className+\"']\").select()[" +
-                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaOutrosRateios[0].sUF_Exigencia
+                            iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaOutrosRateios[i].sUF_Exigencia
                             + "', '', '', true);}); ");
 
                         //Colocar depois, senão vai selecionar "AJU"
                         await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[16].children[2].children[7].children[3].children[1].children[0].children[" + (indDiv).ToString() + "].children[2].children[0].value = '" +
-                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaDecisaoJud[i].sMunicipio + "'; "
+                            m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaOutrosRateios[i].sMunicipio + "'; "
                         );
 
                         // Continues the shared select count.
