@@ -818,7 +818,7 @@ namespace ZenraTor
 
                     //Município
                     await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" +
-                    "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[17].children[3].children[0].children[1].children[1].children[0].className+\"']\").select()[" +
+                    "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[17].children[3].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].className+\"']\").select()[" +
                         iIndiceSelect.ToString() + "], '" + m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaInfoPrestServTransp[i].sUF_Origem
                         + "', '', '', true);}); ");
                     // Second step for this row. With 5 selects counted before this section, row 0
@@ -830,11 +830,11 @@ namespace ZenraTor
                     m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaInfoPrestServTransp[i].sMunOrigem = m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaInfoPrestServTransp[i].sMunOrigem.Replace(",", "");
 
                     //Colocar depois, senão vai selecionar "AJU"
-                    await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[17].children[3].children[0].children[1].children[1].children[0].value = '" +
+                    await MyWebView.CoreWebView2.ExecuteScriptAsync("$('div').filter('#" + sNameIdTag + "').children()[17].children[3].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].value = '" +
                         m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaInfoPrestServTransp[i].sMunOrigem + "'; "
                     );
                     //Value
-                    await SetCamposEstabelecimento("17", "3", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaInfoPrestServTransp[i].sVlrPrestacao, "10", ".children[0].children[1].children[2].children[0]");
+                    await SetCamposEstabelecimento("17", "3", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaInfoPrestServTransp[i].sVlrPrestacao, "10", ".children[0].children[" + (indDiv).ToString() + "].children[2].children[0]");
                 }
                     
                 //Marks that was already filled

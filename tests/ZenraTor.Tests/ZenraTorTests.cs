@@ -97,6 +97,8 @@ namespace ZenraTor.Tests
         [InlineData("[7].children[2].children[1].children[0].children[2].children[1].children[0].value = 'RJ'", "")]
         [InlineData("[7].children[3].children[1].children[0].children[2].children[2].children[0].className", "], 'RJ'")]
         [InlineData("[7].children[3].children[1].children[0].children[1].children[2].children[0].value = '4123'", "")]
+        [InlineData("[17].children[3].children[0].children[2].children[1].children[0].value = '4123'", "")]
+        [InlineData("[17].children[3].children[0].children[2].children[2].children[0]; campo.value = '300.00'", "")]
         public void Defis_EstabelecimentoPreencheCadaItemNaSuaLinha(string caminho, string valor)
         {
             using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("defis.txt"), "1"))
