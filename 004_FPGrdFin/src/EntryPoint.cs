@@ -19,7 +19,7 @@ namespace FPGrdFin
 			RadarWinApp winApp = new RadarWinApp();
 			winApp.Nome = "Grade Financeira";
 			// The module is set before Run so the started form sees it.
-			RadarInstance.Modulo = Modulo.AREAWK;
+			RadarInstance.Modulo = Modulo.Folha;
 			// Starts MainForm, not GradeFinanceiroMainForm.
 			winApp.Run(typeof(MainForm));
 		}
