@@ -20,7 +20,6 @@ public class ProfileProduto : WKProfile
         // whose type has no map.
         CreateMap<ProdutoReferenciaGradeModel, ReadProdutoReferenciaGradeDto>();
         CreateMap<ProdutoGradesInformacoesExtrasModel, ReadProdutoGradesInformacoesExtrasDto>();
-        CreateMap<ProdutoReferenciaGradeModel, ReadProdutoReferenciaGradeDto>();
         CreateMap<ProdutoComplementoModel, ReadProdutoComplementoDto>();
         CreateMap<ProdutoIPIModel, ReadProdutoIPIDto>();
         CreateMap<ProdutoEmbalagemModel, ReadProdutoEmbalagemDto>();

@@ -229,6 +229,14 @@ public class ModuleProfilesTests
     }
 
     [Fact]
+    public void ProdutoProfileRegistersEachMapOnce()
+    {
+        // ListaRalviRia's map lives in the core profiles, so only a duplicate counts here.
+        var configuracao = new MapperConfiguration(cfg => cfg.AddProfile<Empresarial.Profiles.ProfileProduto>());
+        Assert.IsNotType<DuplicateTypeMapConfigurationException>(Record.Exception(configuracao.AssertConfigurationIsValid));
+    }
+
+    [Fact]
     public void TesourariaTakesAUtilityBillLineOf48Digits()
     {
         var linha = new string('8', 48);
