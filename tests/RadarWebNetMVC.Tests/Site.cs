@@ -102,8 +102,10 @@ namespace RadarWebNetMVC.Tests
         public Navegador(SiteFixture site)
         {
             this.site = site;
-            cliente = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false, UseCookies = true }) { Timeout = TimeSpan.FromMinutes(3) };
+            cliente = new HttpClient(new HttpClientHandler { CookieContainer = Cookies, AllowAutoRedirect = false, UseCookies = true }) { Timeout = TimeSpan.FromMinutes(3) };
         }
+
+        public CookieContainer Cookies { get; } = new CookieContainer();
 
         private static Resposta Le(HttpResponseMessage r) => new Resposta
         {

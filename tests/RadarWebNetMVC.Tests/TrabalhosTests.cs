@@ -127,6 +127,23 @@ namespace RadarWebNetMVC.Tests
         }
 
         [Fact]
+        public void SessaoPerdida_VoltaSoParaQuemEntrou()
+        {
+            var n = site.NovoNavegador();
+            n.Entrar("102", "senha123");
+            var raiz = new Uri(site.Url("/"));
+            string Home(string codigo)
+            {
+                var outro = site.NovoNavegador();
+                outro.Cookies.Add(raiz, n.Cookies.GetCookies(raiz)[".RADARWEBAUTH"]);
+                outro.Cookies.Add(raiz, new Cookie("login", "Empresa=0001&TipoAcesso=False&Codigo=" + codigo + "&UsaCpf=False"));
+                return outro.Get("/PortalEmpregado/Home").Texto;
+            }
+            Assert.DoesNotContain("ANA PAULA SOUZA", Home("101"));
+            Assert.Contains("BRUNO CARVALHO LIMA", Home("102"));
+        }
+
+        [Fact]
         public void MeusDados_MostraDadosDocumentosEnderecoEDependentes()
         {
             var n = site.NovoNavegador();

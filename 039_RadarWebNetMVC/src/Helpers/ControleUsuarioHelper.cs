@@ -190,6 +190,14 @@ namespace RadarWebNetMVC.Helpers
         }
 
 		/// <summary>
+		/// Nome gravado no ticket de autenticação do login: os mesmos valores do cookie "login".
+		/// </summary>
+		public static string IdentidadeLogin(string empresa, bool terceiro, string codigo, bool usaCpf)
+		{
+			return String.Join("|", empresa, terceiro, codigo, usaCpf);
+		}
+
+		/// <summary>
 		/// Tenta restaurar o estado do usuário com base nos cookies de autenticação.
 		/// Retorna true se conseguiu restaurar a sessão com sucesso.
 		/// </summary>
@@ -226,6 +234,14 @@ namespace RadarWebNetMVC.Helpers
 				}
 
 				Boolean.TryParse(cookie.Values["TipoAcesso"], out var isTerceiro);
+				// Só a entrada que o servidor autenticou é restaurada: o ticket de autenticação nomeia
+				// a mesma empresa, tipo de acesso, código e uso de CPF que este cookie.
+				var identidade = contexto.User?.Identity;
+				if (identidade == null || !identidade.IsAuthenticated || identidade.Name != IdentidadeLogin(empresaCookie, isTerceiro, cookie.Values["Codigo"], usaCpf))
+				{
+					return false;
+				}
+
 				UsuarioAcesso login = null;
 				if (!isTerceiro)
 				{

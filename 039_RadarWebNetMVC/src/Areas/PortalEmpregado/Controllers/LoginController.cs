@@ -228,9 +228,10 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 
                 if (funcionario != null)
                 {
-                    // The auth cookie holds the typed code, which may be a CPF rather than the
-                    // employee code.
-                    FormsAuthentication.SetAuthCookie(usuario.Codigo.ToString(CultureInfo.InvariantCulture), true);
+                    // The auth cookie holds the company, access type, typed code (which may be a CPF
+                    // rather than the employee code) and CPF flag that the login cookie holds, so a
+                    // lost session is restored only for this login.
+                    FormsAuthentication.SetAuthCookie(ControleUsuarioHelper.IdentidadeLogin(usuario.Empresa, usuario.ContribuinteIndividual, usuario.Codigo, usuario.CpfFuncionario), true);
 
                     AdicionarCookieLogin(usuario);
 
@@ -263,7 +264,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
 
                 if (terceiro != null)
                 {
-                    FormsAuthentication.SetAuthCookie(usuario.Codigo.ToString(CultureInfo.InvariantCulture), true);
+                    FormsAuthentication.SetAuthCookie(ControleUsuarioHelper.IdentidadeLogin(usuario.Empresa, usuario.ContribuinteIndividual, usuario.Codigo, usuario.CpfFuncionario), true);
 
                     AdicionarCookieLogin(usuario);
 
