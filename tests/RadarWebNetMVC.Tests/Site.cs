@@ -122,11 +122,11 @@ namespace RadarWebNetMVC.Tests
             var pares = new List<KeyValuePair<string, string>>();
             for (int i = 0; i < campos.Length; i += 2) pares.Add(new KeyValuePair<string, string>(campos[i], campos[i + 1]));
             var msg = new HttpRequestMessage(HttpMethod.Post, site.Url(caminho)) { Content = new FormUrlEncodedContent(pares) };
-            msg.Headers.Referrer = new Uri(site.Url(Referer ?? caminho));
+            if (Referer != "") msg.Headers.Referrer = new Uri(site.Url(Referer ?? caminho));
             return Le(cliente.SendAsync(msg).Result);
         }
 
-        /// <summary>The page the next form is posted from (the restricted area returns there).</summary>
+        /// <summary>The page the next form is posted from (the restricted area returns there); "" sends no referrer.</summary>
         public string Referer { get; set; }
 
         public Resposta Entrar(string codigo, string senha, bool cpf = false, bool contribuinte = false)

@@ -127,6 +127,17 @@ namespace RadarWebNetMVC.Tests
         }
 
         [Fact]
+        public void AreaRestrita_SemReferer_RecusaOuEntra()
+        {
+            var n = site.NovoNavegador();
+            n.Entrar("102", "senha123");
+            n.Referer = "";
+            Assert.Contains("Dados incorretos", n.Post("/PortalEmpregado/AreaRestrita", "Inscricao", "390.533.447-05", "RG", "000", "Senha", "restrita1").Texto);
+            Assert.Contains("Dados incorretos", n.Post("/PortalEmpregado/AreaRestrita/Login", "Inscricao", "390.533.447-05", "Senha", "errada999").Texto);
+            Assert.Equal(HttpStatusCode.Found, n.Post("/PortalEmpregado/AreaRestrita/Login", "Inscricao", "390.533.447-05", "Senha", "restrita1").Status);
+        }
+
+        [Fact]
         public void SessaoPerdida_VoltaSoParaQuemEntrou()
         {
             var n = site.NovoNavegador();

@@ -35,8 +35,9 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
         public ActionResult Index(AreaRestritaModel model)
         {
             // Reads the referrer before anything else, so it can be restored after a failed
-            // attempt and used as the redirect target on success.
-            string url = ControleUsuarioHelper.GetReferralURL(HttpContext.Request.UrlReferrer.AbsoluteUri);
+            // attempt and used as the redirect target on success. A post without one returns to
+            // the portal's home page.
+            string url = ControleUsuarioHelper.GetReferralURL(HttpContext.Request.UrlReferrer?.AbsoluteUri ?? Url.Action("Index", "Home"));
 
             if (!DependencyHelper.GetPortalEmpregadoHelperInstance(Session.SessionID).RegistraSenhaRestrita(model))
             {
@@ -72,7 +73,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Controllers
         {
             // Same flow as registration: success sets the session flag and redirects back, failure
             // re-renders with format hints.
-            string url = ControleUsuarioHelper.GetReferralURL(HttpContext.Request.UrlReferrer.AbsoluteUri);
+            string url = ControleUsuarioHelper.GetReferralURL(HttpContext.Request.UrlReferrer?.AbsoluteUri ?? Url.Action("Index", "Home"));
             if (DependencyHelper.GetPortalEmpregadoHelperInstance(Session.SessionID).LogarUsuarioRestrito(model))
             {
                 ControleUsuarioHelper.ClearReferralUrl();
