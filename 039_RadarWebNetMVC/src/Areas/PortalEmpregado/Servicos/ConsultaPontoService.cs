@@ -108,6 +108,9 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Servicos
                 OrigemMarcacao = OrigemMarcacao.Sistema
             };
 
+            // The check, the update and the save run under one lock, so two punches at the same
+            // time cannot both pass the one-minute limit.
+            lock (UltimasMarcacoes)
             if (UltimasMarcacoes.ContainsKey(usuario.Id))
             {
                 // A punch is allowed when the last one is at least a minute old. With a last punch
