@@ -192,6 +192,14 @@ namespace RadarWebNetMVC
             }
         }
 
+        /// <summary>
+        /// A session that expires or is abandoned releases its portal helper.
+        /// </summary>
+        protected void Session_End(Object sender, EventArgs e)
+        {
+            Areas.PortalEmpregado.Helpers.DependencyHelper.RemovePortalEmpregadoHelperInstance(Session.SessionID);
+        }
+
         private static void ResolveWKAssemblies()
         {
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;

@@ -76,7 +76,7 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
 
         #region Serviços do Portal Empregado
         /// <summary>
-        /// Keyed by session id; entries are only ever added here and are never removed.
+        /// Keyed by session id; an entry is removed when its session ends (Global.asax Session_End).
         /// </summary>
         private static readonly ConcurrentDictionary<string, PortalEmpregadoHelper> _portalEmpregadoHelperContainer = new ConcurrentDictionary<string, PortalEmpregadoHelper>();
 
@@ -92,6 +92,14 @@ namespace RadarWebNetMVC.Areas.PortalEmpregado.Helpers
                                                             {
                                                                 return new PortalEmpregadoHelper(nomeEmpresa);
                                                             });
+        }
+
+        /// <summary>
+        /// Releases the session's helper when the session ends.
+        /// </summary>
+        public static void RemovePortalEmpregadoHelperInstance(string sessionId)
+        {
+            _portalEmpregadoHelperContainer.TryRemove(sessionId, out _);
         }
 
         /// <summary>
