@@ -39,6 +39,21 @@ namespace DAO.Tests {
         }
 
         [Fact]
+        public void Consulta_DocumentoSemNomeChegaAoChamador() {
+            using (Ambiente ambiente = new Ambiente()) {
+                ambiente.Servidor.AdicionarDocumento(Ambiente.NFe(Ambiente.Chave(1), Ambiente.Cnpj, "2026-11-20T10:00:00-03:00"));
+                ambiente.Servidor.AdicionarDocumento(Ambiente.NFe(Ambiente.Chave(2), Ambiente.Cnpj, "2026-11-21T10:00:00-03:00", ""));
+                ModelCadastro cadastro = ambiente.Cadastro();
+
+                AggregateException erro = Assert.Throws<AggregateException>(() => new ConsultaNFeDestinatario(cadastro, ambiente.Pasta).GetConsulta(true).Result);
+
+                Assert.IsType<NullReferenceException>(erro.InnerException);
+                // the summary saved before the fault stays saved
+                Assert.Equal("000000000000001", new DAOConsultaNFe(ambiente.Pasta, cadastro).GetUltimoNSU(cadastro));
+            }
+        }
+
+        [Fact]
         public void Abortar_AntesDaConsultaNaoGuardaNada() {
             using (Ambiente ambiente = new Ambiente()) {
                 ambiente.Servidor.AdicionarDocumento(Ambiente.NFe(Ambiente.Chave(1), Ambiente.Cnpj, "2026-11-20T10:00:00-03:00"));

@@ -490,10 +490,12 @@ namespace DAO.WebServices
             catch (NullReferenceException ex)
             {
                 Console.WriteLine(ex.StackTrace);
+                throw;
             }
             catch (IOException ex)
             {
                 Console.WriteLine(ex.StackTrace);
+                throw;
             }
             finally
             {
