@@ -84,7 +84,7 @@ namespace ZenraTor
                     );
                     //Dispatch the Change event
                     await MyWebView.CoreWebView2.ExecuteScriptAsync(
-                        "$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[11].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));"        
+                        "$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[11].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));});"        
                     );
 
                     // The last argument is a path appended under the section: the row at indDiv,
@@ -116,7 +116,7 @@ namespace ZenraTor
                     );
                     //Dispatch the Change event
                     await MyWebView.CoreWebView2.ExecuteScriptAsync(
-                        "$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[12].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));"
+                        "$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[12].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));});"
                     );
                     await SetCamposEstabelecimento("12", "1", sNameIdTag, m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaSaidasIE_UF[i].sTotalSaiMerc_IE, "10", ".children[0].children[" + (indDiv).ToString() + "].children[1].children[0]");
                 }
@@ -151,7 +151,7 @@ namespace ZenraTor
                         m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaISS_Ret_Mun[i].sUF_ISS_Retido_Municipio + "'}); "
                     );
                     //Dispatch the Change event
-                    await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[13].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));");
+                    await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[13].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));});");
                     //City
                     await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" + 
                     "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[13].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].className+\"']\").select()[" +
@@ -195,7 +195,7 @@ namespace ZenraTor
                         m_dadosDefis.listaInfoPorEstabelecimento[iItem].listaPrestServComu[i].sUF_ServPrest + "'}); "
                     );
                     //Dispatch the Change event
-                    await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[14].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));");
+                    await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){ $('div').filter('#" + sNameIdTag + "').children()[14].children[1].children[0].children[" + (indDiv).ToString() + "].children[0].children[0].dispatchEvent(new Event('change'));});");
                     //City
                     await MyWebView.CoreWebView2.ExecuteScriptAsync("$(document).ready(function(){" +
                     "pFrameRecPovoaMunic( $(\"select[class='\"+$('div').filter('#" + sNameIdTag + "').children()[14].children[1].children[0].children[" + (indDiv).ToString() + "].children[1].children[0].className+\"']\").select()[" +

@@ -101,6 +101,21 @@ namespace ZenraTor.Tests
         [InlineData("[17].children[3].children[0].children[2].children[2].children[0]; campo.value = '300.00'", "")]
         public void Defis_EstabelecimentoPreencheCadaItemNaSuaLinha(string caminho, string valor)
         {
+            Assert.Contains(ScriptsDoEstabelecimento(), s => s.Contains(caminho) && s.Contains(valor));
+        }
+
+        // The change event after each UF (in, out, ISS, communication) runs only if its script closes.
+        [Fact]
+        public void Defis_EstabelecimentoFechaOScriptDeCadaEventoDeUF()
+        {
+            List<string> disparos = ScriptsDoEstabelecimento().FindAll(s => s.StartsWith("$(document).ready(function(){") && s.Contains("dispatchEvent"));
+
+            Assert.Equal(4, disparos.Count);
+            Assert.All(disparos, s => Assert.EndsWith("});", s));
+        }
+
+        private static List<string> ScriptsDoEstabelecimento()
+        {
             using (SimplesNacionalForm form = new SimplesNacionalForm(Dados("defis.txt"), "1"))
             {
                 Microsoft.Web.WebView2.WinForms.WebView2 web = Campo<Microsoft.Web.WebView2.WinForms.WebView2>(form, "MyWebView");
@@ -112,8 +127,7 @@ namespace ZenraTor.Tests
                     .GetAddMethod(true).Invoke(web.CoreWebView2, new object[] { (Action<string>)scripts.Add });
 
                 ((System.Threading.Tasks.Task)Chama(form, "InformaValores_PorEstabelecimento", 0)).Wait();
-
-                Assert.Contains(scripts, s => s.Contains(caminho) && s.Contains(valor));
+                return scripts;
             }
         }
 
